@@ -1,0 +1,19 @@
+namespace ProtoDefine.GameProtocol
+{
+    using ProtoBuf;
+
+    // @brief 원정 계속 하기
+    [global::ProtoBuf.ProtoContractAttribute()]
+    public class DRATADEX_PlayExpeditionContinue : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// No declared fields, so the message serializes to zero bytes unless unknown fields were
+        /// kept here.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace ProtoDefine.GameProtocol
+{
+/// <summary>
+/// Server reply with the defence roster. An empty list is valid and encodes as no bytes at all.
+/// </summary>
+[ProtoBuf.ProtoContractAttribute()]
+public class S2C_GWarEntryDefense : ProtoBuf.IExtensible
+{
+    private readonly List<ulong> _accountUids = new List<ulong>();
+    [ProtoBuf.ProtoMemberAttribute(1, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+    public List<ulong> accountUids
+    {
+        get { return _accountUids; }
+    }
+
+    private ProtoBuf.IExtension extensionObject;
+    IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}
