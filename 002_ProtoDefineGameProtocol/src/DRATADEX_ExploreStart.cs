@@ -1,0 +1,32 @@
+namespace ProtoDefine.GameProtocol
+{
+	[global::ProtoBuf.ProtoContract()]
+	public class DRATADEX_ExploreStart : global::ProtoBuf.IExtensible
+	{
+		public DRATADEX_ExploreStart() {}
+		
+		private int _exploreId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int exploreId
+		{
+			get { return _exploreId; }
+			set { _exploreId = value; }
+		}
+		private int _exploreSeq;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int exploreSeq
+		{
+			get { return _exploreSeq; }
+			set { _exploreSeq = value; }
+		}
+		private readonly global::System.Collections.Generic.List<ulong> _heroUids = new global::System.Collections.Generic.List<ulong>();
+		[global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<ulong> heroUids
+		{
+			get { return _heroUids; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

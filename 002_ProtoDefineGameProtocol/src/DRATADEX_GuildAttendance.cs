@@ -1,0 +1,12 @@
+namespace ProtoDefine.GameProtocol
+{
+	[global::ProtoBuf.ProtoContract()]
+	public class DRATADEX_GuildAttendance : global::ProtoBuf.IExtensible
+	{
+		public DRATADEX_GuildAttendance() {}
+		
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

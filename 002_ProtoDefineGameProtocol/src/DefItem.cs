@@ -1,0 +1,26 @@
+namespace ProtoDefine.GameProtocol
+{
+	[global::ProtoBuf.ProtoContract()]
+	public class DefItem : global::ProtoBuf.IExtensible
+	{
+		public DefItem() {}
+		
+		private int _itemId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int itemId
+		{
+			get { return _itemId; }
+			set { _itemId = value; }
+		}
+		private int _count;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int count
+		{
+			get { return _count; }
+			set { _count = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
