@@ -18,12 +18,12 @@ using ProtoBuf.Meta;
             ulong _accountUid = ((ulong)(obj.accountUid));
             // The header packs field number and wire type into one varint: (1 << 3) | 0 = 8. Field
             // numbers 1 to 15 fit in a single header byte.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(_accountUid, dest);
             // guildGrade is an int32 varint. A value of 3 takes one byte, but a negative grade
             // such as -1 is sign-extended to 64 bits and takes ten.
             int _guildGrade = ((int)(obj.guildGrade));
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_guildGrade, dest);
             // This replays unknown fields captured by an earlier Read. A message decoded from a
             // sender with more fields, then re-sent, keeps those fields.
@@ -124,13 +124,13 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GuildMemberMaster)), (obj.GetType()));
             }
             ulong _accountUid = ((ulong)(obj.accountUid));
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(_accountUid, dest);
             int _guildGrade = ((int)(obj.guildGrade));
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_guildGrade, dest);
             int _changedMasterGrade = ((int)(obj.changedMasterGrade));
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_changedMasterGrade, dest);
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
@@ -209,35 +209,35 @@ using ProtoBuf.Meta;
                 // object already holds. On the wire, an explicit zero cannot be told apart from an
                 // absent field.
                 if((_ticketType != 0)) {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_ticketType, dest);
                 }
             }
             {
                 ulong _ticketId = ((ulong)(obj.ticketId));
                 if((_ticketId != 0)) {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(_ticketId, dest);
                 }
             }
             {
                 int _priceType = ((int)(obj.priceType));
                 if((_priceType != 0)) {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_priceType, dest);
                 }
             }
             {
                 int _usePrice = ((int)(obj.usePrice));
                 if((_usePrice != 0)) {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_usePrice, dest);
                 }
             }
             {
                 int _totalPrice = ((int)(obj.totalPrice));
                 if((_totalPrice != 0)) {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_totalPrice, dest);
                 }
             }
@@ -533,7 +533,7 @@ using ProtoBuf.Meta;
             // type is written even when zero, so field 1 is always present; info follows only when
             // non-null.
             int _type = ((int)(obj.type));
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_type, dest);
             {
                 ProtoDefine.GameProtocol.DefGuildUpdateInfo _info = ((ProtoDefine.GameProtocol.DefGuildUpdateInfo)(obj.info));
@@ -610,7 +610,7 @@ using ProtoBuf.Meta;
             }
             // matchUid is always written, so a zero id still appears as field 1.
             ulong _matchUid = ((ulong)(obj.matchUid));
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(_matchUid, dest);
             {
                 ProtoDefine.GameProtocol.DefGWarMatch _info = ((ProtoDefine.GameProtocol.DefGWarMatch)(obj.info));

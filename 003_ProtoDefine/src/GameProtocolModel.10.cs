@@ -69,17 +69,17 @@ public sealed partial class GameProtocolModel : TypeModel
 
 		// Scalar fields are written every time, even when zero. No default value is left out.
 		ulong value = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
 		ProtoWriter.WriteUInt64(value, w);
 
 		int value2 = instance.isPVP;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value2, w);
 
 		int value3 = instance.serverIdx;
 		// Field 11 as a varint gives the tag byte (11 << 3) | 0 = 88. Field numbers are the wire
 		// contract, and serverIdx is 11 in each message that carries it.
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value3, w);
 
 		// Extension data is written after the known fields. Anything kept from an earlier read
@@ -151,7 +151,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		if (instance.GetType() != typeof(DRATADEX_OtherPlayerTeamPlay)) ThrowUnexpectedSubtype(typeof(DRATADEX_OtherPlayerTeamPlay), instance.GetType());
 
 		ulong value = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
 		ProtoWriter.WriteUInt64(value, w);
 
 		var list = instance.teamSlots;
@@ -164,7 +164,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			for (int i = 0; i < length; i++)
 			{
 				int value2 = items[i];
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
 				ProtoWriter.WriteInt32(value2, w);
 			}
 		}
@@ -212,7 +212,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				else
 				{
 					var token = ProtoReader.StartSubItem(r);
-					while (ProtoReader.HasSubValue(WireType.Varint, r)) list.Add(r.ReadInt32());
+					while (ProtoReader.HasSubValue(WireType.Variant, r)) list.Add(r.ReadInt32());
 					ProtoReader.EndSubItem(token, r);
 				}
 				break;
@@ -302,7 +302,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2GameStart)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2GameStart), instance.GetType());
 
 		int value = instance.supplyId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value, w);
 
 		var value2 = instance.LeaderSkill;
@@ -319,7 +319,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		int value3 = instance.mapLevel;
 		// Field 20 gives the tag 20 << 3 = 160. That is above 127, so it takes two varint bytes:
 		// 0xA0 0x01.
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value3, w);
 
 		ProtoWriter.AppendExtensionData(instance, w);
@@ -488,11 +488,11 @@ public sealed partial class GameProtocolModel : TypeModel
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2StageFinish)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2StageFinish), instance.GetType());
 
 		int value = instance.playResult;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value, w);
 
 		int value2 = instance.stageId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value2, w);
 
 		var value3 = instance.playStateData;
@@ -507,7 +507,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		}
 
 		int value4 = instance.specialPoint;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, w);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
 		ProtoWriter.WriteInt32(value4, w);
 
 		var list = instance.playTimes;

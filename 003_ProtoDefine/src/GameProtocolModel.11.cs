@@ -19,7 +19,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         num = a.supplyId;
         // supplyId is written even when zero, so field 1 is always present. A negative Int32 is
         // sign-extended to 64 bits and costs ten varint bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         List<ulong> heroUids = a.heroUids;
         if (heroUids != null)
@@ -29,7 +29,7 @@ public sealed partial class GameProtocolModel : TypeModel {
             // plus its varint. A null or empty list writes nothing.
             foreach (ulong key in list)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(key, b);
             }
         }
@@ -95,7 +95,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                     {
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
                         // Packed values are read until the sub-item's declared length is used up.
-                        while (ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                             list.Add(((ProtoBuf.ProtoReader) b).ReadUInt64());
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                     }
@@ -222,10 +222,10 @@ public sealed partial class GameProtocolModel : TypeModel {
         if ((object) a.GetType() != (object) typeof (ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish))
             TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish), a.GetType());
         int playResult = a.playResult;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, b);
         int stageId = a.stageId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(stageId, b);
         ProtoDefine.GameProtocol.DefExpeditionState playStateData = a.playStateData;
         SubItemToken token;
@@ -237,7 +237,7 @@ public sealed partial class GameProtocolModel : TypeModel {
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         int specialPoint = a.specialPoint;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(specialPoint, b);
         List<ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime> playTimes = a.playTimes;
         if (playTimes != null)
@@ -383,36 +383,36 @@ public sealed partial class GameProtocolModel : TypeModel {
         if ((object) a.GetType() != (object) typeof (ProtoDefine.GameProtocol.DRATADEX_PlayFinish))
             TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_PlayFinish), a.GetType());
         int mapType = a.mapType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(mapType, b);
         int mapGroupId = a.mapGroupId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(mapGroupId, b);
         int mapIdx = a.mapIdx;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(mapIdx, b);
         int heroTeamSlot = a.heroTeamSlot;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(heroTeamSlot, b);
         int playResult = a.playResult;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, b);
         int lifeHero = a.lifeHero;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(lifeHero, b);
         int clearStage = a.clearStage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(clearStage, b);
         int specialPoint = a.specialPoint;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(specialPoint, b);
         int playTime = a.playTime;
         // Numbering jumps from 8 to 10. The field number, not the write order, identifies playTime
         // to the reader.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(playTime, b);
         bool useFriend = a.useFriend;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
         // The flag is always written, as varint 0 or 1.
         global::ProtoBuf.ProtoWriter.WriteBoolean(useFriend, b);
         long useFriendTimestamp = a.useFriendTimestamp;
@@ -420,7 +420,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         // therefore look the same, and the target keeps whatever value it already held.
         if (useFriendTimestamp != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(useFriendTimestamp, b);
         }
         // Each actor is a separate length-delimited entry. A null list writes nothing, and an
@@ -544,13 +544,13 @@ public sealed partial class GameProtocolModel : TypeModel {
         if ((object) a.GetType() != (object) typeof (ProtoDefine.GameProtocol.DRATADEX_PlayPVMFinish))
             TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_PlayPVMFinish), a.GetType());
         int playResult = a.playResult;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, b);
         int lifeHero = a.lifeHero;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(lifeHero, b);
         int playTime = a.playTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(playTime, b);
         // playStats is optional and omitted when null.
         ProtoDefine.GameProtocol.DefPVPStats playStats = a.playStats;

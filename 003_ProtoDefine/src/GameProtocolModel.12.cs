@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using ProtoDefine;
+using GameProtocol = ProtoDefine.GameProtocol;
 
 public sealed partial class GameProtocolModel : TypeModel {
 	private static void Write(ProtoDefine.GameProtocol.DRATADEX_PlayStart obj, ProtoWriter dest) {

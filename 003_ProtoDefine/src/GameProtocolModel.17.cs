@@ -1,5 +1,5 @@
 using System;
-using ProtoDefine;
+using GameProtocol = ProtoDefine.GameProtocol;
 
 public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 {

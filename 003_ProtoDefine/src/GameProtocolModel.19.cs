@@ -1,4 +1,4 @@
-using ProtoDefine;
+using GameProtocol = ProtoDefine.GameProtocol;
 using ProtoDefine.GameProtocol;
 using System;
 using System.Runtime.CompilerServices;
@@ -20,10 +20,10 @@ public sealed partial class GameProtocolModel : TypeModel
 		// Scalar fields are always written, even when zero, so a zero rank still costs a header
 		// byte and a value byte. A negative Int32 is sign-extended to ten varint bytes, so rank -1
 		// takes eleven bytes with its header.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rank, writer);
 		ulong guildUid = obj.guildUid;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(guildUid, writer);
 		string guildName = obj.guildName;
 		// A null name writes nothing. On read, the target object then keeps whatever guildName it
@@ -34,33 +34,33 @@ public sealed partial class GameProtocolModel : TypeModel
 			ProtoWriter.WriteString(guildName, writer);
 		}
 		int markbType = obj.markbType;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markbType, writer);
 		int markbColor = obj.markbColor;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markbColor, writer);
 		int markType = obj.markType;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markType, writer);
 		int markColor = obj.markColor;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markColor, writer);
 		int gwarGrade = obj.gwarGrade;
 		// Tags from 16 upward need two bytes. Field 20 as varint gives the key (20 << 3) | 0 =
 		// 160, which is written as 0xA0 0x01.
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(gwarGrade, writer);
 		int gwarScore = obj.gwarScore;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(gwarScore, writer);
 		int gwarRank = obj.gwarRank;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(gwarRank, writer);
 		long totalDamange = obj.totalDamange;
-		ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(totalDamange, writer);
 		int bossStage = obj.bossStage;
-		ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(bossStage, writer);
 		// Unknown fields captured on read are written last, after the known ones. This lets fields
 		// this model does not define survive a read followed by a write.
@@ -249,7 +249,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefGRaidMemberHeroInfo), ((object)obj).GetType());
 		}
 		ulong accountUid = obj.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(accountUid, writer);
 		DefHeroDetail heroInfo = obj.heroInfo;
 		// A null heroInfo leaves field 10 out entirely. A present one is written as a
@@ -333,10 +333,10 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefGRaidMemberRankInfo), ((object)obj).GetType());
 		}
 		int rank = obj.rank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rank, writer);
 		ulong accountUid = obj.accountUid;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(accountUid, writer);
 		string nickname = obj.nickname;
 		if (nickname != null)
@@ -345,18 +345,18 @@ public sealed partial class GameProtocolModel : TypeModel
 			ProtoWriter.WriteString(nickname, writer);
 		}
 		int playerLevel = obj.playerLevel;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(playerLevel, writer);
 		int heroId = obj.heroId;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(heroId, writer);
 		int guildGrade = obj.guildGrade;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(guildGrade, writer);
 		// Damage is Int64 here, as in the guild ranking, though under field 10 rather than 30. A
 		// value of 300 encodes as 0xAC 0x02, two bytes after the header.
 		long totalDamange = obj.totalDamange;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(totalDamange, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -481,7 +481,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		// Fields 1 to 15 get single-byte keys. For example, field 1 as varint is (1 << 3) | 0 =
 		// 0x08.
 		ulong guildUid = obj.guildUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(guildUid, writer);
 		string guildName = obj.guildName;
 		if (guildName != null)
@@ -490,15 +490,15 @@ public sealed partial class GameProtocolModel : TypeModel
 			ProtoWriter.WriteString(guildName, writer);
 		}
 		int state = obj.state;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(state, writer);
 		// updateDate and attendanceDate are Int64 and always written, so an unset value goes out
 		// as 0 rather than being omitted.
 		long updateDate = obj.updateDate;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(updateDate, writer);
 		int joinType = obj.joinType;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(joinType, writer);
 		// intro and notice are optional on the wire. Null omits them, and a reader merging into an
 		// existing guild then keeps its old text.
@@ -515,42 +515,42 @@ public sealed partial class GameProtocolModel : TypeModel
 			ProtoWriter.WriteString(notice, writer);
 		}
 		int markbType = obj.markbType;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markbType, writer);
 		int markbColor = obj.markbColor;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markbColor, writer);
 		int markType = obj.markType;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markType, writer);
 		int markColor = obj.markColor;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(markColor, writer);
 		// memberCount and memberLimit are written independently. Nothing here relates one to the
 		// other.
 		int memberCount = obj.memberCount;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(memberCount, writer);
 		int memberLimit = obj.memberLimit;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(memberLimit, writer);
 		int guildwarGrade = obj.guildwarGrade;
-		ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(guildwarGrade, writer);
 		int guildwarScore = obj.guildwarScore;
-		ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(guildwarScore, writer);
 		int guildwarRank = obj.guildwarRank;
-		ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(guildwarRank, writer);
 		long attendanceDate = obj.attendanceDate;
-		ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(attendanceDate, writer);
 		int attendanceCount = obj.attendanceCount;
-		ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(attendanceCount, writer);
 		int attendanceCountToday = obj.attendanceCountToday;
-		ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(attendanceCountToday, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}

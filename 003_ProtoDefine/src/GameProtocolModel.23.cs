@@ -101,19 +101,19 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // Every field here is written even when it is zero or false, unlike DefHeroDetail, so the
         // peer always receives all six values. Each header is (field << 3) | wire type. Field 1 as
         // Varint gives 0x08.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(obj.dailyRewardUid, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.dailyRewardType, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // endDate is written as a plain signed varint. A negative value therefore costs the full
         // 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteInt64(obj.endDate, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.rewardDay, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(obj.rewardDate, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isRewarded, dest);
         // Extension data is written after all known fields. Unknown fields are passed along, but
         // they always move to the end of the message.
@@ -168,9 +168,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefHeroDefenseSkill), type);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.teamSlot, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.slot, dest);
         if (obj.skillMacro != null)
         {
@@ -253,17 +253,17 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // on the wire, and the reader simply keeps its default.
         if (obj.heroUid != 0UL)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(obj.heroUid, dest);
         }
         if (obj.heroId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.heroId, dest);
         }
         if (obj.level != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, dest);
         }
         if (obj.runes != null)
@@ -280,7 +280,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.awakeLevel != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.awakeLevel, dest);
         }
         if (obj.awakeIds != null)
@@ -289,26 +289,26 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 // Each awake id gets its own header, which is the unpacked layout. Three ids cost
                 // three 0x30 headers ((6 << 3) | 0 = 48) plus their varints.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         if (obj.leaderSkill != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.leaderSkill, dest);
         }
         if (obj.awakeGrades != null)
         {
             foreach (var item in obj.awakeGrades)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         if (obj.transCount != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.transCount, dest);
         }
         if (obj.accessories != null)
@@ -391,7 +391,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                             var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Varints are read until the packed block's length is used up. An
                             // empty block adds no entries.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                 awakeIds.Add(source.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
@@ -421,7 +421,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                         else
                         {
                             var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                 awakeGrades.Add(source.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
@@ -469,12 +469,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // at zero.
         if (obj.slot != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.slot, dest);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.accessoryId, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, dest);
         if (obj.abilitys != null)
         {

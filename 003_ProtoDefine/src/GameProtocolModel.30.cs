@@ -87,18 +87,18 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         var tmpeventType = obj.eventType;
         // Every scalar is written even when it is 0 or false, so defaults still cost bytes. The
         // header byte is (field << 3) | wire type, so field 1 with value 0 encodes as 0x08 0x00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Int32 goes out as a varint, so 300 encodes as 0xAC 0x02. A negative value is
         // sign-extended to 64 bits and always takes 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpeventType, writer);
         var tmpparamId = obj.paramId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpparamId, writer);
         var tmpeffectType = obj.effectType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpeffectType, writer);
         var tmpeffectValue = obj.effectValue;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpeffectValue, writer);
         // Extension data captured on read is appended after all known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -145,21 +145,21 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::ProtoDefine.GameProtocol.DefRotationDataTable)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefRotationDataTable), ((object)obj).GetType());
         var tmpmapRotationId = obj.mapRotationId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpmapRotationId, writer);
         var tmpshopRotationId = obj.shopRotationId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpshopRotationId, writer);
         var tmpshopRotationExpireDate = obj.shopRotationExpireDate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         // Written as Int64 and read back with ReadInt64. Both sides must keep the same width,
         // because a value outside the Int32 range cannot be read into a 32-bit member.
         global::ProtoBuf.ProtoWriter.WriteInt64(tmpshopRotationExpireDate, writer);
         var tmpweek = obj.week;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpweek, writer);
         var tmpday = obj.day;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpday, writer);
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
         if (obj.specialDungeonExpireData is not null)
@@ -247,14 +247,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::ProtoDefine.GameProtocol.DefRune)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefRune), ((object)obj).GetType());
         var tmpruneUid = obj.runeUid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // UInt64 varint: values above long.MaxValue are legal, and the largest ones take 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmpruneUid, writer);
         var tmprunId = obj.runeId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmprunId, writer);
         var tmplevel = obj.level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmplevel, writer);
         // Both null and empty write no field 4.
         if (obj.abilitys is not null)
@@ -275,7 +275,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
 
         var tmpoptionChangeCount = obj.optionChangeCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpoptionChangeCount, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -337,23 +337,23 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::ProtoDefine.GameProtocol.DefSpecialDungeon)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefSpecialDungeon), ((object)obj).GetType());
         var tmpdungeonId = obj.dungeonId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpdungeonId, writer);
         var tmplastClearMapId = obj.lastClearMapId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmplastClearMapId, writer);
         var tmprotationId = obj.rotationId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmprotationId, writer);
         var tmpplayWeek = obj.playWeek;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpplayWeek, writer);
         var tmpisBossClear = obj.isBossClear;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         // A bool is a varint of 0 or 1, one byte after the header. A false value is still written.
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmpisBossClear, writer);
         var tmprewardState = obj.rewardState;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmprewardState, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -407,14 +407,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::ProtoDefine.GameProtocol.DefSpecialDungeonExpire)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefSpecialDungeonExpire), ((object)obj).GetType());
         var tmpdungeonId = obj.dungeonId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpdungeonId, writer);
         var tmpendTime = obj.endTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // Field 2 is Int64 on both sides, and the read at field 2 below must keep the same width.
         global::ProtoBuf.ProtoWriter.WriteInt64(tmpendTime, writer);
         var tmpisInfinite = obj.isInfinite;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmpisInfinite, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -456,16 +456,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::ProtoDefine.GameProtocol.DefSpecialDungeonShopBuyLimit)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefSpecialDungeonShopBuyLimit), ((object)obj).GetType());
         var tmpproductId = obj.productId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpproductId, writer);
         var tmpbuyCount = obj.buyCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpbuyCount, writer);
         var tmprotationId = obj.rotationId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmprotationId, writer);
         var tmpplayWeek = obj.playWeek;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmpplayWeek, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

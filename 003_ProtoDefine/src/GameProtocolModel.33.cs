@@ -212,7 +212,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             // The header byte is (1 << 3) | 0 = 0x08. A negative reason is sign-extended to 64
             // bits by WriteInt32 and takes 10 bytes on the wire. For example, -1 becomes 0x08
             // followed by nine 0xFF bytes and 0x01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // Extension data goes after the known fields. Readers accept any field order, so placing
@@ -349,7 +349,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         int num = obj.type;
         if (num != 0x0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         string text = obj.token;
@@ -474,7 +474,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         int num = obj.achieveId;
         // Unlike reason or type elsewhere in this class, there is no zero check here. Removing the
         // unconditional write would change the bytes produced for achieveId 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         // A null rewards list writes nothing, and so does an empty one. The reader cannot tell the
         // two apart.
@@ -592,15 +592,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
 
         int num = obj.heroId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         ulong num2 = obj.heroUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // heroUid is an unsigned 64-bit varint, so values up to ulong.MaxValue take at most 10
         // bytes.
         ProtoBuf.ProtoWriter.WriteUInt64(num2, writer);
         int num3 = obj.usePrice;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -844,13 +844,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
 
         bool val = obj.isAttend;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
         int num = obj.attendanceDay;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         bool val2 = obj.attendanceReset;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -933,7 +933,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
 
         int num = obj.selectIdx;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> list = obj.rewards;
         if (list != null)

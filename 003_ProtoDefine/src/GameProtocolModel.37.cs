@@ -16,10 +16,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
       ulong accountUid = instance.accountUid;
       // A field header is (field << 3) | wire type, so field 1 as a varint is the single byte
       // 0x08. An accountUid of 300 then follows as 0xAC 0x02.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, dest);
       bool isAccept = instance.isAccept;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isAccept, dest);
       ProtoDefine.GameProtocol.DefGuildMember member = instance.member;
       // A null member writes no field 3, and the reader then leaves its own member unchanged.
@@ -123,10 +123,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildJoinCancel), type);
       }
       ulong guildUid = instance.guildUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(guildUid, dest);
       bool isAccept = instance.isAccept;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isAccept, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -276,7 +276,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
           try { while (enumerator.MoveNext())
               {
                   ulong item = enumerator.Current;
-                  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                   global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
               }
           }
@@ -347,7 +347,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                       global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                       // HasSubValue stays true until the packed block's length is used up.
                       // EndSubItem then restores the reader to the enclosing message.
-                      while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) { removes.Add(source.ReadUInt64()); }
+                      while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) { removes.Add(source.ReadUInt64()); }
                       global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                   }
                   continue;
@@ -384,7 +384,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
           try { while (enumerator.MoveNext())
               {
                   ulong item = enumerator.Current;
-                  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                   global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
               }
           }
@@ -427,7 +427,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                   else
                   {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
                       accountUids.Add(source.ReadUInt64());
                     }
@@ -460,10 +460,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildJoinRequest), type);
       }
       ulong guildUid = instance.guildUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(guildUid, dest);
       bool isAccept = instance.isAccept;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isAccept, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -521,7 +521,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildLogDelete), type);
       }
       ulong logUid = instance.logUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(logUid, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -570,15 +570,15 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
       }
       // Named type2 because type already holds the runtime type checked above.
       int type2 = instance.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // A negative int32 is sign-extended to a ten-byte varint. For example, -1 takes ten bytes
       // after the 0x08 header, while 1 takes a single byte.
       global::ProtoBuf.ProtoWriter.WriteInt32(type2, dest);
       bool isFirst = instance.isFirst;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isFirst, dest);
       bool isUpper = instance.isUpper;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isUpper, dest);
       global::System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildLog> infos = instance.infos;
       if(infos != null)
@@ -757,7 +757,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildMemberBanish), type);
       }
       ulong accountUid = instance.accountUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoDefine;
+using GameProtocol = ProtoDefine.GameProtocol;
 
 public sealed partial class GameProtocolModel : TypeModel
 {

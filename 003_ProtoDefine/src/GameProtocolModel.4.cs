@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PolProtocol;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

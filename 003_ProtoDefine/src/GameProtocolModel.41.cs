@@ -121,38 +121,38 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ulong writeValue = value.heroUid;
             // The header is one varint holding (field << 3) | wire type. Field 1 with Varint (0)
             // gives 8. If heroUid is 0, the field takes two bytes: 8 then 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // A ulong varint takes 1 to 10 bytes. Values below 128 fit in one byte, and the
             // largest uids need ten.
             ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
         }
         {
             int writeValue = value.equipSlot;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Int32 uses plain varint encoding, not zigzag. A negative slot such as -1 is
             // sign-extended and takes ten bytes, while 0 to 127 take one.
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             ulong writeValue = value.runeUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
         }
         {
             ulong writeValue = value.delRuneUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
         }
         {
             bool writeValue = value.isDeleteRune;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             // Booleans go out as varint 0 or 1. The reader's ReadBoolean expects that same
             // encoding.
             ProtoBuf.ProtoWriter.WriteBoolean(writeValue, dest);
         }
         {
             int writeValue = value.useGold;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         // Unknown fields captured by an earlier Read are appended after all known fields. For that
@@ -275,23 +275,23 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_HeroFragment), value.GetType());
         {
             int writeValue = value.useItemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             int writeValue = value.useItemCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             // Field 4 has header byte (4 << 3) | 0 = 32.
             ulong writeValue = value.getHeroUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
         }
         {
             int writeValue = value.getHeroId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -386,12 +386,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_HeroLock), value.GetType());
         {
             ulong writeValue = value.heroUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
         }
         {
             bool writeValue = value.isLock;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(writeValue, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -462,7 +462,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_HeroMix), value.GetType());
         {
             int writeValue = value.mixId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
@@ -473,29 +473,29 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 foreach(ulong writeValue in writeValues) {
                     // Each uid gets its own header, in unpacked form. Three uids produce three
                     // headers with (2 << 3) | 0 = 16, each followed by its varint.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
                 }
             }
         }
         {
             int writeValue = value.useItemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             int writeValue = value.useItemCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             bool writeValue = value.isJackpot;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(writeValue, dest);
         }
         {
             int writeValue = value.mileage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
@@ -576,7 +576,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             // In the packed form, the sub-item bounds the block. HasSubValue stops
                             // at its end, so an empty block adds nothing.
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) fieldValue.Add(source.ReadUInt64());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) fieldValue.Add(source.ReadUInt64());
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
@@ -690,17 +690,17 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_HeroPromote), value.GetType());
         {
             ulong writeValue = value.heroUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
         }
         {
             int writeValue = value.heroId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             int writeValue = value.useGold;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
@@ -708,29 +708,29 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             if(writeValues != null){
                 foreach(ulong writeValue in writeValues) {
                     // The uids are unpacked, one header per element, each (4 << 3) | 0 = 32.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
                 }
             }
         }
         {
             int writeValue = value.awakeLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             int writeValue = value.awakePoint;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
             bool writeValue = value.awakeReset;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(writeValue, dest);
         }
         {
             int writeValue = value.leaderSkill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
@@ -824,7 +824,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         else
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) fieldValue.Add(source.ReadUInt64());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) fieldValue.Add(source.ReadUInt64());
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
@@ -935,7 +935,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_HeroSell), value.GetType());
         {
             int writeValue = value.GainGold;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
         {
@@ -944,7 +944,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<ulong> writeValues = value.removeHeros;
             if(writeValues != null){
                 foreach(ulong writeValue in writeValues) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt64(writeValue, dest);
                 }
             }

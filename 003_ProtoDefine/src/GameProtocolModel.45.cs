@@ -70,12 +70,12 @@ public sealed partial class GameProtocolModel : TypeModel
 		// present on the wire. For example, useGem = 5 encodes as 08 05: header (1 << 3) | 0 = 8,
 		// then the value.
 		int value7 = instance.useGem;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
 		// Field numbers above 15 need a two-byte header: (21 << 3) | 0 = 168 encodes as A8 01, so
 		// playState = 3 becomes A8 01 03.
 		int value8 = instance.playState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
 		// Unknown fields kept from an earlier Read go last, after all known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -137,10 +137,10 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish), instance.GetType());
 		}
 		int value6 = instance.playResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
 		int value7 = instance.stageId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
 		// A null list writes nothing, and so does an empty one, so the reader cannot tell the two
 		// apart. Each element gets its own field-3 header; the list is not packed into one block.
@@ -180,7 +180,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			}
 		}
 		int value9 = instance.playState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value9, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -303,7 +303,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart), instance.GetType());
 		}
 		int value5 = instance.playState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -355,22 +355,22 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue), instance.GetType());
 		}
 		int value12 = instance.supplyId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value12, dest);
 		int value13 = instance.weatherId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value13, dest);
 		int value14 = instance.mapId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value14, dest);
 		int value15 = instance.stageId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value15, dest);
 		int value16 = instance.continueCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value16, dest);
 		int value17 = instance.playState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value17, dest);
 		// Hero uids are written unpacked, as one field-7 header plus a varint per uid. For
 		// example, uid 300 becomes 38 AC 02, and a uid near ulong.MaxValue takes 10 bytes after
@@ -384,7 +384,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				while (enumerator.MoveNext())
 				{
 					subValue = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteUInt64(subValue, dest);
 				}
 			}
@@ -512,7 +512,7 @@ public sealed partial class GameProtocolModel : TypeModel
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue stays true while bytes remain inside the packed block, so an
                         // empty block adds nothing.
-                        while (ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             heroUids.Add(source.ReadUInt64());
                         }
@@ -595,13 +595,13 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart), instance.GetType());
 		}
 		int value = instance.supplyId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 		int value2 = instance.weatherId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
 		int value3 = instance.mapId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
 		if (enemys != null)
@@ -751,7 +751,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue), instance.GetType());
 		}
 		int value = instance.useGem;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -3,7 +3,7 @@
 /// emits known fields by number and then any kept unknown fields. Each Read fills fields in wire
 /// order and stores unrecognised ones as extension data.
 /// </summary>
-public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
+public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Every scalar field is written, even when it is zero, so the payload length does not depend
@@ -18,28 +18,28 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			// example, WriteInt32(-1) emits ten bytes after the one-byte header 0x10, which is (2
 			// << 3) | 0.
 			int playResult = value.playResult;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
 			int season = value.season;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(season, dest);
 			int grade = value.grade;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
 			int rankRate = value.rankRate;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
 			int rank = value.rank;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
 			int rankLast = value.rankLast;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(rankLast, dest);
 			int score = value.score;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(score, dest);
 			int scoreLast = value.scoreLast;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(scoreLast, dest);
 			System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> rewards = value.rewards;
 			if (rewards != null)
@@ -59,7 +59,7 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 				}
 			}
 			int record = value.record;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(record, dest);
 			// Unknown fields captured by Read are emitted after the known ones, so a
 			// read-then-write round trip keeps data this model does not understand.
@@ -178,7 +178,7 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 				{
 					System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					ProtoDefine.GameProtocol.DefReward item = Read(null, source);
+					ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					target.Add(item);
 				}
@@ -222,42 +222,42 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayTeamPVPStart)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayTeamPVPStart), value.GetType());
 			int useTicket = value.useTicket;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(useTicket, dest);
 			int useGem = value.useGem;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
 			int randomSeed = value.randomSeed;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(randomSeed, dest);
 			int season = value.season;
 			if (season != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(season, dest);
 			}
 			int grade = value.grade;
 			if (grade != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
 			}
 			int rankRate = value.rankRate;
 			if (rankRate != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
 			}
 			int rank = value.rank;
 			if (rank != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
 			}
 			int score = value.score;
 			if (score != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(score, dest);
 			}
 			ProtoDefine.GameProtocol.DefPVPPlayer enemy = value.enemy;
@@ -275,7 +275,7 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			{
 				// Field numbers of 16 and above need a two-byte header. For example, 40 gives tag
 				// (40 << 3) | 0 = 320, which encodes as two varint bytes.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(teamArenaTicket, dest);
 			}
 			// The refresh and reset values are 64-bit. Writing them with WriteInt32 would truncate
@@ -283,19 +283,19 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			long teamArenaTicketRefresh = value.teamArenaTicketRefresh;
 			if (teamArenaTicketRefresh != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(teamArenaTicketRefresh, dest);
 			}
 			int teamArenaTicketBuyCount = value.teamArenaTicketBuyCount;
 			if (teamArenaTicketBuyCount != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(teamArenaTicketBuyCount, dest);
 			}
 			long teamArenaTicketBuyReset = value.teamArenaTicketBuyReset;
 			if (teamArenaTicketBuyReset != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(teamArenaTicketBuyReset, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -512,7 +512,7 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (value.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PushOption)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PushOption), value.GetType());
 			// The flag is written even when false, so receivers always get field 1.
 			bool isSuccess = value.isSuccess;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -590,7 +590,7 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 				{
 					System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPHistoryInfo> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					ProtoDefine.GameProtocol.DefPVPHistoryInfo item = Read(null, source);
+					ProtoDefine.GameProtocol.DefPVPHistoryInfo item = Read((ProtoDefine.GameProtocol.DefPVPHistoryInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					target.Add(item);
 				}
@@ -616,15 +616,15 @@ public sealed class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PVMMatchInfo)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PVMMatchInfo), value.GetType());
 			int matchType = value.matchType;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(matchType, dest);
 			// The uids are unsigned 64-bit varints. Values above long.MaxValue round-trip intact,
 			// but they take the full 10 bytes.
 			ulong matchEnemyUid = value.matchEnemyUid;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt64(matchEnemyUid, dest);
 			ulong matchListUid = value.matchListUid;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt64(matchListUid, dest);
 			ProtoDefine.GameProtocol.DefPVPPlayer enemy = value.enemy;
 			if (enemy != null)

@@ -23,7 +23,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         // Field numbers and wire types are the contract with the peer. Changing one makes existing
         // data decode into the wrong member or into extension data. Field 1 as a varint gives the
         // tag byte (1 << 3) | 0 = 8.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Int32 is written as a plain varint, not zigzag. For example, 300 takes two bytes, but
         // any negative value takes ten.
         ProtoWriter.WriteInt32(val, dest);
@@ -35,7 +35,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "useGem"
         int val = obj.useGem
         ;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -45,7 +45,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "matchSeason"
         int val = obj.matchSeason
         ;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -55,7 +55,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "matchRefreshTime"
         long val = obj.matchRefreshTime
         ;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         // Field 4 is a 64-bit varint, and case 4 in Read must keep using ReadInt64 to match it.
         ProtoWriter.WriteInt64(val, dest);
       }
@@ -66,7 +66,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "isRecordReset"
         bool val = obj.isRecordReset
         ;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         // Booleans travel as a single varint byte, 0 or 1.
         ProtoWriter.WriteBoolean(val, dest);
       }
@@ -230,7 +230,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "season"
         int val = obj.season
         ;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -240,7 +240,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "score"
         int val = obj.score
         ;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -250,7 +250,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "grade"
         int val = obj.grade
         ;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -260,7 +260,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "rank"
         int val = obj.rank
         ;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -270,7 +270,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "rankRate"
         int val = obj.rankRate
         ;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -280,7 +280,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "seasonLast"
         int val = obj.seasonLast
         ;
-        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -294,7 +294,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         // default, so zero still arrives as zero and the message is shorter.
         if (val != default(int))
         {
-        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         }
       }
@@ -307,7 +307,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         ;
         if (val != default(int))
         {
-        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         }
       }
@@ -322,7 +322,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         // Fields 1 to 5 and 10 are written even when zero.
         if (val == true)
         {
-        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(val, dest);
         }
       }
@@ -458,7 +458,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "season"
         int val = obj.season
         ;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -468,7 +468,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "page"
         int val = obj.page
         ;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -580,7 +580,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "refreshNext"
         long val = obj.refreshNext
         ;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
       }
     
@@ -808,7 +808,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "season"
         int val = obj.season
         ;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -818,7 +818,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "rank"
         int val = obj.rank
         ;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     
@@ -828,7 +828,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         //field.OriginalName = "grade"
         int val = obj.grade
         ;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     

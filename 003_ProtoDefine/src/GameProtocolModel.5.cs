@@ -57,7 +57,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         var friendUid = obj.friendUid;
         // friendUid is written even when it is zero, so a message written here always carries
         // field 1.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(friendUid, writer);
         // Extension data goes after the known fields. The readers accept fields in any order, so
         // this position does not change how the message is read.
@@ -138,7 +138,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         var isFullData = obj.isFullData;
         // The flag is always written, including false, which costs two bytes: the header and the
         // value.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isFullData, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -175,7 +175,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(GameProtocol.DRATADEX_Friends_RequestReject))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameProtocol.DRATADEX_Friends_RequestReject), ((object)obj).GetType());
         var friendUid = obj.friendUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // friendUid is written even when it is zero, matching the other friend messages.
         ProtoBuf.ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -212,7 +212,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(GameProtocol.DRATADEX_Friends_RequestSendList))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameProtocol.DRATADEX_Friends_RequestSendList), ((object)obj).GetType());
         var isFullData = obj.isFullData;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isFullData, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -273,12 +273,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(GameProtocol.DRATADEX_GachaMileage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameProtocol.DRATADEX_GachaMileage), ((object)obj).GetType());
         var gachaMileId = obj.gachaMileId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // gachaMileId and selectIdx are always written, even when zero. A negative value takes ten
         // bytes on the wire.
         ProtoBuf.ProtoWriter.WriteInt32(gachaMileId, writer);
         var selectIdx = obj.selectIdx;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(selectIdx, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -349,25 +349,25 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(GameProtocol.DRATADEX_GRaidBattleFinish))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameProtocol.DRATADEX_GRaidBattleFinish), ((object)obj).GetType());
         var totalDamage = obj.totalDamage;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // WriteInt32 sign-extends negative values, so a negative total damage takes ten bytes on
         // the wire. bossHP and bossMaxHP are 64-bit varints and must be read with ReadInt64, or
         // values beyond the Int32 range are lost.
         ProtoBuf.ProtoWriter.WriteInt32(totalDamage, writer);
         var bossHP = obj.bossHP;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(bossHP, writer);
         var bossMaxHP = obj.bossMaxHP;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(bossMaxHP, writer);
         var playTime = obj.playTime;
         // Field numbers jump from 3 to 10 and then to 20. The reader's case labels must keep
         // matching these numbers, or the values end up in extension data instead of the
         // properties.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(playTime, writer);
         var playResult = obj.playResult;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(playResult, writer);
         var battleStatActor = obj.battleStatActor;
         if (battleStatActor != null) {
@@ -477,19 +477,19 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(GameProtocol.DRATADEX_GRaidBattleStart))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameProtocol.DRATADEX_GRaidBattleStart), ((object)obj).GetType());
         var isPractice = obj.isPractice;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isPractice, writer);
         var guildMemberUid = obj.guildMemberUid;
         // A zero uid is left off the wire, so the reader sees no field 10 and keeps the new
         // object's initial value. Field 1 is written even when it is false.
         if (guildMemberUid != 0ul) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(guildMemberUid, writer);
         }
         var guildHeroUid = obj.guildHeroUid;
         // Field 11 follows the same zero-skip rule as field 10.
         if (guildHeroUid != 0ul) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(guildHeroUid, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -568,7 +568,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         var isCurrent = obj.isCurrent;
         // isCurrent is always written, including false, so the reader always sees field 1 for a
         // message written here.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isCurrent, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

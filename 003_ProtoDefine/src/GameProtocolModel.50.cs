@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using ProtoDefine;
+using GameProtocol = ProtoDefine.GameProtocol;
 
 public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 	/// <summary>

@@ -6,7 +6,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// from 0 to 529, one per message or record type, 530 in all. Nothing is returned, so a caller
     /// cannot tell from here whether anything was written.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // There is no default branch. A key below 0 or above 529 matches no case, so the method
         // returns normally with nothing written for value and no exception. A key inside 0 to 529

@@ -11,7 +11,7 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// go through this one method, so every one of them needs its case here to be readable through
 	/// the model.
 	/// </summary>
-	protected internal object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// Keys run from 0 to 529 with no gaps: 223 requests (0 to 222), then 84 data records (223
 		// to 306), then 223 responses (307 to 529). Within each block the types appear in name

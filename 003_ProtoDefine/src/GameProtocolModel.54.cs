@@ -1074,4 +1074,13 @@ public sealed partial class GameProtocolModel : TypeModel {
         // GameProtocol.S2C_WeekRotationId
         knownTypes.Add(typeof(ProtoDefine.GameProtocol.S2C_WeekRotationId), 529);
     }
+
+    /// <summary>
+    /// The key of a type this model holds, from knownTypes; -1 for any other type, a subtype of a
+    /// held type included.
+    /// </summary>
+    protected override int GetKeyImpl(Type key) {
+        int found;
+        return knownTypes.TryGetValue(key, out found) ? found : -1;
+    }
 }

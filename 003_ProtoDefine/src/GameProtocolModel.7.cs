@@ -8,22 +8,22 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // All five fields are written even when zero or false. A reader merging into an existing
         // object therefore always overwrites every one of them.
         int val = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // A negative type is sign-extended to a 10-byte varint, while 0 to 127 take one byte.
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         bool val0 = obj.isFirst;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // A bool is sent as varint 0 or 1, one byte.
         ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
         bool val1 = obj.isUpper;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
         int val2 = obj.pageCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         ulong val3 = obj.lastLogUid;
         // The key byte is (5 << 3) | 0 = 0x28: field number 5, wire type varint.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         // Unsigned varint, 7 bits per byte. For example, 300 encodes as 0xAC 0x02.
         ProtoBuf.ProtoWriter.WriteUInt64(val3, writer);
         // Unknown fields collected on read are re-emitted after the known ones, so fields this
@@ -122,7 +122,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != (object)typeof(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberBanish)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberBanish), obj.GetType());
         // Always written, so an accountUid of 0 still costs two bytes: header 0x08 and value 0x00.
         ulong val = obj.accountUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -150,12 +150,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberGrade)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberGrade), obj.GetType());
         ulong val = obj.accountUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         // guildGrade is always sent, even when 0. A negative grade takes 10 bytes, as with any
         // negative Int32 varint.
         int val0 = obj.guildGrade;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -212,7 +212,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberMaster)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberMaster), obj.GetType());
         ulong val = obj.accountUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -252,7 +252,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // that object's earlier nonzero value.
         if (val0 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
         ulong val1 = obj.ticketId;
@@ -260,7 +260,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // all, only any extension data.
         if (val1 != default(ulong))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(val1, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -332,7 +332,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // guildUid is always written, including 0, so the receiver cannot tell "unset" from an
         // explicit zero.
         ulong val = obj.guildUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -383,7 +383,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // type is always written, while info below is optional. A message with only a type encodes
         // as 0x08 followed by the varint.
         int val = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         global::ProtoDefine.GameProtocol.DefGuildUpdateInfo val0 = obj.info;
         // A null info writes nothing for field 2. On read, obj.info then keeps whatever value it
@@ -441,7 +441,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != (object)typeof(global::ProtoDefine.GameProtocol.DRATADEX_GWarBattleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_GWarBattleInfo), obj.GetType());
         // matchUid is always written, even when 0.
         ulong val = obj.matchUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -471,10 +471,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // Both ids are always written in field order 1 then 2. With both at 0 the message is four
         // bytes plus any extension data.
         ulong val = obj.matchUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         ulong val0 = obj.accountUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val0, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }

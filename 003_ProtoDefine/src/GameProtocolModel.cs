@@ -19,13 +19,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		// The UIDs are written even when zero, unlike the version fields of
 		// DRATADEX_AccountCheckSession. The header is (field << 3) | wire type, so field 1 as a varint
 		// is the byte 8, and a zero value adds one byte, for two bytes in all.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
 		
 		// obj.equipHeroUid
 		ulong z_equipHeroUid = obj.equipHeroUid;
 		// Field 2 as a varint gives the header byte (2 << 3) | 0 = 16.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_equipHeroUid, writer);
 		
 		// obj.materialAccessoryUid
@@ -37,7 +37,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			{
 				// Each element gets its own header. For field 5 that is (5 << 3) | 0 = 40, so
 				// three material UIDs cost three header bytes plus their values.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(z_materialAccessoryUid, writer);
 			}
 		}
@@ -99,7 +99,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						var tok_materialAccessoryUid = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Reads varints until the block's declared length is used up. An empty
 						// packed block adds no values.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							list_materialAccessoryUid.Add(reader.ReadUInt64());
 						}
@@ -149,12 +149,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		
 		// obj.heroUid
 		ulong z_heroUid = obj.heroUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_heroUid, writer);
 		
 		// obj.accessoryUid
 		ulong z_accessoryUid = obj.accessoryUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -212,12 +212,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		
 		// obj.heroUid
 		ulong z_heroUid = obj.heroUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_heroUid, writer);
 		
 		// obj.accessoryUid
 		ulong z_accessoryUid = obj.accessoryUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -276,17 +276,17 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		
 		// obj.accessoryUid
 		ulong z_accessoryUid = obj.accessoryUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
 		
 		// obj.equipHeroUid
 		ulong z_equipHeroUid = obj.equipHeroUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_equipHeroUid, writer);
 		
 		// obj.useAccessoryUid
 		ulong z_useAccessoryUid = obj.useAccessoryUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_useAccessoryUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -352,12 +352,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		
 		// obj.accessoryUid
 		ulong z_accessoryUid = obj.accessoryUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
 		
 		// obj.equipHeroUid
 		ulong z_equipHeroUid = obj.equipHeroUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(z_equipHeroUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -418,7 +418,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			// apart.
 			foreach (ulong z_accessoryUids in obj.accessoryUids)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUids, writer);
 			}
 		}
@@ -446,7 +446,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
 						var tok_accessoryUids = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							list_accessoryUids.Add(reader.ReadUInt64());
 						}
@@ -490,7 +490,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		
 		// obj.count
 		int z_count = obj.count;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// A negative count becomes a 10-byte varint, because WriteInt32 sign-extends it to 64
 		// bits. A count of 3 takes one byte.
 		global::ProtoBuf.ProtoWriter.WriteInt32(z_count, writer);
@@ -545,7 +545,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		// comes back only if the target's field already holds zero.
 		if (z_version != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(z_version, writer);
 		}
 		
@@ -553,7 +553,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		int z_versionPatch = obj.versionPatch;
 		if (z_versionPatch != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(z_versionPatch, writer);
 		}
 		
@@ -561,7 +561,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		int z_os = obj.os;
 		if (z_os != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(z_os, writer);
 		}
 		

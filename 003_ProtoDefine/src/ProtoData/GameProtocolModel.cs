@@ -1,10 +1,8 @@
-namespace ProtoData
-{
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
-    using System;
-    using System.Collections.Generic;
-    using ProtoBuf;
-    using ProtoBuf.Meta;
     
     
     public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
@@ -212,11 +210,11 @@ namespace ProtoData
             System.UInt64 matchUid = message.matchUid;
             // Scalars are written even when zero. A zero matchUid still costs two bytes, 0x08
             // 0x00, and reads back as 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(matchUid, writer);
             System.UInt64 accountUid = message.accountUid;
             // The tag byte for field 2 as a varint is (2 << 3) | 0 = 0x10.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
             ProtoDefine.GameProtocol.DefPVPPlayer enemy = message.enemy;
             // A null enemy writes no field 3 at all. On read, a missing field 3 leaves any enemy
@@ -420,7 +418,7 @@ namespace ProtoData
                     // This writes the unpacked form, with one header per value. For [5, 300] the
                     // bytes are 0x08 0x05 0x08 0xAC 0x02. A null list and an empty list both write
                     // nothing, so a reader cannot tell them apart.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt64(uid, writer);
                 }
             }
@@ -485,7 +483,7 @@ namespace ProtoData
                             // HasSubValue turns false once the length prefix is used up.
                             // EndSubItem then checks that the last varint ended exactly on that
                             // boundary.
-                            while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) != false))
+                            while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) != false))
                             {
                                 accountUids.Add(reader.ReadUInt64());
                             }
@@ -526,7 +524,7 @@ namespace ProtoData
                 List<System.UInt64> uids = accountUids;
                 foreach (System.UInt64 uid in uids)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt64(uid, writer);
                 }
             }
@@ -581,7 +579,7 @@ namespace ProtoData
                         else
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) != false))
+                            while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) != false))
                             {
                                 accountUids.Add(reader.ReadUInt64());
                             }
@@ -621,7 +619,7 @@ namespace ProtoData
                 List<System.UInt64> uids = accountUids;
                 foreach (System.UInt64 uid in uids)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt64(uid, writer);
                 }
             }
@@ -674,7 +672,7 @@ namespace ProtoData
                         else
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) != false))
+                            while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) != false))
                             {
                                 accountUids.Add(reader.ReadUInt64());
                             }
@@ -710,7 +708,7 @@ namespace ProtoData
             }
 
             System.Int32 logType = message.logType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // WriteInt32 follows the protobuf int32 rule: a negative logType is sign-extended to
             // 64 bits and takes ten bytes. For example, -1 is nine 0xFF bytes followed by 0x01.
             ProtoBuf.ProtoWriter.WriteInt32(logType, writer);
@@ -858,10 +856,10 @@ namespace ProtoData
             // Fields 1 and 2 are always written, zero included, so both are always present on the
             // wire.
             System.UInt64 matchUid = message.matchUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(matchUid, writer);
             System.UInt64 accountUid = message.accountUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
             List<ProtoDefine.GameProtocol.DefGWarPlayer> logPlayers = message.logPlayers;
             if ((logPlayers != null))
@@ -892,4 +890,3 @@ namespace ProtoData
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
     }
-}

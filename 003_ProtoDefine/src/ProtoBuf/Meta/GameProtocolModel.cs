@@ -1,6 +1,6 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -1196,5 +1196,4 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,8 +1,8 @@
-namespace ProtoBuf.Meta
-{
-    using global::System;
-    using global::System.Collections;
-    using global::System.Collections.Generic;
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     public sealed partial class GameProtocolModel : TypeModel
     {
@@ -526,4 +526,3 @@ namespace ProtoBuf.Meta
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}

@@ -1,6 +1,5 @@
+using ProtoDefine.GameProtocol;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoDefine.GameProtocol
-{
     public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -88,11 +87,11 @@ namespace ProtoDefine.GameProtocol
             // Only the exact type is accepted. Any other runtime type throws before anything is
             // written, so no partial output is produced.
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_BattleStat_Formation)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_BattleStat_Formation), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapType, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapGroupId, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapIdx, writer);
             // An empty list writes nothing, and the reader then leaves the list empty. Empty and
             // absent therefore look the same on the wire.
@@ -191,11 +190,11 @@ namespace ProtoDefine.GameProtocol
         private static void Write(ProtoDefine.GameProtocol.S2C_BattleStat_HeroRank obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_BattleStat_HeroRank)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_BattleStat_HeroRank), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapType, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapGroupId, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapIdx, writer);
             if (obj.heroRank is { } __pbn__heroRank)
             {
@@ -285,7 +284,7 @@ namespace ProtoDefine.GameProtocol
         private static void Write(ProtoDefine.GameProtocol.S2C_BeginnerAttendance obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_BeginnerAttendance)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_BeginnerAttendance), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.attendanceDay, writer);
             if (obj.rewards is { } __pbn__rewards)
             {
@@ -358,9 +357,9 @@ namespace ProtoDefine.GameProtocol
         private static void Write(ProtoDefine.GameProtocol.S2C_BirthdayShopBuy obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_BirthdayShopBuy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_BirthdayShopBuy), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.productId, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.price, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -472,9 +471,9 @@ namespace ProtoDefine.GameProtocol
         private static void Write(ProtoDefine.GameProtocol.S2C_BlockContentsInfo obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_BlockContentsInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_BlockContentsInfo), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.contentsType, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isBlock, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -526,9 +525,9 @@ namespace ProtoDefine.GameProtocol
         private static void Write(ProtoDefine.GameProtocol.S2C_EndlessTower_Rankers obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_EndlessTower_Rankers)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_EndlessTower_Rankers), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.difficulty, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.endlessTowerNextResetTime, writer);
             if (obj.rankers is { } __pbn__rankers)
             {
@@ -610,13 +609,11 @@ namespace ProtoDefine.GameProtocol
         private static void Write(ProtoDefine.GameProtocol.S2C_Expedition2Info obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_Expedition2Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_Expedition2Info), obj.GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.weatherId, writer);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapId, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
-
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

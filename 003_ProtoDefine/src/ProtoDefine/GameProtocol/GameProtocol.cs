@@ -90,35 +90,6 @@ namespace ProtoDefine.GameProtocol
     }
 
     [global::ProtoBuf.ProtoContract()]
-    public sealed partial class S2C_BirthdayShopBuy : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoMember(1)]
-        public int productId { get; set; }
-
-        [global::ProtoBuf.ProtoMember(2)]
-        public int price { get; set; }
-
-        private global::ProtoBuf.IExtension __pbn__extensionData;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-    }
-
-    [global::ProtoBuf.ProtoContract()]
-    public sealed partial class S2C_BirthdayShopBuyInfo : global::ProtoBuf.IExtensible
-    {
-        /// <summary>
-        /// This is the only declared field, so a message with no entries carries no bytes apart
-        /// from any extension data.
-        /// </summary>
-        [global::ProtoBuf.ProtoMember(1)]
-        public System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefEventShopBuyInfo> buyInfo { get; } = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefEventShopBuyInfo>();
-
-        private global::ProtoBuf.IExtension __pbn__extensionData;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-    }
-
-    [global::ProtoBuf.ProtoContract()]
     public sealed partial class S2C_BlockContentsInfo : global::ProtoBuf.IExtensible
     {
         [global::ProtoBuf.ProtoMember(1)]
@@ -150,20 +121,6 @@ namespace ProtoDefine.GameProtocol
 
         [global::ProtoBuf.ProtoMember(10)]
         public System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefEndlessTowerRankInfo> rankers { get; } = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefEndlessTowerRankInfo>();
-
-        private global::ProtoBuf.IExtension __pbn__extensionData;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-    }
-
-    [global::ProtoBuf.ProtoContract()]
-    public sealed partial class S2C_Expedition2Info : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoMember(1)]
-        public int weatherId { get; set; }
-
-        [global::ProtoBuf.ProtoMember(2)]
-        public int mapId { get; set; }
 
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -4,8 +4,6 @@ using ProtoDefine.GameProtocol;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoDefine.GameProtocol
-{
   public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -68,7 +66,7 @@ namespace ProtoDefine.GameProtocol
       ulong communityUid = obj.communityUid;
       // The header byte is (1 << 3) | 0 = 0x08. The value is always written, even when 0, so a
       // zero uid still costs two bytes (0x08 0x00) rather than being left out.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(communityUid, writer);
       // Unknown fields captured on read are written back after the known ones, so fields this
       // model does not declare survive a read/write round trip.
@@ -115,15 +113,15 @@ namespace ProtoDefine.GameProtocol
       if (((object) obj).GetType() != typeof (ProtoDefine.GameProtocol.DRATADEX_HeroCommunity_WriteComment))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroCommunity_WriteComment), ((object) obj).GetType());
       ulong heroUid = obj.heroUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       int heroId = obj.heroId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // WriteInt32 follows the protobuf int32 rule: a negative heroId is sign-extended to 64 bits
       // and takes 10 bytes, while 300 takes two (0xAC 0x02).
       global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
       bool visibility = obj.visibility;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       // A bool goes out as a one-byte varint, 0 or 1, and false is written too.
       global::ProtoBuf.ProtoWriter.WriteBoolean(visibility, writer);
       string comments = obj.comments;
@@ -145,7 +143,7 @@ namespace ProtoDefine.GameProtocol
           // Each element gets its own header (unpacked). For field 10 the header is (10 << 3) | 0
           // = 80, or 0x50, so two uids are written as 0x50 v1 0x50 v2. A null list and an empty
           // list both write nothing, so a reader cannot tell them apart.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -232,7 +230,7 @@ namespace ProtoDefine.GameProtocol
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // HasSubValue stays true until the length prefix is used up, so an empty packed
               // block adds nothing.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
               {
                 values.Add(reader.ReadUInt64());
               }
@@ -300,12 +298,12 @@ namespace ProtoDefine.GameProtocol
       if (((object) obj).GetType() != typeof (ProtoDefine.GameProtocol.DRATADEX_HeroEquipClear))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroEquipClear), ((object) obj).GetType());
       ulong heroUid = obj.heroUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       // equipSlot is written even when 0, so a cleared slot 0 still appears on the wire as 0x10
       // 0x00.
       int equipSlot = obj.equipSlot;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(equipSlot, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
     }
@@ -369,16 +367,16 @@ namespace ProtoDefine.GameProtocol
       if (((object) obj).GetType() != typeof (ProtoDefine.GameProtocol.DRATADEX_HeroEquipSet))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroEquipSet), ((object) obj).GetType());
       ulong heroUid = obj.heroUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       int equipSlot = obj.equipSlot;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(equipSlot, writer);
       ulong runeUid = obj.runeUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(runeUid, writer);
       bool isDeleteRune = obj.isDeleteRune;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       // isDeleteRune is written even when false, so readers always see field 4.
       global::ProtoBuf.ProtoWriter.WriteBoolean(isDeleteRune, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
@@ -452,7 +450,7 @@ namespace ProtoDefine.GameProtocol
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroFragment), ((object) obj).GetType());
       // useItemId is written as field 1 even when 0.
       int useItemId = obj.useItemId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(useItemId, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
     }
@@ -493,7 +491,7 @@ namespace ProtoDefine.GameProtocol
       if (((object) obj).GetType() != typeof (ProtoDefine.GameProtocol.DRATADEX_HeroLock))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroLock), ((object) obj).GetType());
       ulong heroUid = obj.heroUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
     }
@@ -536,7 +534,7 @@ namespace ProtoDefine.GameProtocol
       // mixId is written before the repeated uids. A reader does not depend on this order, but it
       // keeps the output deterministic.
       int mixId = obj.mixId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(mixId, writer);
       List<ulong> useHeroUids = obj.useHeroUids;
       if (useHeroUids != null)
@@ -547,7 +545,7 @@ namespace ProtoDefine.GameProtocol
           ulong value = items[index];
           // Each useHeroUids entry is written unpacked under field 2, with header byte 0x10 before
           // every uid.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -589,7 +587,7 @@ namespace ProtoDefine.GameProtocol
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
               {
                 values.Add(reader.ReadUInt64());
               }
@@ -625,7 +623,7 @@ namespace ProtoDefine.GameProtocol
       if (((object) obj).GetType() != typeof (ProtoDefine.GameProtocol.DRATADEX_HeroPromote))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroPromote), ((object) obj).GetType());
       ulong heroUid = obj.heroUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       List<ulong> useHeroUids = obj.useHeroUids;
       if (useHeroUids != null)
@@ -634,7 +632,7 @@ namespace ProtoDefine.GameProtocol
         for (int index = 0; index < items.Count; ++index)
         {
           ulong value = items[index];
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -678,7 +676,7 @@ namespace ProtoDefine.GameProtocol
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
               {
                 values.Add(reader.ReadUInt64());
               }
@@ -721,7 +719,7 @@ namespace ProtoDefine.GameProtocol
         {
           ulong value = items[index];
           // Each sold uid is preceded by header 0x08, so three uids below 128 take six bytes.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -764,7 +762,7 @@ namespace ProtoDefine.GameProtocol
           if (reader.WireType == global::ProtoBuf.WireType.String)
           {
             global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
             {
               values.Add(reader.ReadUInt64());
             }
@@ -795,11 +793,10 @@ namespace ProtoDefine.GameProtocol
       if (((object) obj).GetType() != typeof (ProtoDefine.GameProtocol.DRATADEX_HeroSlotExpand))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_HeroSlotExpand), ((object) obj).GetType());
       int count = obj.count;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // count is written unconditionally, including 0. A negative count takes 10 bytes under the
       // int32 rule.
       global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
     }
   }
-}

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using ProtoDefine.GameProtocol;
 
-namespace ProtoDefine.GameProtocol {
   /// <summary>
   /// <para> the model that all serialization/deserialization activities should use </para>
   /// <para> This is a sealed type, and cannot be inherited </para>
@@ -46,7 +46,7 @@ namespace ProtoDefine.GameProtocol {
             // stopped exactly at that length, so a nested reader that under-reads or over-reads
             // fails here instead of corrupting the following fields.
             ProtoBuf.SubItemToken tok_playStats = ProtoBuf.ProtoReader.StartSubItem(source);
-            var_playStats = global::ProtoDefine.GameProtocol.GameProtocolModel.Read(var_playStats, source);        // message
+            var_playStats = global::GameProtocolModel.Read(var_playStats, source);        // message
             ProtoBuf.ProtoReader.EndSubItem(tok_playStats, source);
             // The property is only overwritten with a non-null result, so an existing value is
             // never cleared by this step.
@@ -64,7 +64,7 @@ namespace ProtoDefine.GameProtocol {
               ProtoBuf.SubItemToken tok_battleStatActor = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each item is read from null, so it is always a fresh object and is never merged
               // with an earlier list entry.
-              ProtoDefine.GameProtocol.DefBattleStatActor item = global::ProtoDefine.GameProtocol.GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source); // message
+              ProtoDefine.GameProtocol.DefBattleStatActor item = global::GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source); // message
               ProtoBuf.ProtoReader.EndSubItem(tok_battleStatActor, source);
               var_battleStatActor.Add(item);
             }
@@ -115,7 +115,7 @@ namespace ProtoDefine.GameProtocol {
             ProtoBuf.SubItemToken tok_leaderSkill = ProtoBuf.ProtoReader.StartSubItem(source);
             // As with playStats, repeated occurrences of field 10 merge into one leaderSkill
             // object rather than forming a list.
-            var_leaderSkill = global::ProtoDefine.GameProtocol.GameProtocolModel.Read(var_leaderSkill, source);        // message
+            var_leaderSkill = global::GameProtocolModel.Read(var_leaderSkill, source);        // message
             ProtoBuf.ProtoReader.EndSubItem(tok_leaderSkill, source);
             if (var_leaderSkill != null) instance.leaderSkill = var_leaderSkill;
             continue;
@@ -175,7 +175,7 @@ namespace ProtoDefine.GameProtocol {
         // Field 10 with a length-delimited wire type gives the tag byte (10 << 3) | 2 = 82 (0x52).
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-        global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+        global::GameProtocolModel.Write(val, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Unknown fields go after the known ones. The readers in this model dispatch on each header,
@@ -204,7 +204,7 @@ namespace ProtoDefine.GameProtocol {
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             ProtoDefine.GameProtocol.DefPVPStats var_playStats = instance.playStats;
             ProtoBuf.SubItemToken tok_playStats = ProtoBuf.ProtoReader.StartSubItem(source);
-            var_playStats = global::ProtoDefine.GameProtocol.GameProtocolModel.Read(var_playStats, source);        // message
+            var_playStats = global::GameProtocolModel.Read(var_playStats, source);        // message
             ProtoBuf.ProtoReader.EndSubItem(tok_playStats, source);
             if (var_playStats != null) instance.playStats = var_playStats;
             continue;
@@ -215,7 +215,7 @@ namespace ProtoDefine.GameProtocol {
             int tmp_1_to_n = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken tok_battleStatActor = ProtoBuf.ProtoReader.StartSubItem(source);
-              ProtoDefine.GameProtocol.DefBattleStatActor item = global::ProtoDefine.GameProtocol.GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source); // message
+              ProtoDefine.GameProtocol.DefBattleStatActor item = global::GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source); // message
               ProtoBuf.ProtoReader.EndSubItem(tok_battleStatActor, source);
               var_battleStatActor.Add(item);
             }
@@ -263,7 +263,7 @@ namespace ProtoDefine.GameProtocol {
         ProtoDefine.GameProtocol.DefPVPStats val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).playStats;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-        global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+        global::GameProtocolModel.Write(val, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // A null list and an empty list both produce no field 10, so the reader cannot tell them
@@ -279,7 +279,7 @@ namespace ProtoDefine.GameProtocol {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
             // The nested Write runs between StartSubItem and EndSubItem, which fill in its length
             // afterwards. Writing to dest outside this pair would break the length prefix.
-            global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+            global::GameProtocolModel.Write(val, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -313,7 +313,7 @@ namespace ProtoDefine.GameProtocol {
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             ProtoDefine.GameProtocol.DefHeroLeaderSkill var_leaderSkill = instance.leaderSkill;
             ProtoBuf.SubItemToken tok_leaderSkill = ProtoBuf.ProtoReader.StartSubItem(source);
-            var_leaderSkill = global::ProtoDefine.GameProtocol.GameProtocolModel.Read(var_leaderSkill, source);        // message
+            var_leaderSkill = global::GameProtocolModel.Read(var_leaderSkill, source);        // message
             ProtoBuf.ProtoReader.EndSubItem(tok_leaderSkill, source);
             if (var_leaderSkill != null) instance.leaderSkill = var_leaderSkill;
             continue;
@@ -359,7 +359,7 @@ namespace ProtoDefine.GameProtocol {
         ProtoDefine.GameProtocol.DefHeroLeaderSkill val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).leaderSkill;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-        global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+        global::GameProtocolModel.Write(val, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -387,7 +387,7 @@ namespace ProtoDefine.GameProtocol {
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             ProtoDefine.GameProtocol.DefPVPStats var_playStats = instance.playStats;
             ProtoBuf.SubItemToken tok_playStats = ProtoBuf.ProtoReader.StartSubItem(source);
-            var_playStats = global::ProtoDefine.GameProtocol.GameProtocolModel.Read(var_playStats, source);        // message
+            var_playStats = global::GameProtocolModel.Read(var_playStats, source);        // message
             ProtoBuf.ProtoReader.EndSubItem(tok_playStats, source);
             // An empty nested body still yields an object from the nested Read pattern, so an
             // explicitly sent empty playStats replaces a null property.
@@ -400,7 +400,7 @@ namespace ProtoDefine.GameProtocol {
             int tmp_1_to_n = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken tok_battleStatActor = ProtoBuf.ProtoReader.StartSubItem(source);
-              ProtoDefine.GameProtocol.DefBattleStatActor item = global::ProtoDefine.GameProtocol.GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source); // message
+              ProtoDefine.GameProtocol.DefBattleStatActor item = global::GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source); // message
               ProtoBuf.ProtoReader.EndSubItem(tok_battleStatActor, source);
               var_battleStatActor.Add(item);
             }
@@ -440,7 +440,7 @@ namespace ProtoDefine.GameProtocol {
         ProtoDefine.GameProtocol.DefPVPStats val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).playStats;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-        global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+        global::GameProtocolModel.Write(val, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).battleStatActor != null)            {
@@ -450,7 +450,7 @@ namespace ProtoDefine.GameProtocol {
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+            global::GameProtocolModel.Write(val, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -480,7 +480,7 @@ namespace ProtoDefine.GameProtocol {
             int tmp_1_to_n = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken tok_LeaderSkill = ProtoBuf.ProtoReader.StartSubItem(source);
-              ProtoDefine.GameProtocol.DefHeroLeaderSkill item = global::ProtoDefine.GameProtocol.GameProtocolModel.Read((ProtoDefine.GameProtocol.DefHeroLeaderSkill)null, source); // message
+              ProtoDefine.GameProtocol.DefHeroLeaderSkill item = global::GameProtocolModel.Read((ProtoDefine.GameProtocol.DefHeroLeaderSkill)null, source); // message
               ProtoBuf.ProtoReader.EndSubItem(tok_LeaderSkill, source);
               var_LeaderSkill.Add(item);
             }
@@ -518,7 +518,7 @@ namespace ProtoDefine.GameProtocol {
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            global::ProtoDefine.GameProtocol.GameProtocolModel.Write(val, dest);
+            global::GameProtocolModel.Write(val, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -560,4 +560,3 @@ namespace ProtoDefine.GameProtocol {
     }
 
   }
-}

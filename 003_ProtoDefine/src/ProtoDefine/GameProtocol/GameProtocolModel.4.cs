@@ -1,5 +1,4 @@
-namespace ProtoDefine.GameProtocol
-{
+using ProtoDefine.GameProtocol;
   public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -738,4 +737,3 @@ namespace ProtoDefine.GameProtocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
   }
-}

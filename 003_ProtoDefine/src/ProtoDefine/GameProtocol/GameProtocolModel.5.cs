@@ -1,9 +1,9 @@
+using ProtoDefine.GameProtocol;
 #pragma warning disable CS1591
 #pragma warning disable CS0612
 #pragma warning disable CS3021
 #pragma warning disable IDE1006
 
-namespace ProtoDefine.GameProtocol {
 
     public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel {
         private static void Write(global::ProtoDefine.GameProtocol.S2C_GRaidSeasonInfo obj, global::ProtoBuf.ProtoWriter writer)
@@ -23,63 +23,63 @@ namespace ProtoDefine.GameProtocol {
                 {
                     // Every element gets its own header, so three ids cost three
                     // header-plus-varint pairs.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             // required bool "graidPlayable" = 2
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Required scalars are always written, even when they hold their default. A false bool
             // still costs its header plus one byte, 00.
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.graidPlayable, writer);
             // required int64 "graidTime" = 3
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // An int64 is written as a plain varint, not zigzag. Small non-negative values take
             // few bytes, but any negative value takes 10.
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.graidTime, writer);
             // required int32 "bossStage" = 10
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits before encoding, so it also takes 10
             // bytes.
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.bossStage, writer);
             // required int32 "bossId" = 11
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.bossId, writer);
             // required int32 "mapId" = 12
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.mapId, writer);
             // required int64 "bossMaxHP" = 15
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.bossMaxHP, writer);
             // required int64 "bossHP" = 16
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             // The header for field 16 is the first here that needs two bytes. Its tag is 16 × 8 +
             // 0 = 128, encoded as 0x80 0x01. Field 15 gives 120, which fits in one byte. The same
             // applies to every field from 16 upward.
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.bossHP, writer);
             // required bool "isCleared" = 17
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isCleared, writer);
             // required int32 "graidTicket" = 20
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.graidTicket, writer);
             // required int32 "rewardId" = 21
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.rewardId, writer);
             // required bool "isRewarded" = 22
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isRewarded, writer);
             // required int32 "beforeBossStage" = 30
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.beforeBossStage, writer);
             // required int32 "beforeBossId" = 31
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.beforeBossId, writer);
             // required int64 "beforeTotalDamage" = 32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.beforeTotalDamage, writer);
             // required int32 "beforeBattleTimeSec" = 33
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.beforeBattleTimeSec, writer);
             // Unknown fields captured during a read are written back after the known fields. A
             // message passing through this code therefore keeps fields that the schema here does
@@ -131,7 +131,7 @@ namespace ProtoDefine.GameProtocol {
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // HasSubValue turns false at the end of the length-delimited block, so
                             // an empty packed block adds nothing.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt32());
                             }
@@ -320,7 +320,7 @@ namespace ProtoDefine.GameProtocol {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GuildAttendance), obj.GetType());
             }
             // required int64 "attendanceDate" = 1
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // attendanceDate is required, so it is written even when it is 0.
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.attendanceDate, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -380,7 +380,7 @@ namespace ProtoDefine.GameProtocol {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // required int32 "usePrice" = 2
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.usePrice, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -449,14 +449,14 @@ namespace ProtoDefine.GameProtocol {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GuildDelete), obj.GetType());
             }
             // required bool "isCancel" = 1
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A bool is written as a one-byte varint, 00 or 01, after its header.
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isCancel, writer);
             // required int32 "usePrice" = 2
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.usePrice, writer);
             // required int64 "updateDate" = 3
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.updateDate, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -551,7 +551,7 @@ namespace ProtoDefine.GameProtocol {
                 // repeated uint64 "removes" = 4
                 foreach(var item in obj.removes)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     // A uint64 is written as a varint of 7 bits per byte. Values up to 127 take
                     // one byte, and the largest take 10.
                     global::ProtoBuf.ProtoWriter.WriteUInt64(item, writer);
@@ -628,7 +628,7 @@ namespace ProtoDefine.GameProtocol {
                         else
                         {
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadUInt64());
                             }
@@ -662,7 +662,7 @@ namespace ProtoDefine.GameProtocol {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GuildInfoSearch), obj.GetType());
             }
             // required int32 "type" = 1
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // type is always written, before any other field, even when it is 0.
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
             global::ProtoBuf.SubItemToken token;
@@ -767,4 +767,3 @@ namespace ProtoDefine.GameProtocol {
             return obj;
         }
     }
-}
