@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using MiniJSON;
-using PowerJson;
 
 #if UNITY_ANDROID
 
@@ -31,7 +30,7 @@ namespace VelraRia
 					if (error != null)
 					{
 						Error.Code code = (Error.Code)error.Call<int>("getCodeToInteger");
-						if (code != Error.Code.NONE)
+						if (code != Error.Code.Success)
 						{
 							errorOutput = new Error(code, error.Call<string>("getMessage"));
 						}
@@ -65,7 +64,7 @@ namespace VelraRia
 					if (error != null)
 					{
 						Error.Code code = (Error.Code)error.Call<int>("getCodeToInteger");
-						if (code != Error.Code.NONE)
+						if (code != Error.Code.Success)
 						{
 							errorOutput = new Error(code, error.Call<string>("getMessage"));
 						}
@@ -114,7 +113,7 @@ namespace VelraRia
 				if(ret != null)
 				{
 					int code = ret.Call<int>("getCodeToInteger");
-					if (code != (int)Error.Code.NONE)
+					if (code != (int)Error.Code.Success)
 					{
 						string message = ret.Call<string>("getMessage");
 						error = new Error((Error.Code)code, message);

@@ -1,0 +1,45 @@
+// Stand-in for MiniJSON (outside code, not served): Json.Deserialize hands the parsing on to
+// System.Text.Json and answers objects as Dictionary<string, object>, arrays as List<object>,
+// whole numbers as long, other numbers as double, strings, bools, and null for null or broken input.
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
+
+namespace MiniJSON
+{
+	public static class Json
+	{
+		public static object Deserialize(string json)
+		{
+			if (json == null)
+			{
+				return null;
+			}
+			try
+			{
+				using (JsonDocument document = JsonDocument.Parse(json))
+				{
+					return Read(document.RootElement);
+				}
+			}
+			catch (JsonException)
+			{
+				return null;
+			}
+		}
+
+		private static object Read(JsonElement element)
+		{
+			switch (element.ValueKind)
+			{
+				case JsonValueKind.Object: return element.EnumerateObject().ToDictionary(p => p.Name, p => Read(p.Value));
+				case JsonValueKind.Array: return element.EnumerateArray().Select(Read).ToList();
+				case JsonValueKind.String: return element.GetString();
+				case JsonValueKind.Number: return element.TryGetInt64(out long whole) ? whole : (object)element.GetDouble();
+				case JsonValueKind.True: return true;
+				case JsonValueKind.False: return false;
+				default: return null;
+			}
+		}
+	}
+}
