@@ -46,6 +46,14 @@ public class ProtocolTests
 		Assert.Equal(new[] { 4, 9 }, given.reward.Select(r => r.value));
 	}
 
+	// A repeated number field is read packed (one length-delimited block) as well as one header per item.
+	[Fact]
+	public void ReadsPackedAndUnpackedLists()
+	{
+		var request = Decode<DRATADEX_AccessoryEnchant>(new byte[] { 0x2A, 3, 2, 0xAC, 0x02, 0x28, 4 });
+		Assert.Equal(new ulong[] { 2, 300, 4 }, request.materialAccessoryUid);
+	}
+
 	// P3: fields 9 and 10 are not the model's; they come back after the known ones.
 	[Fact]
 	public void KeepsUnknownFieldsAndWritesThemBack()
