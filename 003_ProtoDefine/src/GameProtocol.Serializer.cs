@@ -34,11 +34,11 @@ using ProtoBuf.Meta;
         /// stream overwrite it and absent ones keep their prior values.
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_GuildMemberGrade Read(ProtoDefine.GameProtocol.S2C_GuildMemberGrade obj, ProtoReader source) {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
             // and that ends the loop.
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
-                switch(num) {
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+                switch(fieldNumber) {
                     case 1: {
                         // The target is created lazily on the first field. NoteObject registers it
                         // with the reader before any field is assigned, for the reader's object
@@ -95,9 +95,9 @@ using ProtoBuf.Meta;
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
         private static ProtoDefine.GameProtocol.S2C_GuildMemberLeave Read(ProtoDefine.GameProtocol.S2C_GuildMemberLeave obj, ProtoReader source) {
-            int num;
+            int fieldNumber;
             // With no known fields, every incoming field number is stored as extension data.
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
                 {
                     if((((object)(obj)) == null)) {
                         ProtoDefine.GameProtocol.S2C_GuildMemberLeave newObj = new ProtoDefine.GameProtocol.S2C_GuildMemberLeave();
@@ -135,9 +135,9 @@ using ProtoBuf.Meta;
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
         private static ProtoDefine.GameProtocol.S2C_GuildMemberMaster Read(ProtoDefine.GameProtocol.S2C_GuildMemberMaster obj, ProtoReader source) {
-            int num;
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
-                switch(num) {
+            int fieldNumber;
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+                switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
                             ProtoDefine.GameProtocol.S2C_GuildMemberMaster newObj = new ProtoDefine.GameProtocol.S2C_GuildMemberMaster();
@@ -244,9 +244,9 @@ using ProtoBuf.Meta;
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
         private static ProtoDefine.GameProtocol.S2C_GuildNameChange Read(ProtoDefine.GameProtocol.S2C_GuildNameChange obj, ProtoReader source) {
-            int num;
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
-                switch(num) {
+            int fieldNumber;
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+                switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
                             ProtoDefine.GameProtocol.S2C_GuildNameChange newObj = new ProtoDefine.GameProtocol.S2C_GuildNameChange();
@@ -347,9 +347,9 @@ using ProtoBuf.Meta;
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
         private static ProtoDefine.GameProtocol.S2C_GuildNameCheck Read(ProtoDefine.GameProtocol.S2C_GuildNameCheck obj, ProtoReader source) {
-            int num;
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
-                switch(num) {
+            int fieldNumber;
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+                switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
                             ProtoDefine.GameProtocol.S2C_GuildNameCheck newObj = new ProtoDefine.GameProtocol.S2C_GuildNameCheck();
@@ -399,9 +399,9 @@ using ProtoBuf.Meta;
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
         private static ProtoDefine.GameProtocol.S2C_GuildRecommandInfo Read(ProtoDefine.GameProtocol.S2C_GuildRecommandInfo obj, ProtoReader source) {
-            int num;
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
-                switch(num) {
+            int fieldNumber;
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+                switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
                             ProtoDefine.GameProtocol.S2C_GuildRecommandInfo newObj = new ProtoDefine.GameProtocol.S2C_GuildRecommandInfo();
@@ -551,9 +551,9 @@ using ProtoBuf.Meta;
         /// existing info.
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_GuildUpdateInfo Read(ProtoDefine.GameProtocol.S2C_GuildUpdateInfo obj, ProtoReader source) {
-            int num;
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
-                switch(num) {
+            int fieldNumber;
+            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+                switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
                             ProtoDefine.GameProtocol.S2C_GuildUpdateInfo newObj = new ProtoDefine.GameProtocol.S2C_GuildUpdateInfo();

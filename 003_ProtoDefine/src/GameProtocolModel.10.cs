@@ -12,12 +12,12 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// incoming fields are merged onto it. When the input is empty, the code after the loop still
 	/// creates an instance, so this never returns null.
 	/// </summary>
-	private static DRATADEX_OtherPlayerHero Read(DRATADEX_OtherPlayerHero instance, ProtoReader r)
+	private static DRATADEX_OtherPlayerHero Read(DRATADEX_OtherPlayerHero instance, ProtoReader reader)
 	{
 		int field;
 		// ReadFieldHeader returns 0 at the end of the input or at the end of the enclosing
 		// sub-message, which ends the loop.
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -25,43 +25,43 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerHero();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				instance.accountUid = r.ReadUInt64();
+				instance.accountUid = reader.ReadUInt64();
 				break;
 			case 11:
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerHero();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				instance.serverIdx = r.ReadInt32();
+				instance.serverIdx = reader.ReadInt32();
 				break;
 			default:
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerHero();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				// Unknown field numbers are stored as extension data rather than skipped, so a
 				// later Write can send them again.
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_OtherPlayerHero();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_OtherPlayerTeam instance, ProtoWriter w)
+	private static void Write(DRATADEX_OtherPlayerTeam instance, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A derived instance throws here instead of being written
 		// with this type's field layout.
@@ -69,30 +69,30 @@ public sealed partial class GameProtocolModel : TypeModel
 
 		// Scalar fields are written every time, even when zero. No default value is left out.
 		ulong value = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-		ProtoWriter.WriteUInt64(value, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt64(value, writer);
 
-		int value2 = instance.isPVP;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value2, w);
+		int isPVP = instance.isPVP;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(isPVP, writer);
 
-		int value3 = instance.serverIdx;
+		int serverIdx = instance.serverIdx;
 		// Field 11 as a varint gives the tag byte (11 << 3) | 0 = 88. Field numbers are the wire
 		// contract, and serverIdx is 11 in each message that carries it.
-		ProtoWriter.WriteFieldHeader(11, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value3, w);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(serverIdx, writer);
 
 		// Extension data is written after the known fields. Anything kept from an earlier read
 		// goes back out, so a read-then-write round trip keeps fields this model does not know.
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_OtherPlayerTeam Read(DRATADEX_OtherPlayerTeam instance, ProtoReader r)
+	private static DRATADEX_OtherPlayerTeam Read(DRATADEX_OtherPlayerTeam instance, ProtoReader reader)
 	{
 		int field;
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			ulong num;
+			ulong accountUid;
 			int value;
 			switch (field)
 			{
@@ -100,59 +100,59 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeam();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				num = r.ReadUInt64();
-				instance.accountUid = num;
+				accountUid = reader.ReadUInt64();
+				instance.accountUid = accountUid;
 				break;
 			case 2:
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeam();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				value = r.ReadInt32();
+				value = reader.ReadInt32();
 				instance.isPVP = value;
 				break;
 			case 11:
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeam();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				value = r.ReadInt32();
+				value = reader.ReadInt32();
 				instance.serverIdx = value;
 				break;
 			default:
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeam();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_OtherPlayerTeam();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_OtherPlayerTeamPlay instance, ProtoWriter w)
+	private static void Write(DRATADEX_OtherPlayerTeamPlay instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_OtherPlayerTeamPlay)) ThrowUnexpectedSubtype(typeof(DRATADEX_OtherPlayerTeamPlay), instance.GetType());
 
 		ulong value = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-		ProtoWriter.WriteUInt64(value, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt64(value, writer);
 
 		var list = instance.teamSlots;
 		if (list != null)
@@ -164,17 +164,17 @@ public sealed partial class GameProtocolModel : TypeModel
 			for (int i = 0; i < length; i++)
 			{
 				int value2 = items[i];
-				ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-				ProtoWriter.WriteInt32(value2, w);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(value2, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_OtherPlayerTeamPlay Read(DRATADEX_OtherPlayerTeamPlay instance, ProtoReader r)
+	private static DRATADEX_OtherPlayerTeamPlay Read(DRATADEX_OtherPlayerTeamPlay instance, ProtoReader reader)
 	{
 		int field;
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -182,17 +182,17 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeamPlay();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				instance.accountUid = r.ReadUInt64();
+				instance.accountUid = reader.ReadUInt64();
 				break;
 			case 2:
 			{
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeamPlay();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				var list = instance.teamSlots ?? new System.Collections.Generic.List<int>();
@@ -200,20 +200,20 @@ public sealed partial class GameProtocolModel : TypeModel
 				// one length-delimited block of varints. Unpacked input gives each value its own
 				// header, and TryReadFieldHeader keeps reading while the next header is still
 				// field 2, so the values are gathered without going back to the outer switch.
-				if (r.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
 					int num = field;
 					do
 					{
-						list.Add(r.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					while (r.TryReadFieldHeader(num));
+					while (reader.TryReadFieldHeader(num));
 				}
 				else
 				{
-					var token = ProtoReader.StartSubItem(r);
-					while (ProtoReader.HasSubValue(WireType.Variant, r)) list.Add(r.ReadInt32());
-					ProtoReader.EndSubItem(token, r);
+					var token = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
+					ProtoReader.EndSubItem(token, reader);
 				}
 				break;
 			}
@@ -221,114 +221,114 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_OtherPlayerTeamPlay();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_OtherPlayerTeamPlay();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayContinue instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayContinue instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayContinue)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayContinue), instance.GetType());
 
 		// This message has no known fields. Only preserved extension data is written, so an
 		// instance without any produces an empty message.
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayContinue Read(DRATADEX_PlayContinue instance, ProtoReader r)
+	private static DRATADEX_PlayContinue Read(DRATADEX_PlayContinue instance, ProtoReader reader)
 	{
 		// Every field header read here lands in extension data, because this message defines no
 		// field numbers of its own.
-		while (r.ReadFieldHeader() > 0)
+		while (reader.ReadFieldHeader() > 0)
 		{
 			if (instance == null)
 			{
 				instance = new DRATADEX_PlayContinue();
-				ProtoReader.NoteObject(instance, r);
+				ProtoReader.NoteObject(instance, reader);
 			}
 
-			r.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayContinue();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpedition2Continue instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpedition2Continue instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2Continue)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2Continue), instance.GetType());
 
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpedition2Continue Read(DRATADEX_PlayExpedition2Continue instance, ProtoReader r)
+	private static DRATADEX_PlayExpedition2Continue Read(DRATADEX_PlayExpedition2Continue instance, ProtoReader reader)
 	{
-		while (r.ReadFieldHeader() > 0)
+		while (reader.ReadFieldHeader() > 0)
 		{
 			if (instance == null)
 			{
 				instance = new DRATADEX_PlayExpedition2Continue();
-				ProtoReader.NoteObject(instance, r);
+				ProtoReader.NoteObject(instance, reader);
 			}
 
-			r.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpedition2Continue();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpedition2GameStart instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpedition2GameStart instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2GameStart)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2GameStart), instance.GetType());
 
 		int value = instance.supplyId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(value, writer);
 
-		var value2 = instance.LeaderSkill;
+		var LeaderSkill = instance.LeaderSkill;
 		// A null sub-message is left out entirely. On read, a missing field 10 leaves LeaderSkill
 		// as it already was. The tag here is (10 << 3) | 2 = 82.
-		if (value2 != null)
+		if (LeaderSkill != null)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.String, w);
-			var token = ProtoWriter.StartSubItem(value2, w);
-			Write(value2, w);
-			ProtoWriter.EndSubItem(token, w);
+			ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+			var token = ProtoWriter.StartSubItem(LeaderSkill, writer);
+			Write(LeaderSkill, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 
-		int value3 = instance.mapLevel;
+		int mapLevel = instance.mapLevel;
 		// Field 20 gives the tag 20 << 3 = 160. That is above 127, so it takes two varint bytes:
 		// 0xA0 0x01.
-		ProtoWriter.WriteFieldHeader(20, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value3, w);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(mapLevel, writer);
 
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpedition2GameStart Read(DRATADEX_PlayExpedition2GameStart instance, ProtoReader r)
+	private static DRATADEX_PlayExpedition2GameStart Read(DRATADEX_PlayExpedition2GameStart instance, ProtoReader reader)
 	{
 		int field;
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -337,11 +337,11 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2GameStart();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				int num = r.ReadInt32();
-				instance.supplyId = num;
+				int supplyId = reader.ReadInt32();
+				instance.supplyId = supplyId;
 				break;
 			}
 			case 10:
@@ -349,7 +349,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2GameStart();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				// The current LeaderSkill is passed in so the incoming fields merge into it. It is
@@ -357,10 +357,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				var value = instance.LeaderSkill;
 				// The token limits the nested read to the sub-message's length prefix. It must be
 				// closed with EndSubItem before the next field header is read.
-				var token = ProtoReader.StartSubItem(r);
-				var value2 = Read(value, r);
-				ProtoReader.EndSubItem(token, r);
-				if (value2 != null) instance.LeaderSkill = value2;
+				var token = ProtoReader.StartSubItem(reader);
+				var LeaderSkill = Read(value, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (LeaderSkill != null) instance.LeaderSkill = LeaderSkill;
 				break;
 			}
 			case 20:
@@ -368,81 +368,81 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2GameStart();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				int num = r.ReadInt32();
-				instance.mapLevel = num;
+				int mapLevel = reader.ReadInt32();
+				instance.mapLevel = mapLevel;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2GameStart();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpedition2GameStart();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpedition2Giveup instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpedition2Giveup instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2Giveup)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2Giveup), instance.GetType());
 
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpedition2Giveup Read(DRATADEX_PlayExpedition2Giveup instance, ProtoReader r)
+	private static DRATADEX_PlayExpedition2Giveup Read(DRATADEX_PlayExpedition2Giveup instance, ProtoReader reader)
 	{
-		while (r.ReadFieldHeader() > 0)
+		while (reader.ReadFieldHeader() > 0)
 		{
 			if (instance == null)
 			{
 				instance = new DRATADEX_PlayExpedition2Giveup();
-				ProtoReader.NoteObject(instance, r);
+				ProtoReader.NoteObject(instance, reader);
 			}
 
-			r.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpedition2Giveup();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpedition2StageContinue instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpedition2StageContinue instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2StageContinue)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2StageContinue), instance.GetType());
 
 		var value = instance.playStateData;
 		if (value != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-			var token = ProtoWriter.StartSubItem(value, w);
-			Write(value, w);
-			ProtoWriter.EndSubItem(token, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			var token = ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpedition2StageContinue Read(DRATADEX_PlayExpedition2StageContinue instance, ProtoReader r)
+	private static DRATADEX_PlayExpedition2StageContinue Read(DRATADEX_PlayExpedition2StageContinue instance, ProtoReader reader)
 	{
 		int field;
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -451,64 +451,64 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageContinue();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				// The existing playStateData is merged into, not replaced, unless the nested Read
 				// returns a different non-null object.
 				var value = instance.playStateData;
-				var token = ProtoReader.StartSubItem(r);
-				var value2 = Read(value, r);
-				ProtoReader.EndSubItem(token, r);
-				if (value2 != null) instance.playStateData = value2;
+				var token = ProtoReader.StartSubItem(reader);
+				var playStateData = Read(value, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (playStateData != null) instance.playStateData = playStateData;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageContinue();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpedition2StageContinue();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpedition2StageFinish instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpedition2StageFinish instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2StageFinish)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2StageFinish), instance.GetType());
 
 		int value = instance.playResult;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value, w);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(value, writer);
 
-		int value2 = instance.stageId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value2, w);
+		int stageId = instance.stageId;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(stageId, writer);
 
-		var value3 = instance.playStateData;
+		var playStateData = instance.playStateData;
 		// playStateData is optional on the wire. When it is null, field 3 is not emitted at all,
 		// while fields 1, 2 and 4 are always written.
-		if (value3 != null)
+		if (playStateData != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, w);
-			var token = ProtoWriter.StartSubItem(value3, w);
-			Write(value3, w);
-			ProtoWriter.EndSubItem(token, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			var token = ProtoWriter.StartSubItem(playStateData, writer);
+			Write(playStateData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 
-		int value4 = instance.specialPoint;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
-		ProtoWriter.WriteInt32(value4, w);
+		int specialPoint = instance.specialPoint;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(specialPoint, writer);
 
 		var list = instance.playTimes;
 		if (list != null)
@@ -520,19 +520,19 @@ public sealed partial class GameProtocolModel : TypeModel
 			for (int i = 0; i < length; i++)
 			{
 				var value5 = items[i];
-				ProtoWriter.WriteFieldHeader(5, WireType.String, w);
-				var token = ProtoWriter.StartSubItem(value5, w);
-				Write(value5, w);
-				ProtoWriter.EndSubItem(token, w);
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				var token = ProtoWriter.StartSubItem(value5, writer);
+				Write(value5, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpedition2StageFinish Read(DRATADEX_PlayExpedition2StageFinish instance, ProtoReader r)
+	private static DRATADEX_PlayExpedition2StageFinish Read(DRATADEX_PlayExpedition2StageFinish instance, ProtoReader reader)
 	{
 		int field;
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -541,11 +541,11 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageFinish();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				int num = r.ReadInt32();
-				instance.playResult = num;
+				int playResult = reader.ReadInt32();
+				instance.playResult = playResult;
 				break;
 			}
 			case 2:
@@ -553,11 +553,11 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageFinish();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				int num = r.ReadInt32();
-				instance.stageId = num;
+				int stageId = reader.ReadInt32();
+				instance.stageId = stageId;
 				break;
 			}
 			case 3:
@@ -565,14 +565,14 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageFinish();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				var value = instance.playStateData;
-				var token = ProtoReader.StartSubItem(r);
-				var value2 = Read(value, r);
-				ProtoReader.EndSubItem(token, r);
-				if (value2 != null) instance.playStateData = value2;
+				var token = ProtoReader.StartSubItem(reader);
+				var playStateData = Read(value, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (playStateData != null) instance.playStateData = playStateData;
 				break;
 			}
 			case 4:
@@ -580,11 +580,11 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageFinish();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				int num = r.ReadInt32();
-				instance.specialPoint = num;
+				int specialPoint = reader.ReadInt32();
+				instance.specialPoint = specialPoint;
 				break;
 			}
 			case 5:
@@ -592,7 +592,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageFinish();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				var list = instance.playTimes ?? new System.Collections.Generic.List<DefPlayerExpeditionPlayTime>();
@@ -600,57 +600,57 @@ public sealed partial class GameProtocolModel : TypeModel
 				do
 				{
 					var collection = list;
-					var token = ProtoReader.StartSubItem(r);
+					var token = ProtoReader.StartSubItem(reader);
 					// Null is passed, so every element is read into a fresh object and not merged
 					// into an earlier one. Consecutive field-5 entries are consumed in this one
 					// loop.
-					var value3 = Read((DefPlayerExpeditionPlayTime)null, r);
-					ProtoReader.EndSubItem(token, r);
+					var value3 = Read((DefPlayerExpeditionPlayTime)null, reader);
+					ProtoReader.EndSubItem(token, reader);
 					collection.Add(value3);
 				}
-				while (r.TryReadFieldHeader(num));
+				while (reader.TryReadFieldHeader(num));
 				break;
 			}
 			default:
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageFinish();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpedition2StageFinish();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpedition2StageStart instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpedition2StageStart instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpedition2StageStart)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpedition2StageStart), instance.GetType());
 
 		var value = instance.playStateData;
 		if (value != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-			var token = ProtoWriter.StartSubItem(value, w);
-			Write(value, w);
-			ProtoWriter.EndSubItem(token, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			var token = ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpedition2StageStart Read(DRATADEX_PlayExpedition2StageStart instance, ProtoReader r)
+	private static DRATADEX_PlayExpedition2StageStart Read(DRATADEX_PlayExpedition2StageStart instance, ProtoReader reader)
 	{
 		int field;
-		while ((field = r.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -659,59 +659,59 @@ public sealed partial class GameProtocolModel : TypeModel
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageStart();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
 				var value = instance.playStateData;
-				var token = ProtoReader.StartSubItem(r);
-				var value2 = Read(value, r);
-				ProtoReader.EndSubItem(token, r);
-				if (value2 != null) instance.playStateData = value2;
+				var token = ProtoReader.StartSubItem(reader);
+				var playStateData = Read(value, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (playStateData != null) instance.playStateData = playStateData;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
 					instance = new DRATADEX_PlayExpedition2StageStart();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpedition2StageStart();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;
 	}
 
-	private static void Write(DRATADEX_PlayExpeditionContinue instance, ProtoWriter w)
+	private static void Write(DRATADEX_PlayExpeditionContinue instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(DRATADEX_PlayExpeditionContinue)) ThrowUnexpectedSubtype(typeof(DRATADEX_PlayExpeditionContinue), instance.GetType());
 
-		ProtoWriter.AppendExtensionData(instance, w);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static DRATADEX_PlayExpeditionContinue Read(DRATADEX_PlayExpeditionContinue instance, ProtoReader r)
+	private static DRATADEX_PlayExpeditionContinue Read(DRATADEX_PlayExpeditionContinue instance, ProtoReader reader)
 	{
-		while (r.ReadFieldHeader() > 0)
+		while (reader.ReadFieldHeader() > 0)
 		{
 			if (instance == null)
 			{
 				instance = new DRATADEX_PlayExpeditionContinue();
-				ProtoReader.NoteObject(instance, r);
+				ProtoReader.NoteObject(instance, reader);
 			}
 
-			r.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new DRATADEX_PlayExpeditionContinue();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 
 		return instance;

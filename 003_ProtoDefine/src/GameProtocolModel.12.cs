@@ -74,11 +74,11 @@ public sealed partial class GameProtocolModel : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoDefine.GameProtocol.DRATADEX_PlayStart Read(ProtoDefine.GameProtocol.DRATADEX_PlayStart obj, ProtoReader source) {
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
 		// ends the loop.
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch(num) {
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 			// Any field number not listed below, including the gaps 6, 8 and 9, is kept as
 			// extension data rather than dropped. Removing a case sends that field here.
 			default:
@@ -323,7 +323,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 						if (battleStatActor == null) {
 							battleStatActor = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
 						}
-						int num2 = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do {
 							System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> list = battleStatActor;
 							{
@@ -335,7 +335,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 								ProtoReader.EndSubItem(token, source);
 								list.Add(element);
 							}
-						} while (source.TryReadFieldHeader(num2));
+						} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					break;
 				}
@@ -409,7 +409,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 						if (leaderSkills == null) {
 							leaderSkills = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroLeaderSkill>();
 						}
-						int num2 = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do {
 							System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroLeaderSkill> list = leaderSkills;
 							{
@@ -418,7 +418,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 								ProtoReader.EndSubItem(token, source);
 								list.Add(element);
 							}
-						} while (source.TryReadFieldHeader(num2));
+						} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					break;
 				}
@@ -438,9 +438,9 @@ public sealed partial class GameProtocolModel : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoDefine.GameProtocol.DRATADEX_PlayTeamPVPStartMatch Read(ProtoDefine.GameProtocol.DRATADEX_PlayTeamPVPStartMatch obj, ProtoReader source) {
-		int num;
+		int fieldNumber;
 		// Every field in the input is unknown to this message and is kept as extension data.
-		while ((num = source.ReadFieldHeader()) > 0) {
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			{
 				if (obj == null) {
 					obj = new ProtoDefine.GameProtocol.DRATADEX_PlayTeamPVPStartMatch();
@@ -516,9 +516,9 @@ public sealed partial class GameProtocolModel : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoDefine.GameProtocol.DRATADEX_PushOption Read(ProtoDefine.GameProtocol.DRATADEX_PushOption obj, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 			default:
 				{
 					{
@@ -656,8 +656,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoDefine.GameProtocol.DRATADEX_PVMHistoryList Read(ProtoDefine.GameProtocol.DRATADEX_PVMHistoryList obj, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			{
 				if (obj == null) {
 					obj = new ProtoDefine.GameProtocol.DRATADEX_PVMHistoryList();
@@ -696,9 +696,9 @@ public sealed partial class GameProtocolModel : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoDefine.GameProtocol.DRATADEX_PVMMatchInfo Read(ProtoDefine.GameProtocol.DRATADEX_PVMMatchInfo obj, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 			default:
 				{
 					{

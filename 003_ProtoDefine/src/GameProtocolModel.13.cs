@@ -11,13 +11,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // Only the exact message type is accepted. A subclass instance throws here instead of
         // being written with only the base fields.
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVMMatchList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVMMatchList), obj.GetType());
-        int val0 = ((int)obj.refreshType);
+        int refreshType = ((int)obj.refreshType);
         // Field number and wire type must match the peer's schema. The header byte is (1 << 3) | 0
         // = 0x08, so refreshType 1 goes out as the two bytes 08 01.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
         // Negative values are sign-extended to 64 bits as a varint and take ten bytes after the
         // header. For example, -1 costs 11 bytes in total.
-        ProtoWriter.WriteInt32(val0, writer);
+        ProtoWriter.WriteInt32(refreshType, writer);
         // Extension data collected by an earlier Read goes out after the known fields, so fields
         // from a newer schema survive a read-write round trip. The cast throws if the type stops
         // implementing IExtensible.
@@ -86,15 +86,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList), obj.GetType());
-        int val0 = ((int)obj.season);
+        int season = ((int)obj.season);
         // season is written as field 1 with header 0x08, and page follows as field 2.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
-        int val1 = ((int)obj.page);
+        ProtoWriter.WriteInt32(season, writer);
+        int page = ((int)obj.page);
         // The field 2 header byte is (2 << 3) | 0 = 0x10. As an example, page 300 is encoded as 10
         // AC 02, because 300 needs two varint bytes.
         ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val1, writer);
+        ProtoWriter.WriteInt32(page, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_PVMRankingList Read(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList obj, ProtoReader reader)
@@ -172,21 +172,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo), obj.GetType());
-        int val0 = ((int)obj.matchType);
+        int matchType = ((int)obj.matchType);
         // matchType is field 1, matchEnemyUid is field 2 and matchListUid is field 3. These
         // numbers are the contract with the server and must not be renumbered.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
+        ProtoWriter.WriteInt32(matchType, writer);
         // The UIDs are unsigned 64-bit varints. Values of 2^63 or more take the full ten bytes and
         // must not be narrowed to a signed type on either side.
-        ulong val1 = ((ulong)obj.matchEnemyUid);
+        ulong matchEnemyUid = ((ulong)obj.matchEnemyUid);
         ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(val1, writer);
-        ulong val2 = ((ulong)obj.matchListUid);
+        ProtoWriter.WriteUInt64(matchEnemyUid, writer);
+        ulong matchListUid = ((ulong)obj.matchListUid);
         // The field 3 header byte is (3 << 3) | 0 = 0x18. All three fields are written even when
         // their value is 0.
         ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(val2, writer);
+        ProtoWriter.WriteUInt64(matchListUid, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo Read(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo obj, ProtoReader reader)
@@ -226,11 +226,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList), obj.GetType());
-        int val0 = ((int)obj.refreshType);
+        int refreshType = ((int)obj.refreshType);
         // This uses the same layout as the PVM match list, with refreshType in field 1, but it is
         // a separate type, so each message's layout can change independently.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
+        ProtoWriter.WriteInt32(refreshType, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_PVPMatchList Read(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList obj, ProtoReader reader)
@@ -280,14 +280,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList), obj.GetType());
-        int val0 = ((int)obj.season);
+        int season = ((int)obj.season);
         // Unlike the PVM list, this ranking request carries season and page as fields 1 and 2,
         // both always written.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
-        int val1 = ((int)obj.page);
+        ProtoWriter.WriteInt32(season, writer);
+        int page = ((int)obj.page);
         ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val1, writer);
+        ProtoWriter.WriteInt32(page, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_PVPRankingList Read(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList obj, ProtoReader reader)
@@ -409,14 +409,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList), obj.GetType());
-        int val0 = ((int)obj.season);
+        int season = ((int)obj.season);
         // This has the same season and page layout as the other ranking list requests, with field
         // numbers 1 and 2.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
-        int val1 = ((int)obj.page);
+        ProtoWriter.WriteInt32(season, writer);
+        int page = ((int)obj.page);
         ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val1, writer);
+        ProtoWriter.WriteInt32(page, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_PVWRankingList Read(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList obj, ProtoReader reader)
@@ -494,10 +494,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy), obj.GetType());
-        int val0 = ((int)obj.seq);
+        int seq = ((int)obj.seq);
         // seq is the only field, written as field 1 even when zero. seq 5 goes out as 08 05.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
+        ProtoWriter.WriteInt32(seq, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy Read(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy obj, ProtoReader reader)

@@ -10,12 +10,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UseItem Read(global::ProtoDefine.GameProtocol.DRATADEX_UseItem instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Each positive
         // value is a field number, and the switch picks the member it fills.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The object is created only when the first field arrives. NoteObject
@@ -89,10 +89,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserArenaTicketRefresh Read(global::ProtoDefine.GameProtocol.DRATADEX_UserArenaTicketRefresh instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -130,10 +130,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserCoupon Read(global::ProtoDefine.GameProtocol.DRATADEX_UserCoupon instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1: 
                     if(instance == null)
@@ -172,19 +172,19 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 
         // Zero values are left off the wire. On reading, the member keeps its existing value,
         // which is 0 for a new instance, so an explicit 0 and an absent field read back the same.
-        int num = instance.clientTimezone;
-        if (num != (int)0)
+        int clientTimezone = instance.clientTimezone;
+        if (clientTimezone != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Int32 is written as a plain varint, not zigzag. Values 0 to 127 take one byte, but a
             // negative value such as -1 is sign-extended to ten bytes.
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(clientTimezone, dest);
         }
-        int num2 = instance.clientLang;
-        if (num2 != (int)0)
+        int clientLang = instance.clientLang;
+        if (clientLang != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(clientLang, dest);
         }
         // Unlike couponCode and nickname, this string is skipped when it is empty as well as when
         // it is null. An empty value therefore reads back as whatever the receiving instance
@@ -204,10 +204,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserData Read(global::ProtoDefine.GameProtocol.DRATADEX_UserData instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -271,19 +271,19 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
         // With ticketType and ticketId both at zero, the message carries only field 1 plus any
         // extension data.
-        int num = instance.ticketType;
-        if (num != (int)0)
+        int ticketType = instance.ticketType;
+        if (ticketType != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(ticketType, dest);
         }
-        ulong num2 = instance.ticketId;
+        ulong ticketId = instance.ticketId;
         // ticketId is an unsigned varint. For example, 300 encodes in two bytes, and
         // ulong.MaxValue takes ten.
-        if (num2 != default(ulong))
+        if (ticketId != default(ulong))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(ticketId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -293,10 +293,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserNickname Read(global::ProtoDefine.GameProtocol.DRATADEX_UserNickname instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1: 
                     if(instance == null)
@@ -365,10 +365,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserNicknameCheck Read(global::ProtoDefine.GameProtocol.DRATADEX_UserNicknameCheck instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -409,10 +409,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 
         // heroUid is written on every call, even when it is 0, so field 1 is always present in the
         // output. The reader assigns that 0 like any other value.
-        ulong num = instance.heroUid;
+        ulong heroUid = instance.heroUid;
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -421,10 +421,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserProfileHero Read(global::ProtoDefine.GameProtocol.DRATADEX_UserProfileHero instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -468,10 +468,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserPvmTicketRefresh Read(global::ProtoDefine.GameProtocol.DRATADEX_UserPvmTicketRefresh instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -504,10 +504,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserPvwTicketRefresh Read(global::ProtoDefine.GameProtocol.DRATADEX_UserPvwTicketRefresh instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -541,10 +541,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserStaminaRefresh Read(global::ProtoDefine.GameProtocol.DRATADEX_UserStaminaRefresh instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -577,10 +577,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_UserTeamArenaTicketRefresh Read(global::ProtoDefine.GameProtocol.DRATADEX_UserTeamArenaTicketRefresh instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -614,10 +614,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_VIPDailyReward Read(global::ProtoDefine.GameProtocol.DRATADEX_VIPDailyReward instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -650,10 +650,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_VIPDailyRewardMail Read(global::ProtoDefine.GameProtocol.DRATADEX_VIPDailyRewardMail instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -688,14 +688,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
         {
             // A negative type takes ten bytes on the wire because it is a plain Int32 varint.
-            int num2 = instance.type;
+            int type = instance.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         {
-            int num3 = instance.reward_id;
+            int reward_id = instance.reward_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(reward_id, dest);
         }
         if (instance.webApi != null)
         {
@@ -710,10 +710,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_WebMission Read(global::ProtoDefine.GameProtocol.DRATADEX_WebMission instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -785,10 +785,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_WeekRotationId Read(global::ProtoDefine.GameProtocol.DRATADEX_WeekRotationId instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)

@@ -21,11 +21,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             // keep their current values.
             if (obj == null)
             {
-                ProtoDefine.GameProtocol.DefFriendInfo defFriendInfo = new ProtoDefine.GameProtocol.DefFriendInfo();
+                ProtoDefine.GameProtocol.DefFriendInfo created = new ProtoDefine.GameProtocol.DefFriendInfo();
                 // Registering the new instance with the reader before its fields are filled is
                 // needed for the reader's object tracking to see it.
-                ProtoReader.NoteObject(defFriendInfo, source);
-                obj = defFriendInfo;
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             switch (fieldNumber)
             {
@@ -123,9 +123,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // never gets null back, even when passing null.
         if (obj == null)
         {
-            ProtoDefine.GameProtocol.DefFriendInfo defFriendInfo = new ProtoDefine.GameProtocol.DefFriendInfo();
-            ProtoReader.NoteObject(defFriendInfo, source);
-            obj = defFriendInfo;
+            ProtoDefine.GameProtocol.DefFriendInfo created = new ProtoDefine.GameProtocol.DefFriendInfo();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -187,9 +187,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                ProtoDefine.GameProtocol.DefFriendRecommandInfo defFriendRecommandInfo = new ProtoDefine.GameProtocol.DefFriendRecommandInfo();
-                ProtoReader.NoteObject(defFriendRecommandInfo, source);
-                obj = defFriendRecommandInfo;
+                ProtoDefine.GameProtocol.DefFriendRecommandInfo created = new ProtoDefine.GameProtocol.DefFriendRecommandInfo();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             switch (fieldNumber)
             {
@@ -228,9 +228,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoDefine.GameProtocol.DefFriendRecommandInfo defFriendRecommandInfo = new ProtoDefine.GameProtocol.DefFriendRecommandInfo();
-            ProtoReader.NoteObject(defFriendRecommandInfo, source);
-            obj = defFriendRecommandInfo;
+            ProtoDefine.GameProtocol.DefFriendRecommandInfo created = new ProtoDefine.GameProtocol.DefFriendRecommandInfo();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -281,9 +281,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                ProtoDefine.GameProtocol.DefFriendRequestInfo defFriendRequestInfo = new ProtoDefine.GameProtocol.DefFriendRequestInfo();
-                ProtoReader.NoteObject(defFriendRequestInfo, source);
-                obj = defFriendRequestInfo;
+                ProtoDefine.GameProtocol.DefFriendRequestInfo created = new ProtoDefine.GameProtocol.DefFriendRequestInfo();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             switch (fieldNumber)
             {
@@ -319,9 +319,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoDefine.GameProtocol.DefFriendRequestInfo defFriendRequestInfo = new ProtoDefine.GameProtocol.DefFriendRequestInfo();
-            ProtoReader.NoteObject(defFriendRequestInfo, source);
-            obj = defFriendRequestInfo;
+            ProtoDefine.GameProtocol.DefFriendRequestInfo created = new ProtoDefine.GameProtocol.DefFriendRequestInfo();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -366,9 +366,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                ProtoDefine.GameProtocol.DefGMEventDungeon defGMEventDungeon = new ProtoDefine.GameProtocol.DefGMEventDungeon();
-                ProtoReader.NoteObject(defGMEventDungeon, source);
-                obj = defGMEventDungeon;
+                ProtoDefine.GameProtocol.DefGMEventDungeon created = new ProtoDefine.GameProtocol.DefGMEventDungeon();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             switch (fieldNumber)
             {
@@ -394,9 +394,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoDefine.GameProtocol.DefGMEventDungeon defGMEventDungeon = new ProtoDefine.GameProtocol.DefGMEventDungeon();
-            ProtoReader.NoteObject(defGMEventDungeon, source);
-            obj = defGMEventDungeon;
+            ProtoDefine.GameProtocol.DefGMEventDungeon created = new ProtoDefine.GameProtocol.DefGMEventDungeon();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -434,9 +434,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                ProtoDefine.GameProtocol.DefGMEventGame defGMEventGame = new ProtoDefine.GameProtocol.DefGMEventGame();
-                ProtoReader.NoteObject(defGMEventGame, source);
-                obj = defGMEventGame;
+                ProtoDefine.GameProtocol.DefGMEventGame created = new ProtoDefine.GameProtocol.DefGMEventGame();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             switch (fieldNumber)
             {
@@ -462,9 +462,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoDefine.GameProtocol.DefGMEventGame defGMEventGame = new ProtoDefine.GameProtocol.DefGMEventGame();
-            ProtoReader.NoteObject(defGMEventGame, source);
-            obj = defGMEventGame;
+            ProtoDefine.GameProtocol.DefGMEventGame created = new ProtoDefine.GameProtocol.DefGMEventGame();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -502,9 +502,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                ProtoDefine.GameProtocol.DefGMEventShop defGMEventShop = new ProtoDefine.GameProtocol.DefGMEventShop();
-                ProtoReader.NoteObject(defGMEventShop, source);
-                obj = defGMEventShop;
+                ProtoDefine.GameProtocol.DefGMEventShop created = new ProtoDefine.GameProtocol.DefGMEventShop();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             switch (fieldNumber)
             {
@@ -530,9 +530,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoDefine.GameProtocol.DefGMEventShop defGMEventShop = new ProtoDefine.GameProtocol.DefGMEventShop();
-            ProtoReader.NoteObject(defGMEventShop, source);
-            obj = defGMEventShop;
+            ProtoDefine.GameProtocol.DefGMEventShop created = new ProtoDefine.GameProtocol.DefGMEventShop();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

@@ -74,34 +74,34 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static DefGRaidGuildRankInfo Read(DefGRaidGuildRankInfo obj, ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. If
 		// a scalar field appears twice, the later value overwrites the earlier one.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 5)
+				if (fieldNumber != 5)
 				{
-					if (num != 6)
+					if (fieldNumber != 6)
 					{
-						if (num != 10)
+						if (fieldNumber != 10)
 						{
-							if (num != 11)
+							if (fieldNumber != 11)
 							{
-								if (num != 12)
+								if (fieldNumber != 12)
 								{
-									if (num != 13)
+									if (fieldNumber != 13)
 									{
-										if (num != 20)
+										if (fieldNumber != 20)
 										{
-											if (num != 21)
+											if (fieldNumber != 21)
 											{
-												if (num != 22)
+												if (fieldNumber != 22)
 												{
-													if (num != 30)
+													if (fieldNumber != 30)
 													{
-														if (num != 31)
+														if (fieldNumber != 31)
 														{
 															// The instance is created only when the first field
 															// arrives. It is registered with NoteObject before
@@ -120,90 +120,90 @@ public sealed partial class GameProtocolModel : TypeModel
 														}
 														if (obj == null)
 														{
-															DefGRaidGuildRankInfo val2 = new DefGRaidGuildRankInfo();
-															ProtoReader.NoteObject((object)val2, reader);
-															obj = val2;
+															DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+															ProtoReader.NoteObject((object)created, reader);
+															obj = created;
 														}
 														obj.bossStage = reader.ReadInt32();
 														continue;
 													}
 													if (obj == null)
 													{
-														DefGRaidGuildRankInfo val3 = new DefGRaidGuildRankInfo();
-														ProtoReader.NoteObject((object)val3, reader);
-														obj = val3;
+														DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+														ProtoReader.NoteObject((object)created, reader);
+														obj = created;
 													}
 													obj.totalDamange = reader.ReadInt64();
 													continue;
 												}
 												if (obj == null)
 												{
-													DefGRaidGuildRankInfo val4 = new DefGRaidGuildRankInfo();
-													ProtoReader.NoteObject((object)val4, reader);
-													obj = val4;
+													DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+													ProtoReader.NoteObject((object)created, reader);
+													obj = created;
 												}
 												obj.gwarRank = reader.ReadInt32();
 												continue;
 											}
 											if (obj == null)
 											{
-												DefGRaidGuildRankInfo val5 = new DefGRaidGuildRankInfo();
-												ProtoReader.NoteObject((object)val5, reader);
-												obj = val5;
+												DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+												ProtoReader.NoteObject((object)created, reader);
+												obj = created;
 											}
 											obj.gwarScore = reader.ReadInt32();
 											continue;
 										}
 										if (obj == null)
 										{
-											DefGRaidGuildRankInfo val6 = new DefGRaidGuildRankInfo();
-											ProtoReader.NoteObject((object)val6, reader);
-											obj = val6;
+											DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+											ProtoReader.NoteObject((object)created, reader);
+											obj = created;
 										}
 										obj.gwarGrade = reader.ReadInt32();
 										continue;
 									}
 									if (obj == null)
 									{
-										DefGRaidGuildRankInfo val7 = new DefGRaidGuildRankInfo();
-										ProtoReader.NoteObject((object)val7, reader);
-										obj = val7;
+										DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+										ProtoReader.NoteObject((object)created, reader);
+										obj = created;
 									}
 									obj.markColor = reader.ReadInt32();
 									continue;
 								}
 								if (obj == null)
 								{
-									DefGRaidGuildRankInfo val8 = new DefGRaidGuildRankInfo();
-									ProtoReader.NoteObject((object)val8, reader);
-									obj = val8;
+									DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+									ProtoReader.NoteObject((object)created, reader);
+									obj = created;
 								}
 								obj.markType = reader.ReadInt32();
 								continue;
 							}
 							if (obj == null)
 							{
-								DefGRaidGuildRankInfo val9 = new DefGRaidGuildRankInfo();
-								ProtoReader.NoteObject((object)val9, reader);
-								obj = val9;
+								DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+								ProtoReader.NoteObject((object)created, reader);
+								obj = created;
 							}
 							obj.markbColor = reader.ReadInt32();
 							continue;
 						}
 						if (obj == null)
 						{
-							DefGRaidGuildRankInfo val10 = new DefGRaidGuildRankInfo();
-							ProtoReader.NoteObject((object)val10, reader);
-							obj = val10;
+							DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+							ProtoReader.NoteObject((object)created, reader);
+							obj = created;
 						}
 						obj.markbType = reader.ReadInt32();
 						continue;
 					}
 					if (obj == null)
 					{
-						DefGRaidGuildRankInfo val11 = new DefGRaidGuildRankInfo();
-						ProtoReader.NoteObject((object)val11, reader);
-						obj = val11;
+						DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+						ProtoReader.NoteObject((object)created, reader);
+						obj = created;
 					}
 					string text = reader.ReadString();
 					// Only a non-null result replaces the stored name.
@@ -215,9 +215,9 @@ public sealed partial class GameProtocolModel : TypeModel
 				}
 				if (obj == null)
 				{
-					DefGRaidGuildRankInfo val12 = new DefGRaidGuildRankInfo();
-					ProtoReader.NoteObject((object)val12, reader);
-					obj = val12;
+					DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				obj.guildUid = reader.ReadUInt64();
 			}
@@ -225,9 +225,9 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (obj == null)
 				{
-					DefGRaidGuildRankInfo val13 = new DefGRaidGuildRankInfo();
-					ProtoReader.NoteObject((object)val13, reader);
-					obj = val13;
+					DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				obj.rank = reader.ReadInt32();
 			}
@@ -235,9 +235,9 @@ public sealed partial class GameProtocolModel : TypeModel
 		// An empty message still yields a new default instance, so this method never returns null.
 		if (obj == null)
 		{
-			DefGRaidGuildRankInfo val14 = new DefGRaidGuildRankInfo();
-			ProtoReader.NoteObject((object)val14, reader);
-			obj = val14;
+			DefGRaidGuildRankInfo created = new DefGRaidGuildRankInfo();
+			ProtoReader.NoteObject((object)created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -268,12 +268,12 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static DefGRaidMemberHeroInfo Read(DefGRaidMemberHeroInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 10)
+				if (fieldNumber != 10)
 				{
 					if (obj == null)
 					{
@@ -286,9 +286,9 @@ public sealed partial class GameProtocolModel : TypeModel
 				}
 				if (obj == null)
 				{
-					DefGRaidMemberHeroInfo val2 = new DefGRaidMemberHeroInfo();
-					ProtoReader.NoteObject((object)val2, reader);
-					obj = val2;
+					DefGRaidMemberHeroInfo created = new DefGRaidMemberHeroInfo();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				// The current heroInfo is passed in. A second field 10 therefore merges into the
 				// same hero object instead of replacing it, which is how protobuf treats embedded
@@ -310,18 +310,18 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (obj == null)
 				{
-					DefGRaidMemberHeroInfo val4 = new DefGRaidMemberHeroInfo();
-					ProtoReader.NoteObject((object)val4, reader);
-					obj = val4;
+					DefGRaidMemberHeroInfo created = new DefGRaidMemberHeroInfo();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				obj.accountUid = reader.ReadUInt64();
 			}
 		}
 		if (obj == null)
 		{
-			DefGRaidMemberHeroInfo val5 = new DefGRaidMemberHeroInfo();
-			ProtoReader.NoteObject((object)val5, reader);
-			obj = val5;
+			DefGRaidMemberHeroInfo created = new DefGRaidMemberHeroInfo();
+			ProtoReader.NoteObject((object)created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -367,22 +367,22 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static DefGRaidMemberRankInfo Read(DefGRaidMemberRankInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
-								if (num != 6)
+								if (fieldNumber != 6)
 								{
-									if (num != 10)
+									if (fieldNumber != 10)
 									{
 										if (obj == null)
 										{
@@ -395,45 +395,45 @@ public sealed partial class GameProtocolModel : TypeModel
 									}
 									if (obj == null)
 									{
-										DefGRaidMemberRankInfo val2 = new DefGRaidMemberRankInfo();
-										ProtoReader.NoteObject((object)val2, reader);
-										obj = val2;
+										DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+										ProtoReader.NoteObject((object)created, reader);
+										obj = created;
 									}
 									obj.totalDamange = reader.ReadInt64();
 									continue;
 								}
 								if (obj == null)
 								{
-									DefGRaidMemberRankInfo val3 = new DefGRaidMemberRankInfo();
-									ProtoReader.NoteObject((object)val3, reader);
-									obj = val3;
+									DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+									ProtoReader.NoteObject((object)created, reader);
+									obj = created;
 								}
 								obj.guildGrade = reader.ReadInt32();
 								continue;
 							}
 							if (obj == null)
 							{
-								DefGRaidMemberRankInfo val4 = new DefGRaidMemberRankInfo();
-								ProtoReader.NoteObject((object)val4, reader);
-								obj = val4;
+								DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+								ProtoReader.NoteObject((object)created, reader);
+								obj = created;
 							}
 							obj.heroId = reader.ReadInt32();
 							continue;
 						}
 						if (obj == null)
 						{
-							DefGRaidMemberRankInfo val5 = new DefGRaidMemberRankInfo();
-							ProtoReader.NoteObject((object)val5, reader);
-							obj = val5;
+							DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+							ProtoReader.NoteObject((object)created, reader);
+							obj = created;
 						}
 						obj.playerLevel = reader.ReadInt32();
 						continue;
 					}
 					if (obj == null)
 					{
-						DefGRaidMemberRankInfo val6 = new DefGRaidMemberRankInfo();
-						ProtoReader.NoteObject((object)val6, reader);
-						obj = val6;
+						DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+						ProtoReader.NoteObject((object)created, reader);
+						obj = created;
 					}
 					// An empty string in the stream still replaces the nickname. Only a null
 					// result keeps the old one.
@@ -446,9 +446,9 @@ public sealed partial class GameProtocolModel : TypeModel
 				}
 				if (obj == null)
 				{
-					DefGRaidMemberRankInfo val7 = new DefGRaidMemberRankInfo();
-					ProtoReader.NoteObject((object)val7, reader);
-					obj = val7;
+					DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				obj.accountUid = reader.ReadUInt64();
 			}
@@ -456,18 +456,18 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (obj == null)
 				{
-					DefGRaidMemberRankInfo val8 = new DefGRaidMemberRankInfo();
-					ProtoReader.NoteObject((object)val8, reader);
-					obj = val8;
+					DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				obj.rank = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			DefGRaidMemberRankInfo val9 = new DefGRaidMemberRankInfo();
-			ProtoReader.NoteObject((object)val9, reader);
-			obj = val9;
+			DefGRaidMemberRankInfo created = new DefGRaidMemberRankInfo();
+			ProtoReader.NoteObject((object)created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -561,46 +561,46 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static DefGuild Read(DefGuild obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 10)
+							if (fieldNumber != 10)
 							{
-								if (num != 11)
+								if (fieldNumber != 11)
 								{
-									if (num != 12)
+									if (fieldNumber != 12)
 									{
-										if (num != 13)
+										if (fieldNumber != 13)
 										{
-											if (num != 14)
+											if (fieldNumber != 14)
 											{
-												if (num != 15)
+												if (fieldNumber != 15)
 												{
-													if (num != 16)
+													if (fieldNumber != 16)
 													{
-														if (num != 20)
+														if (fieldNumber != 20)
 														{
-															if (num != 21)
+															if (fieldNumber != 21)
 															{
-																if (num != 30)
+																if (fieldNumber != 30)
 																{
-																	if (num != 31)
+																	if (fieldNumber != 31)
 																	{
-																		if (num != 32)
+																		if (fieldNumber != 32)
 																		{
-																			if (num != 40)
+																			if (fieldNumber != 40)
 																			{
-																				if (num != 41)
+																				if (fieldNumber != 41)
 																				{
-																					if (num != 42)
+																					if (fieldNumber != 42)
 																					{
 																						if (obj == null)
 																						{
@@ -615,117 +615,117 @@ public sealed partial class GameProtocolModel : TypeModel
 																					}
 																					if (obj == null)
 																					{
-																						DefGuild val2 = new DefGuild();
-																						ProtoReader.NoteObject((object)val2, reader);
-																						obj = val2;
+																						DefGuild created = new DefGuild();
+																						ProtoReader.NoteObject((object)created, reader);
+																						obj = created;
 																					}
 																					obj.attendanceCountToday = reader.ReadInt32();
 																					continue;
 																				}
 																				if (obj == null)
 																				{
-																					DefGuild val3 = new DefGuild();
-																					ProtoReader.NoteObject((object)val3, reader);
-																					obj = val3;
+																					DefGuild created = new DefGuild();
+																					ProtoReader.NoteObject((object)created, reader);
+																					obj = created;
 																				}
 																				obj.attendanceCount = reader.ReadInt32();
 																				continue;
 																			}
 																			if (obj == null)
 																			{
-																				DefGuild val4 = new DefGuild();
-																				ProtoReader.NoteObject((object)val4, reader);
-																				obj = val4;
+																				DefGuild created = new DefGuild();
+																				ProtoReader.NoteObject((object)created, reader);
+																				obj = created;
 																			}
 																			obj.attendanceDate = reader.ReadInt64();
 																			continue;
 																		}
 																		if (obj == null)
 																		{
-																			DefGuild val5 = new DefGuild();
-																			ProtoReader.NoteObject((object)val5, reader);
-																			obj = val5;
+																			DefGuild created = new DefGuild();
+																			ProtoReader.NoteObject((object)created, reader);
+																			obj = created;
 																		}
 																		obj.guildwarRank = reader.ReadInt32();
 																		continue;
 																	}
 																	if (obj == null)
 																	{
-																		DefGuild val6 = new DefGuild();
-																		ProtoReader.NoteObject((object)val6, reader);
-																		obj = val6;
+																		DefGuild created = new DefGuild();
+																		ProtoReader.NoteObject((object)created, reader);
+																		obj = created;
 																	}
 																	obj.guildwarScore = reader.ReadInt32();
 																	continue;
 																}
 																if (obj == null)
 																{
-																	DefGuild val7 = new DefGuild();
-																	ProtoReader.NoteObject((object)val7, reader);
-																	obj = val7;
+																	DefGuild created = new DefGuild();
+																	ProtoReader.NoteObject((object)created, reader);
+																	obj = created;
 																}
 																obj.guildwarGrade = reader.ReadInt32();
 																continue;
 															}
 															if (obj == null)
 															{
-																DefGuild val8 = new DefGuild();
-																ProtoReader.NoteObject((object)val8, reader);
-																obj = val8;
+																DefGuild created = new DefGuild();
+																ProtoReader.NoteObject((object)created, reader);
+																obj = created;
 															}
 															obj.memberLimit = reader.ReadInt32();
 															continue;
 														}
 														if (obj == null)
 														{
-															DefGuild val9 = new DefGuild();
-															ProtoReader.NoteObject((object)val9, reader);
-															obj = val9;
+															DefGuild created = new DefGuild();
+															ProtoReader.NoteObject((object)created, reader);
+															obj = created;
 														}
 														obj.memberCount = reader.ReadInt32();
 														continue;
 													}
 													if (obj == null)
 													{
-														DefGuild val10 = new DefGuild();
-														ProtoReader.NoteObject((object)val10, reader);
-														obj = val10;
+														DefGuild created = new DefGuild();
+														ProtoReader.NoteObject((object)created, reader);
+														obj = created;
 													}
 													obj.markColor = reader.ReadInt32();
 													continue;
 												}
 												if (obj == null)
 												{
-													DefGuild val11 = new DefGuild();
-													ProtoReader.NoteObject((object)val11, reader);
-													obj = val11;
+													DefGuild created = new DefGuild();
+													ProtoReader.NoteObject((object)created, reader);
+													obj = created;
 												}
 												obj.markType = reader.ReadInt32();
 												continue;
 											}
 											if (obj == null)
 											{
-												DefGuild val12 = new DefGuild();
-												ProtoReader.NoteObject((object)val12, reader);
-												obj = val12;
+												DefGuild created = new DefGuild();
+												ProtoReader.NoteObject((object)created, reader);
+												obj = created;
 											}
 											obj.markbColor = reader.ReadInt32();
 											continue;
 										}
 										if (obj == null)
 										{
-											DefGuild val13 = new DefGuild();
-											ProtoReader.NoteObject((object)val13, reader);
-											obj = val13;
+											DefGuild created = new DefGuild();
+											ProtoReader.NoteObject((object)created, reader);
+											obj = created;
 										}
 										obj.markbType = reader.ReadInt32();
 										continue;
 									}
 									if (obj == null)
 									{
-										DefGuild val14 = new DefGuild();
-										ProtoReader.NoteObject((object)val14, reader);
-										obj = val14;
+										DefGuild created = new DefGuild();
+										ProtoReader.NoteObject((object)created, reader);
+										obj = created;
 									}
 									string text = reader.ReadString();
 									if (text != null)
@@ -736,22 +736,22 @@ public sealed partial class GameProtocolModel : TypeModel
 								}
 								if (obj == null)
 								{
-									DefGuild val15 = new DefGuild();
-									ProtoReader.NoteObject((object)val15, reader);
-									obj = val15;
+									DefGuild created = new DefGuild();
+									ProtoReader.NoteObject((object)created, reader);
+									obj = created;
 								}
-								string text2 = reader.ReadString();
-								if (text2 != null)
+								string intro = reader.ReadString();
+								if (intro != null)
 								{
-									obj.intro = text2;
+									obj.intro = intro;
 								}
 								continue;
 							}
 							if (obj == null)
 							{
-								DefGuild val16 = new DefGuild();
-								ProtoReader.NoteObject((object)val16, reader);
-								obj = val16;
+								DefGuild created = new DefGuild();
+								ProtoReader.NoteObject((object)created, reader);
+								obj = created;
 							}
 							obj.joinType = reader.ReadInt32();
 						}
@@ -759,9 +759,9 @@ public sealed partial class GameProtocolModel : TypeModel
 						{
 							if (obj == null)
 							{
-								DefGuild val17 = new DefGuild();
-								ProtoReader.NoteObject((object)val17, reader);
-								obj = val17;
+								DefGuild created = new DefGuild();
+								ProtoReader.NoteObject((object)created, reader);
+								obj = created;
 							}
 							obj.updateDate = reader.ReadInt64();
 						}
@@ -770,9 +770,9 @@ public sealed partial class GameProtocolModel : TypeModel
 					{
 						if (obj == null)
 						{
-							DefGuild val18 = new DefGuild();
-							ProtoReader.NoteObject((object)val18, reader);
-							obj = val18;
+							DefGuild created = new DefGuild();
+							ProtoReader.NoteObject((object)created, reader);
+							obj = created;
 						}
 						obj.state = reader.ReadInt32();
 					}
@@ -781,14 +781,14 @@ public sealed partial class GameProtocolModel : TypeModel
 				{
 					if (obj == null)
 					{
-						DefGuild val19 = new DefGuild();
-						ProtoReader.NoteObject((object)val19, reader);
-						obj = val19;
+						DefGuild created = new DefGuild();
+						ProtoReader.NoteObject((object)created, reader);
+						obj = created;
 					}
-					string text3 = reader.ReadString();
-					if (text3 != null)
+					string guildName = reader.ReadString();
+					if (guildName != null)
 					{
-						obj.guildName = text3;
+						obj.guildName = guildName;
 					}
 				}
 			}
@@ -796,9 +796,9 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (obj == null)
 				{
-					DefGuild val20 = new DefGuild();
-					ProtoReader.NoteObject((object)val20, reader);
-					obj = val20;
+					DefGuild created = new DefGuild();
+					ProtoReader.NoteObject((object)created, reader);
+					obj = created;
 				}
 				obj.guildUid = reader.ReadUInt64();
 			}
@@ -806,9 +806,9 @@ public sealed partial class GameProtocolModel : TypeModel
 		// As with the other types, an empty message yields a fresh default guild instead of null.
 		if (obj == null)
 		{
-			DefGuild val21 = new DefGuild();
-			ProtoReader.NoteObject((object)val21, reader);
-			obj = val21;
+			DefGuild created = new DefGuild();
+			ProtoReader.NoteObject((object)created, reader);
+			obj = created;
 		}
 		return obj;
 	}

@@ -5,13 +5,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGuildUpdateInfo Read(ProtoDefine.GameProtocol.DefGuildUpdateInfo instance, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // A field header of zero marks the end of this message, so the loop stops there. When a
         // field occurs twice, it is assigned twice and the last value wins.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             string text;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created lazily. When the caller passes an existing object,
@@ -134,35 +134,35 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // Every numeric field is written even when it is zero, so the receiver always gets all of
         // them. These field numbers must stay identical to the cases in the matching Read, or
         // values land in the wrong members or fall into extension data.
-        ulong num = instance.accountUid;
+        ulong accountUid = instance.accountUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
-        int num2 = instance.point;
+        ProtoBuf.ProtoWriter.WriteUInt64(accountUid, dest);
+        int point = instance.point;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-        int num3 = instance.damage;
+        ProtoBuf.ProtoWriter.WriteInt32(point, dest);
+        int damage = instance.damage;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-        int num4 = instance.score;
+        ProtoBuf.ProtoWriter.WriteInt32(damage, dest);
+        int score = instance.score;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-        int num5 = instance.play;
+        ProtoBuf.ProtoWriter.WriteInt32(score, dest);
+        int play = instance.play;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
-        int num6 = instance.win;
+        ProtoBuf.ProtoWriter.WriteInt32(play, dest);
+        int win = instance.win;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
-        int num7 = instance.attackSlot;
+        ProtoBuf.ProtoWriter.WriteInt32(win, dest);
+        int attackSlot = instance.attackSlot;
         // Fields numbered above 15 need a two-byte header. For field 20 with wire type 0 the tag
         // is (20 << 3) | 0 = 160, which does not fit in the seven bits of one varint byte. Fields
         // 1 to 15 cost one byte.
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(attackSlot, dest);
         // This value is written as a plain varint. A small positive value such as 300 takes two
         // bytes (0xAC 0x02), but any negative value takes ten.
-        long num8 = instance.attackStart;
+        long attackStart = instance.attackStart;
         ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num8, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(attackStart, dest);
         // Unknown fields captured by an earlier Read are appended after the known ones. A message
         // that is read and written again therefore keeps data this code does not understand.
         // Placing them at the end does not change how a reader sees them.
@@ -175,10 +175,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGWarAttack Read(ProtoDefine.GameProtocol.DefGWarAttack instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
@@ -272,25 +272,25 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarDefense), instance.GetType());
         }
-        ulong num = instance.accountUid;
+        ulong accountUid = instance.accountUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
-        int num2 = instance.damage;
+        ProtoBuf.ProtoWriter.WriteUInt64(accountUid, dest);
+        int damage = instance.damage;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-        int num3 = instance.score;
+        ProtoBuf.ProtoWriter.WriteInt32(damage, dest);
+        int score = instance.score;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-        int num4 = instance.play;
+        ProtoBuf.ProtoWriter.WriteInt32(score, dest);
+        int play = instance.play;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-        int num5 = instance.win;
+        ProtoBuf.ProtoWriter.WriteInt32(play, dest);
+        int win = instance.win;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
-        bool flag = instance.isBattle;
+        ProtoBuf.ProtoWriter.WriteInt32(win, dest);
+        bool isBattle = instance.isBattle;
         // The boolean is sent as a varint of 0 or 1, one byte after the header.
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(isBattle, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -300,10 +300,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGWarDefense Read(ProtoDefine.GameProtocol.DefGWarDefense instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
@@ -379,9 +379,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarGuild), instance.GetType());
         }
-        ulong num = instance.guildUid;
+        ulong guildUid = instance.guildUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteUInt64(guildUid, dest);
         string text = instance.guildName;
         // A null name is left out entirely, not written as an empty string. On read, the receiver
         // then keeps whatever value its object already holds for that field.
@@ -390,44 +390,44 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
-        int num2 = instance.markbType;
+        int markbType = instance.markbType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-        int num3 = instance.markbColor;
+        ProtoBuf.ProtoWriter.WriteInt32(markbType, dest);
+        int markbColor = instance.markbColor;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-        int num4 = instance.markType;
+        ProtoBuf.ProtoWriter.WriteInt32(markbColor, dest);
+        int markType = instance.markType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-        int num5 = instance.markColor;
+        ProtoBuf.ProtoWriter.WriteInt32(markType, dest);
+        int markColor = instance.markColor;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(markColor, dest);
         // masterAccountUid is a full 64-bit varint. A value at or above 2^63 always takes ten
         // bytes.
-        ulong num6 = instance.masterAccountUid;
+        ulong masterAccountUid = instance.masterAccountUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num6, dest);
-        string text2 = instance.masterNickname;
-        if (text2 != null)
+        ProtoBuf.ProtoWriter.WriteUInt64(masterAccountUid, dest);
+        string masterNickname = instance.masterNickname;
+        if (masterNickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(text2, dest);
+            ProtoBuf.ProtoWriter.WriteString(masterNickname, dest);
         }
-        int num7 = instance.masterLevel;
+        int masterLevel = instance.masterLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
-        int num8 = instance.gwarGrade;
+        ProtoBuf.ProtoWriter.WriteInt32(masterLevel, dest);
+        int gwarGrade = instance.gwarGrade;
         ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
-        int num9 = instance.gwarScore;
+        ProtoBuf.ProtoWriter.WriteInt32(gwarGrade, dest);
+        int gwarScore = instance.gwarScore;
         ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
-        int num10 = instance.gwarEntry;
+        ProtoBuf.ProtoWriter.WriteInt32(gwarScore, dest);
+        int gwarEntry = instance.gwarEntry;
         ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
-        int num11 = instance.gwarRank;
+        ProtoBuf.ProtoWriter.WriteInt32(gwarEntry, dest);
+        int gwarRank = instance.gwarRank;
         ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(gwarRank, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -437,11 +437,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGWarGuild Read(ProtoDefine.GameProtocol.DefGWarGuild instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             string text;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
@@ -585,87 +585,87 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarMatch), instance.GetType());
         }
-        ulong num = instance.guildUid;
+        ulong guildUid = instance.guildUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
-        ulong num2 = instance.dGuildUid;
+        ProtoBuf.ProtoWriter.WriteUInt64(guildUid, dest);
+        ulong dGuildUid = instance.dGuildUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
-        ulong num3 = instance.matchUid;
+        ProtoBuf.ProtoWriter.WriteUInt64(dGuildUid, dest);
+        ulong matchUid = instance.matchUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
-        int num4 = instance.season;
+        ProtoBuf.ProtoWriter.WriteUInt64(matchUid, dest);
+        int season = instance.season;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-        int num5 = instance.round;
+        ProtoBuf.ProtoWriter.WriteInt32(season, dest);
+        int round = instance.round;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(round, dest);
         // startTime and endTime are Int64 plain varints. Any negative value costs ten bytes.
-        long num6 = instance.startTime;
+        long startTime = instance.startTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
-        long num7 = instance.endTime;
+        ProtoBuf.ProtoWriter.WriteInt64(startTime, dest);
+        long endTime = instance.endTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num7, dest);
-        int num8 = instance.entry;
+        ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
+        int entry = instance.entry;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
-        int num9 = instance.dEntry;
+        ProtoBuf.ProtoWriter.WriteInt32(entry, dest);
+        int dEntry = instance.dEntry;
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
-        int num10 = instance.wildcard;
+        ProtoBuf.ProtoWriter.WriteInt32(dEntry, dest);
+        int wildcard = instance.wildcard;
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
-        int num11 = instance.wildcardMax;
+        ProtoBuf.ProtoWriter.WriteInt32(wildcard, dest);
+        int wildcardMax = instance.wildcardMax;
         ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
-        int num12 = instance.playResult;
+        ProtoBuf.ProtoWriter.WriteInt32(wildcardMax, dest);
+        int playResult = instance.playResult;
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
-        int num13 = instance.play;
+        ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
+        int play = instance.play;
         ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
-        int num14 = instance.win;
+        ProtoBuf.ProtoWriter.WriteInt32(play, dest);
+        int win = instance.win;
         ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
-        int num15 = instance.dWin;
+        ProtoBuf.ProtoWriter.WriteInt32(win, dest);
+        int dWin = instance.dWin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
-        int num16 = instance.score;
+        ProtoBuf.ProtoWriter.WriteInt32(dWin, dest);
+        int score = instance.score;
         ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
-        int num17 = instance.dScore;
+        ProtoBuf.ProtoWriter.WriteInt32(score, dest);
+        int dScore = instance.dScore;
         ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
-        int num18 = instance.point;
+        ProtoBuf.ProtoWriter.WriteInt32(dScore, dest);
+        int point = instance.point;
         ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
-        int num19 = instance.dPoint;
+        ProtoBuf.ProtoWriter.WriteInt32(point, dest);
+        int dPoint = instance.dPoint;
         ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(dPoint, dest);
         // The match numbering has gaps at 19, 28 to 29 and 33 to 39. A reader receiving those
         // numbers keeps them as extension data.
-        int num20 = instance.damage;
+        int damage = instance.damage;
         ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
-        int num21 = instance.damageMax;
+        ProtoBuf.ProtoWriter.WriteInt32(damage, dest);
+        int damageMax = instance.damageMax;
         ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
-        int num22 = instance.damageWin;
+        ProtoBuf.ProtoWriter.WriteInt32(damageMax, dest);
+        int damageWin = instance.damageWin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
-        int num23 = instance.gwarScore;
+        ProtoBuf.ProtoWriter.WriteInt32(damageWin, dest);
+        int gwarScore = instance.gwarScore;
         ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
-        int num24 = instance.gwarGrade;
+        ProtoBuf.ProtoWriter.WriteInt32(gwarScore, dest);
+        int gwarGrade = instance.gwarGrade;
         ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
-        int num25 = instance.dGwarScore;
+        ProtoBuf.ProtoWriter.WriteInt32(gwarGrade, dest);
+        int dGwarScore = instance.dGwarScore;
         ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
-        int num26 = instance.dGwarGrade;
+        ProtoBuf.ProtoWriter.WriteInt32(dGwarScore, dest);
+        int dGwarGrade = instance.dGwarGrade;
         ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(dGwarGrade, dest);
         // Extension data goes last, as in the other writers, so unknown fields read earlier
         // survive a round trip.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -2,10 +2,10 @@
     {
         private static global::ProtoDefine.GameProtocol.DefGWarSeason Read(global::ProtoDefine.GameProtocol.DefGWarSeason instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The instance is created only when the first field arrives. It is
@@ -174,10 +174,10 @@
         /// </summary>
         private static global::ProtoDefine.GameProtocol.DefGWarSeason.Config Read(global::ProtoDefine.GameProtocol.DefGWarSeason.Config instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if(instance == null) {instance = new global::ProtoDefine.GameProtocol.DefGWarSeason.Config(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -329,10 +329,10 @@
         /// </summary>
         private static global::ProtoDefine.GameProtocol.DefHero Read(global::ProtoDefine.GameProtocol.DefHero instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if(instance == null) {instance = new global::ProtoDefine.GameProtocol.DefHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }

@@ -212,11 +212,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                     {
                         // The current skillMacro is handed to Read, and the result replaces it
                         // only when it is non-null.
-                        var tmp = value.skillMacro;
+                        var skillMacro = value.skillMacro;
                         // The nested message is length-prefixed. EndSubItem hands the reader back
                         // to the outer message after it.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var sub = Read(tmp, source);
+                        var sub = Read(skillMacro, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (sub != null) value.skillMacro = sub;
                     }
@@ -226,9 +226,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                     {
                         // The leader skill uses the same pattern as field 10, with the current
                         // value passed in and replaced only by a non-null result.
-                        var tmp = value.leaderSkill;
+                        var leaderSkill = value.leaderSkill;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var sub = Read(tmp, source);
+                        var sub = Read(leaderSkill, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (sub != null) value.leaderSkill = sub;
                     }
@@ -355,12 +355,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                         int readFieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes every rune a fresh instance instead of a merge
                             // into an earlier element. The cast only selects the Rune overload of
                             // Read.
                             var sub = Read((global::ProtoDefine.GameProtocol.DefHeroDetail.Rune)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             runes.Add(sub);
                         } while(source.TryReadFieldHeader(readFieldNumber));
                     }
@@ -388,13 +388,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Varints are read until the packed block's length is used up. An
                             // empty block adds no entries.
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                 awakeIds.Add(source.ReadInt32());
                             }
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                     }
                     break;
@@ -420,11 +420,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                 awakeGrades.Add(source.ReadInt32());
                             }
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                     }
                     break;
@@ -440,11 +440,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                         int readFieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // The accessories follow the same rule as the runes. Each one is a
                             // fresh instance, appended after any already present.
                             var sub = Read((global::ProtoDefine.GameProtocol.DefHeroDetail.Accessory)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             accessories.Add(sub);
                         } while(source.TryReadFieldHeader(readFieldNumber));
                     }

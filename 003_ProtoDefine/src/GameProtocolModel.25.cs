@@ -31,10 +31,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
                     // heroUids is a repeated field of ulong; each element read is appended to
-                    // tmp2.
-                    var tmp2 = value.heroUids;
-                    if (tmp2 == null)
-                        tmp2 = new System.Collections.Generic.List<ulong>();
+                    // heroUids.
+                    var heroUids = value.heroUids;
+                    if (heroUids == null)
+                        heroUids = new System.Collections.Generic.List<ulong>();
                     // A repeated scalar can arrive in two encodings, and both must be accepted.
                     // With a non-String wire type each element has its own header. The first
                     // header was already read, and TryReadFieldHeader consumes further headers
@@ -44,7 +44,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                     {
                         int fieldNum = source.FieldNumber;
                         do
-                            tmp2.Add(source.ReadUInt64());
+                            heroUids.Add(source.ReadUInt64());
                         while (source.TryReadFieldHeader(fieldNum));
                     }
                     else {
@@ -54,7 +54,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         // the reader to the enclosing message.
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                            tmp2.Add(source.ReadUInt64());
+                            heroUids.Add(source.ReadUInt64());
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     break;
@@ -89,16 +89,16 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // know, so it throws rather than writing a partial message.
         if (value.GetType() != typeof(ProtoDefine.GameProtocol.DefItem))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefItem), value.GetType());
-        int tmp1 = value.itemId;
+        int itemId = value.itemId;
         // Each header is one varint of (field << 3) | wire type: field 1 as Variant is 0x08, field
         // 2 is 0x10.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Int32 values go out as plain varints: 300 takes two bytes, 0xAC 0x02, while a negative
         // value such as -1 is sign-extended and takes ten bytes.
-        ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
-        int tmp2 = value.count;
+        ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
+        int count = value.count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         // Extension data captured by Read from unknown fields is written last, after all known
         // fields.
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -156,27 +156,27 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     {
         if (value.GetType() != typeof(ProtoDefine.GameProtocol.DefItemDuration))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefItemDuration), value.GetType());
-        int tmp1 = value.itemDurationType;
+        int itemDurationType = value.itemDurationType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
-        int tmp2 = value.itemId;
+        ProtoBuf.ProtoWriter.WriteInt32(itemDurationType, dest);
+        int itemId = value.itemId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        long tmp3 = value.endDate;
+        ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
+        long endDate = value.endDate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
-        long tmp4 = value.rewardDate;
+        ProtoBuf.ProtoWriter.WriteInt64(endDate, dest);
+        long rewardDate = value.rewardDate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest);
-        int tmp5 = value.rewardParam;
+        ProtoBuf.ProtoWriter.WriteInt64(rewardDate, dest);
+        int rewardParam = value.rewardParam;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(rewardParam, dest);
         // rewardComplete is written unpacked, with a field-6 header (6 << 3 | 0 = 0x30) before
         // each element. A null list and an empty list both write nothing, so the reader sees no
         // field 6 and cannot tell the two apart.
-        var tmp6 = value.rewardComplete;
-        if (tmp6 != null)
-            foreach (var item in tmp6)
+        var rewardComplete = value.rewardComplete;
+        if (rewardComplete != null)
+            foreach (var item in rewardComplete)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -239,22 +239,22 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         value = new ProtoDefine.GameProtocol.DefItemDuration();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var tmp6 = value.rewardComplete;
-                    if (tmp6 == null)
-                        tmp6 = new System.Collections.Generic.List<int>();
+                    var rewardComplete = value.rewardComplete;
+                    if (rewardComplete == null)
+                        rewardComplete = new System.Collections.Generic.List<int>();
                     // Same two-encoding rule as heroUids: the writer above emits only the unpacked
                     // form, but a packed run is read as well.
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int fieldNum = source.FieldNumber;
                         do
-                            tmp6.Add(source.ReadInt32());
+                            rewardComplete.Add(source.ReadInt32());
                         while (source.TryReadFieldHeader(fieldNum));
                     }
                     else {
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                            tmp6.Add(source.ReadInt32());
+                            rewardComplete.Add(source.ReadInt32());
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     break;
@@ -283,40 +283,40 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     {
         if (value.GetType() != typeof(ProtoDefine.GameProtocol.DefMail))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefMail), value.GetType());
-        ulong tmp1 = value.mailUid;
+        ulong mailUid = value.mailUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(tmp1, dest);
-        int tmp2 = value.mailType;
+        ProtoBuf.ProtoWriter.WriteUInt64(mailUid, dest);
+        int mailType = value.mailType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        int tmp3 = value.eventId;
+        ProtoBuf.ProtoWriter.WriteInt32(mailType, dest);
+        int eventId = value.eventId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
-        int tmp4 = value.rewardType;
+        ProtoBuf.ProtoWriter.WriteInt32(eventId, dest);
+        int rewardType = value.rewardType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
-        int tmp5 = value.rewardValue;
+        ProtoBuf.ProtoWriter.WriteInt32(rewardType, dest);
+        int rewardValue = value.rewardValue;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
-        int tmp6 = value.rewardCount;
+        ProtoBuf.ProtoWriter.WriteInt32(rewardValue, dest);
+        int rewardCount = value.rewardCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
-        long tmp7 = value.expireDate;
+        ProtoBuf.ProtoWriter.WriteInt32(rewardCount, dest);
+        long expireDate = value.expireDate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(tmp7, dest);
-        ulong tmp8 = value.senderUid;
+        ProtoBuf.ProtoWriter.WriteInt64(expireDate, dest);
+        ulong senderUid = value.senderUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(tmp8, dest);
-        int tmp9 = value.param;
+        ProtoBuf.ProtoWriter.WriteUInt64(senderUid, dest);
+        int param = value.param;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
-        string tmp10 = value.contents;
+        ProtoBuf.ProtoWriter.WriteInt32(param, dest);
+        string contents = value.contents;
         // A null contents is skipped entirely. An empty string is still written, as header 0x52
         // (10 << 3 | 2) followed by length 0.
-        if (tmp10 != null)
+        if (contents != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp10, dest);
+            ProtoBuf.ProtoWriter.WriteString(contents, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -407,8 +407,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                     }
                     // contents is only replaced when the string read is non-null, so an instance
                     // passed in keeps its earlier contents in that case.
-                    string tmp10 = source.ReadString();
-                    if (tmp10 != null) value.contents = tmp10;
+                    string contents = source.ReadString();
+                    if (contents != null) value.contents = contents;
                     break;
                 default:
                     if (value == null)
@@ -436,18 +436,18 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     {
         if (value.GetType() != typeof(ProtoDefine.GameProtocol.DefMailReward))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefMailReward), value.GetType());
-        ulong tmp1 = value.mailUid;
+        ulong mailUid = value.mailUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(tmp1, dest);
-        int tmp2 = value.rewardType;
+        ProtoBuf.ProtoWriter.WriteUInt64(mailUid, dest);
+        int rewardType = value.rewardType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        int tmp3 = value.rewardValue;
+        ProtoBuf.ProtoWriter.WriteInt32(rewardType, dest);
+        int rewardValue = value.rewardValue;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
-        int tmp4 = value.rewardCount;
+        ProtoBuf.ProtoWriter.WriteInt32(rewardValue, dest);
+        int rewardCount = value.rewardCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(rewardCount, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 	private static ProtoDefine.GameProtocol.DefMailReward Read(ProtoDefine.GameProtocol.DefMailReward value, ProtoBuf.ProtoReader source)
@@ -513,12 +513,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     {
         if (value.GetType() != typeof(ProtoDefine.GameProtocol.DefMap))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefMap), value.GetType());
-        int tmp1 = value.mapId;
+        int mapId = value.mapId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
-        int tmp2 = value.clearLevel;
+        ProtoBuf.ProtoWriter.WriteInt32(mapId, dest);
+        int clearLevel = value.clearLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(clearLevel, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 	private static ProtoDefine.GameProtocol.DefMap Read(ProtoDefine.GameProtocol.DefMap value, ProtoBuf.ProtoReader source)
@@ -568,15 +568,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     {
         if (value.GetType() != typeof(ProtoDefine.GameProtocol.DefMission))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefMission), value.GetType());
-        int tmp1 = value.type;
+        int type = value.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
-        int tmp2 = value.count;
+        ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+        int count = value.count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        int tmp3 = value.reward;
+        ProtoBuf.ProtoWriter.WriteInt32(count, dest);
+        int reward = value.reward;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(reward, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 	/// <summary>

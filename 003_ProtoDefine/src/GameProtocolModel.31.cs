@@ -13,33 +13,33 @@
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefTimeLimit)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefTimeLimit), obj.GetType());
       // type, id, count and param2 are Int32 varints. A negative value is sign-extended and takes
       // ten bytes, while small non-negative values take one.
-      int num = obj.type;
+      int type = obj.type;
       // Every scalar is written even when it is zero or false, so default values always appear on
       // the wire.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-      num = obj.id;
+      global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+      type = obj.id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-      num = obj.count;
+      global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+      type = obj.count;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
       // reset is signed 64-bit, and Read must use ReadInt64 to match. A negative value, such as
       // -1, takes the full ten varint bytes.
-      long num2 = obj.reset;
+      long reset = obj.reset;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(reset, writer);
       // param1 is unsigned 64-bit and is written as a varint. For example, 300 encodes as the two
       // bytes 0xAC 0x02.
-      ulong num3 = obj.param1;
+      ulong param1 = obj.param1;
       // Field numbers jump from 4 to 10. The numbers are the wire contract, and renumbering breaks
       // every existing peer. Tags up to field 15 fit one byte: field 10 as a varint is (10 << 3) |
       // 0 = 80.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num3, writer);
-      num = obj.param2;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(param1, writer);
+      type = obj.param2;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
       // Unknown fields captured by Read are written back after the known ones. A message from a
       // peer with a newer schema then round-trips without losing data.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -51,10 +51,10 @@
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DefTimeLimit Read(global::ProtoDefine.GameProtocol.DefTimeLimit obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or sub-block, which ends the loop.
-      while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+      while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        switch(fieldNumber)
         {
           case 1:
             // The target is created lazily on the first field. NoteObject registers the new
@@ -105,29 +105,29 @@
     private static void Write(global::ProtoDefine.GameProtocol.DefWebMission obj, global::ProtoBuf.ProtoWriter writer)
     {
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefWebMission)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefWebMission), obj.GetType());
-      int num = obj.webMissionId;
+      int webMissionId = obj.webMissionId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(webMissionId, writer);
       // count is 64-bit in this message but 32-bit in the time-limit record. Write and Read for a
       // message must use the same width for each field.
-      long num2 = obj.count;
+      long count = obj.count;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(count, writer);
       // The bool goes out as a varint 0 or 1, and ReadBoolean reads it back.
-      bool flag = obj.isReward;
+      bool isReward = obj.isReward;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
-      num = obj.rewardRandomId;
+      global::ProtoBuf.ProtoWriter.WriteBoolean(isReward, writer);
+      webMissionId = obj.rewardRandomId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(webMissionId, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ProtoDefine.GameProtocol.DefWebMission Read(global::ProtoDefine.GameProtocol.DefWebMission obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+      int fieldNumber;
+      while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        switch(fieldNumber)
         {
           case 1:
             if(obj == null)
@@ -163,26 +163,26 @@
     private static void Write(global::ProtoDefine.GameProtocol.DefWorldmap obj, global::ProtoBuf.ProtoWriter writer)
     {
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefWorldmap)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefWorldmap), obj.GetType());
-      int num = obj.mapType;
+      int mapType = obj.mapType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-      num = obj.mapGroupId;
+      global::ProtoBuf.ProtoWriter.WriteInt32(mapType, writer);
+      mapType = obj.mapGroupId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-      num = obj.mapIdx;
+      global::ProtoBuf.ProtoWriter.WriteInt32(mapType, writer);
+      mapType = obj.mapIdx;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-      num = obj.clearLevel;
+      global::ProtoBuf.ProtoWriter.WriteInt32(mapType, writer);
+      mapType = obj.clearLevel;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(mapType, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ProtoDefine.GameProtocol.DefWorldmap Read(global::ProtoDefine.GameProtocol.DefWorldmap obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+      int fieldNumber;
+      while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        switch(fieldNumber)
         {
           case 1:
             if(obj == null)
@@ -224,17 +224,17 @@
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccessoryEnchant)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccessoryEnchant), obj.GetType());
       // The uid fields are unsigned 64-bit. A value above long.MaxValue still round-trips, because
       // Write and Read both use the UInt64 calls.
-      ulong num = obj.accessoryUid;
+      ulong accessoryUid = obj.accessoryUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
-      num = obj.equipHeroUid;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
+      accessoryUid = obj.equipHeroUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
       // useGold is a signed 32-bit varint. The type change from ulong to int is why a new local is
       // introduced here.
-      int num2 = obj.useGold;
+      int useGold = obj.useGold;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(useGold, writer);
       // Field 5 is left out when the list is null, and an empty list writes nothing either. On the
       // wire, null and empty look the same.
       if(obj.materialAccessoryUid != null)
@@ -242,12 +242,12 @@
         global::System.Collections.Generic.List<ulong> enums = obj.materialAccessoryUid;
         if(enums != null)
         {
-          foreach(ulong enum2 in enums)
+          foreach(ulong item in enums)
           {
             // Each element gets its own header (unpacked). Three uids write three tags, each 0x28,
             // which is (5 << 3) | 0.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(enum2, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(item, writer);
           }
         }
       }
@@ -311,10 +311,10 @@
                   // The field number is captured so the loop keeps reading only while the next
                   // header repeats it. TryReadFieldHeader leaves a header with another number in
                   // place for the outer loop.
-                  int i = reader.FieldNumber;
+                  int fieldNumber = reader.FieldNumber;
                   do {
                     enums.Add(reader.ReadUInt64());
-                  } while (reader.TryReadFieldHeader(i));
+                  } while (reader.TryReadFieldHeader(fieldNumber));
               }
               else{
                 // Packed form: HasSubValue turns false at the end of the length-prefixed block, so
@@ -340,9 +340,9 @@ global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(
 // instead of starting fresh.
 global::ProtoDefine.GameProtocol.DefAccessory reference = Read(henum, reader);
 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-global::ProtoDefine.GameProtocol.DefAccessory enum2 = reference;
+global::ProtoDefine.GameProtocol.DefAccessory accessory = reference;
 // A null result leaves any current accessory untouched.
-if(enum2 != null) obj.accessory = enum2;
+if(accessory != null) obj.accessory = accessory;
             }
             break;
           default:
@@ -359,23 +359,23 @@ if(enum2 != null) obj.accessory = enum2;
     private static void Write(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipClear obj, global::ProtoBuf.ProtoWriter writer)
     {
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipClear)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipClear), obj.GetType());
-      ulong num = obj.heroUid;
+      ulong heroUid = obj.heroUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
-      num = obj.accessoryUid;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
+      heroUid = obj.accessoryUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
-      int num2 = obj.useGold;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
+      int useGold = obj.useGold;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(useGold, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ProtoDefine.GameProtocol.S2C_AccessoryEquipClear Read(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipClear obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+      int fieldNumber;
+      while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        switch(fieldNumber)
         {
           case 1:
             if(obj == null)
@@ -406,30 +406,30 @@ if(enum2 != null) obj.accessory = enum2;
     private static void Write(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipSet obj, global::ProtoBuf.ProtoWriter writer)
     {
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipSet)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipSet), obj.GetType());
-      ulong num = obj.heroUid;
+      ulong heroUid = obj.heroUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
-      num = obj.accessoryUid;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
+      heroUid = obj.accessoryUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       // dstAccessoryUid is field 3 and reuses the same ulong local, so heroUid, accessoryUid and
       // dstAccessoryUid must all stay ulong for this code to compile unchanged.
-      num = obj.dstAccessoryUid;
+      heroUid = obj.dstAccessoryUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
       // isDeleteAccessory is always written, so false is sent explicitly rather than implied by
       // absence.
-      bool flag = obj.isDeleteAccessory;
+      bool isDeleteAccessory = obj.isDeleteAccessory;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(isDeleteAccessory, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ProtoDefine.GameProtocol.S2C_AccessoryEquipSet Read(global::ProtoDefine.GameProtocol.S2C_AccessoryEquipSet obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+      int fieldNumber;
+      while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        switch(fieldNumber)
         {
           case 1:
             if(obj == null)
@@ -477,23 +477,23 @@ if(enum2 != null) obj.accessory = enum2;
       }
       // After the optional field 1, the remaining fields are written in ascending number order. A
       // reader keyed on field numbers does not depend on this order.
-      ulong num = obj.equipHeroUid;
+      ulong equipHeroUid = obj.equipHeroUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
-      ulong num2 = obj.useAccessoryUid;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
+      ulong useAccessoryUid = obj.useAccessoryUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num2, writer);
-      int num3 = obj.useGold;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(useAccessoryUid, writer);
+      int useGold = obj.useGold;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(useGold, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ProtoDefine.GameProtocol.S2C_AccessoryPromote Read(global::ProtoDefine.GameProtocol.S2C_AccessoryPromote obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+      int fieldNumber;
+      while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        switch(fieldNumber)
         {
           case 1:
             if(obj == null)
@@ -505,8 +505,8 @@ global::ProtoDefine.GameProtocol.DefAccessory henum = obj.accessory;
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 global::ProtoDefine.GameProtocol.DefAccessory reference = Read(henum, reader);
 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-global::ProtoDefine.GameProtocol.DefAccessory enum2 = reference;
-if(enum2 != null) obj.accessory = enum2;
+global::ProtoDefine.GameProtocol.DefAccessory accessory = reference;
+if(accessory != null) obj.accessory = accessory;
             }
             break;
           case 2:
@@ -538,17 +538,17 @@ if(enum2 != null) obj.accessory = enum2;
     private static void Write(global::ProtoDefine.GameProtocol.S2C_AccessorySell obj, global::ProtoBuf.ProtoWriter writer)
     {
       if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccessorySell)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccessorySell), obj.GetType());
-      ulong num = obj.accessoryUid;
+      ulong accessoryUid = obj.accessoryUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
-      num = obj.equipHeroUid;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
+      accessoryUid = obj.equipHeroUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
       // getGold goes out on field 3 with the same Int32 varint encoding used for useGold in the
       // other replies.
-      int num2 = obj.getGold;
+      int getGold = obj.getGold;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(getGold, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
   }

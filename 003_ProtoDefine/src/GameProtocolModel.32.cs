@@ -5,94 +5,94 @@ using ProtoBuf.Meta;
 public sealed partial class GameProtocolModel : TypeModel
 {
     /// <summary>
-    /// Fills x from the stream, or creates the message when x is null, and returns it. The loop
+    /// Fills obj from the stream, or creates the message when obj is null, and returns it. The loop
     /// ends when ReadFieldHeader returns 0 at the end of the message.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_AccessorySell Read(ProtoDefine.GameProtocol.S2C_AccessorySell x, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_AccessorySell Read(ProtoDefine.GameProtocol.S2C_AccessorySell obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     // The object is created only when the first field arrives. NoteObject
                     // registers it with the reader before any field is set.
-                    bool flag = x == null;
+                    bool flag = obj == null;
                     if (flag)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySell s2C_AccessorySell = new ProtoDefine.GameProtocol.S2C_AccessorySell();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySell, source);
-                        x = s2C_AccessorySell;
+                        ProtoDefine.GameProtocol.S2C_AccessorySell created = new ProtoDefine.GameProtocol.S2C_AccessorySell();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // A repeated occurrence of field 1 overwrites the earlier value, so the last
                     // one wins.
                     ulong accessoryUid = source.ReadUInt64();
-                    x.accessoryUid = accessoryUid;
+                    obj.accessoryUid = accessoryUid;
                     continue;
                 }
                 case 2:
                 {
-                    bool flag2 = x == null;
+                    bool flag2 = obj == null;
                     if (flag2)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySell s2C_AccessorySell2 = new ProtoDefine.GameProtocol.S2C_AccessorySell();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySell2, source);
-                        x = s2C_AccessorySell2;
+                        ProtoDefine.GameProtocol.S2C_AccessorySell created = new ProtoDefine.GameProtocol.S2C_AccessorySell();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     ulong equipHeroUid = source.ReadUInt64();
-                    x.equipHeroUid = equipHeroUid;
+                    obj.equipHeroUid = equipHeroUid;
                     continue;
                 }
                 case 3:
                 {
-                    bool flag3 = x == null;
+                    bool flag3 = obj == null;
                     if (flag3)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySell s2C_AccessorySell3 = new ProtoDefine.GameProtocol.S2C_AccessorySell();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySell3, source);
-                        x = s2C_AccessorySell3;
+                        ProtoDefine.GameProtocol.S2C_AccessorySell created = new ProtoDefine.GameProtocol.S2C_AccessorySell();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int getGold = source.ReadInt32();
-                    x.getGold = getGold;
+                    obj.getGold = getGold;
                     continue;
                 }
             }
             // Field numbers without a case fall out of the switch to here. Such fields are stored
             // as extension data instead of being dropped, so a later write can re-emit them.
-            bool flag4 = x == null;
+            bool flag4 = obj == null;
             if (flag4)
             {
-                ProtoDefine.GameProtocol.S2C_AccessorySell s2C_AccessorySell4 = new ProtoDefine.GameProtocol.S2C_AccessorySell();
-                global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySell4, source);
-                x = s2C_AccessorySell4;
+                ProtoDefine.GameProtocol.S2C_AccessorySell created = new ProtoDefine.GameProtocol.S2C_AccessorySell();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
-            source.AppendExtensionData(x);
+            source.AppendExtensionData(obj);
         }
         // An input with no fields still returns a non-null instance holding default values.
-        bool flag5 = x == null;
+        bool flag5 = obj == null;
         if (flag5)
         {
-            ProtoDefine.GameProtocol.S2C_AccessorySell s2C_AccessorySell5 = new ProtoDefine.GameProtocol.S2C_AccessorySell();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySell5, source);
-            x = s2C_AccessorySell5;
+            ProtoDefine.GameProtocol.S2C_AccessorySell created = new ProtoDefine.GameProtocol.S2C_AccessorySell();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
-        return x;
+        return obj;
     }
 
-    private static void Write(ProtoDefine.GameProtocol.S2C_AccessorySells x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_AccessorySells obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact message type is accepted. A subclass could carry members this method does
         // not know, so it is rejected instead of being written partially.
-        bool flag = x.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccessorySells);
+        bool flag = obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccessorySells);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccessorySells), x.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccessorySells), obj.GetType());
         }
         // A null list writes nothing. An empty list also writes nothing, so the reader cannot tell
         // the two apart.
-        List<ulong> accessoryUids = x.accessoryUids;
+        List<ulong> accessoryUids = obj.accessoryUids;
         bool flag2 = accessoryUids != null;
         if (flag2)
         {
@@ -107,19 +107,19 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // getGold is written even when it is zero, as 18 00, unlike the zero-skipping writers
         // further down. A reader therefore always sees field 3 here.
-        int getGold = x.getGold;
+        int getGold = obj.getGold;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(getGold, dest);
         // Extension data goes after the known fields. Field order does not matter to a protobuf
         // reader, so unknown fields captured on read come back out unchanged.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
     /// Reads or merges an S2C_AccessorySells. Field 2 has no case here, so it falls to the default
     /// branch and is kept as extension data.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_AccessorySells Read(ProtoDefine.GameProtocol.S2C_AccessorySells x, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_AccessorySells Read(ProtoDefine.GameProtocol.S2C_AccessorySells obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -128,16 +128,16 @@ public sealed partial class GameProtocolModel : TypeModel
             {
                 case 1:
                 {
-                    bool flag = x == null;
+                    bool flag = obj == null;
                     if (flag)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySells s2C_AccessorySells = new ProtoDefine.GameProtocol.S2C_AccessorySells();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySells, source);
-                        x = s2C_AccessorySells;
+                        ProtoDefine.GameProtocol.S2C_AccessorySells created = new ProtoDefine.GameProtocol.S2C_AccessorySells();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    // When x already holds a list, decoded values are appended to it rather than
+                    // When obj already holds a list, decoded values are appended to it rather than
                     // replacing it, so merging two messages concatenates the uids.
-                    List<ulong> list = x.accessoryUids;
+                    List<ulong> list = obj.accessoryUids;
                     bool flag2 = list == null;
                     if (flag2)
                     {
@@ -176,119 +176,119 @@ public sealed partial class GameProtocolModel : TypeModel
                 }
                 case 3:
                 {
-                    bool flag7 = x == null;
+                    bool flag7 = obj == null;
                     if (flag7)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySells s2C_AccessorySells2 = new ProtoDefine.GameProtocol.S2C_AccessorySells();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySells2, source);
-                        x = s2C_AccessorySells2;
+                        ProtoDefine.GameProtocol.S2C_AccessorySells created = new ProtoDefine.GameProtocol.S2C_AccessorySells();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int getGold = source.ReadInt32();
-                    x.getGold = getGold;
+                    obj.getGold = getGold;
                     continue;
                 }
                 // Unknown field numbers are kept with the message, so a newer sender's extra
                 // fields survive.
                 default:
                 {
-                    bool flag8 = x == null;
+                    bool flag8 = obj == null;
                     if (flag8)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySells s2C_AccessorySells3 = new ProtoDefine.GameProtocol.S2C_AccessorySells();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySells3, source);
-                        x = s2C_AccessorySells3;
+                        ProtoDefine.GameProtocol.S2C_AccessorySells created = new ProtoDefine.GameProtocol.S2C_AccessorySells();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    source.AppendExtensionData(x);
+                    source.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         // An empty message yields a default instance, never null.
-        bool flag9 = x == null;
+        bool flag9 = obj == null;
         if (flag9)
         {
-            ProtoDefine.GameProtocol.S2C_AccessorySells s2C_AccessorySells4 = new ProtoDefine.GameProtocol.S2C_AccessorySells();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySells4, source);
-            x = s2C_AccessorySells4;
+            ProtoDefine.GameProtocol.S2C_AccessorySells created = new ProtoDefine.GameProtocol.S2C_AccessorySells();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Both fields are written unconditionally, zeros included. A receiver can rely on
     /// accessorySlotMax and useGem always being present.
     /// </summary>
-    private static void Write(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = x.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand);
+        bool flag = obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand), x.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand), obj.GetType());
         }
-        int accessorySlotMax = x.accessorySlotMax;
+        int accessorySlotMax = obj.accessorySlotMax;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(accessorySlotMax, dest);
-        int useGem = x.useGem;
+        int useGem = obj.useGem;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
     /// Reads or merges an S2C_AccessorySlotExpand. Any field other than 1 and 2 is kept as
     /// extension data.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_AccessorySlotExpand Read(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand x, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_AccessorySlotExpand Read(ProtoDefine.GameProtocol.S2C_AccessorySlotExpand obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
-                    bool flag = x == null;
+                    bool flag = obj == null;
                     if (flag)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySlotExpand s2C_AccessorySlotExpand = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySlotExpand, source);
-                        x = s2C_AccessorySlotExpand;
+                        ProtoDefine.GameProtocol.S2C_AccessorySlotExpand created = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int accessorySlotMax = source.ReadInt32();
-                    x.accessorySlotMax = accessorySlotMax;
+                    obj.accessorySlotMax = accessorySlotMax;
                     continue;
                 }
                 case 2:
                 {
-                    bool flag2 = x == null;
+                    bool flag2 = obj == null;
                     if (flag2)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccessorySlotExpand s2C_AccessorySlotExpand2 = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySlotExpand2, source);
-                        x = s2C_AccessorySlotExpand2;
+                        ProtoDefine.GameProtocol.S2C_AccessorySlotExpand created = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int useGem = source.ReadInt32();
-                    x.useGem = useGem;
+                    obj.useGem = useGem;
                     continue;
                 }
             }
-            bool flag3 = x == null;
+            bool flag3 = obj == null;
             if (flag3)
             {
-                ProtoDefine.GameProtocol.S2C_AccessorySlotExpand s2C_AccessorySlotExpand3 = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
-                global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySlotExpand3, source);
-                x = s2C_AccessorySlotExpand3;
+                ProtoDefine.GameProtocol.S2C_AccessorySlotExpand created = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
-            source.AppendExtensionData(x);
+            source.AppendExtensionData(obj);
         }
-        bool flag4 = x == null;
+        bool flag4 = obj == null;
         if (flag4)
         {
-            ProtoDefine.GameProtocol.S2C_AccessorySlotExpand s2C_AccessorySlotExpand4 = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_AccessorySlotExpand4, source);
-            x = s2C_AccessorySlotExpand4;
+            ProtoDefine.GameProtocol.S2C_AccessorySlotExpand created = new ProtoDefine.GameProtocol.S2C_AccessorySlotExpand();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
-        return x;
+        return obj;
     }
 
     /// <summary>
@@ -296,21 +296,21 @@ public sealed partial class GameProtocolModel : TypeModel
     /// existing object keeps its old value for an omitted field, so a zero cannot overwrite a
     /// previous non-zero value.
     /// </summary>
-    private static void Write(ProtoDefine.GameProtocol.S2C_AccountCheckSession x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_AccountCheckSession obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = x.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountCheckSession);
+        bool flag = obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountCheckSession);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountCheckSession), x.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountCheckSession), obj.GetType());
         }
         // serverTime is a signed 64-bit varint, so a negative value also takes 10 bytes.
-        long serverTime = x.serverTime;
+        long serverTime = obj.serverTime;
         if (serverTime != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
         }
-        int timezone = x.timezone;
+        int timezone = obj.timezone;
         // Example: timezone 540 is written as 10 9C 04, where 0x10 is field 2 as a varint and 9C
         // 04 is 540 in 7-bit groups. A negative value is sign-extended by WriteInt32 and takes 10
         // bytes.
@@ -319,96 +319,96 @@ public sealed partial class GameProtocolModel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(timezone, dest);
         }
-        int sessionTimeout = x.sessionTimeout;
+        int sessionTimeout = obj.sessionTimeout;
         if (sessionTimeout != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(sessionTimeout, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
-    /// Reads or merges an S2C_AccountCheckSession. An absent field leaves x untouched, which for a
+    /// Reads or merges an S2C_AccountCheckSession. An absent field leaves obj untouched, which for a
     /// newly created object means zero.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_AccountCheckSession Read(ProtoDefine.GameProtocol.S2C_AccountCheckSession x, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_AccountCheckSession Read(ProtoDefine.GameProtocol.S2C_AccountCheckSession obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
-                    bool flag = x == null;
+                    bool flag = obj == null;
                     if (flag)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountCheckSession s2C_AccountCheckSession = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountCheckSession, source);
-                        x = s2C_AccountCheckSession;
+                        ProtoDefine.GameProtocol.S2C_AccountCheckSession created = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     long serverTime = source.ReadInt64();
-                    x.serverTime = serverTime;
+                    obj.serverTime = serverTime;
                     continue;
                 }
                 case 2:
                 {
-                    bool flag2 = x == null;
+                    bool flag2 = obj == null;
                     if (flag2)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountCheckSession s2C_AccountCheckSession2 = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountCheckSession2, source);
-                        x = s2C_AccountCheckSession2;
+                        ProtoDefine.GameProtocol.S2C_AccountCheckSession created = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int timezone = source.ReadInt32();
-                    x.timezone = timezone;
+                    obj.timezone = timezone;
                     continue;
                 }
                 case 3:
                 {
-                    bool flag3 = x == null;
+                    bool flag3 = obj == null;
                     if (flag3)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountCheckSession s2C_AccountCheckSession3 = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountCheckSession3, source);
-                        x = s2C_AccountCheckSession3;
+                        ProtoDefine.GameProtocol.S2C_AccountCheckSession created = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int sessionTimeout = source.ReadInt32();
-                    x.sessionTimeout = sessionTimeout;
+                    obj.sessionTimeout = sessionTimeout;
                     continue;
                 }
             }
-            bool flag4 = x == null;
+            bool flag4 = obj == null;
             if (flag4)
             {
-                ProtoDefine.GameProtocol.S2C_AccountCheckSession s2C_AccountCheckSession4 = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
-                global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountCheckSession4, source);
-                x = s2C_AccountCheckSession4;
+                ProtoDefine.GameProtocol.S2C_AccountCheckSession created = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
-            source.AppendExtensionData(x);
+            source.AppendExtensionData(obj);
         }
-        bool flag5 = x == null;
+        bool flag5 = obj == null;
         if (flag5)
         {
-            ProtoDefine.GameProtocol.S2C_AccountCheckSession s2C_AccountCheckSession5 = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountCheckSession5, source);
-            x = s2C_AccountCheckSession5;
+            ProtoDefine.GameProtocol.S2C_AccountCheckSession created = new ProtoDefine.GameProtocol.S2C_AccountCheckSession();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Writes S2C_AccountHiveSelect: two strings, then rewardGem, each skipped when empty or zero.
     /// </summary>
-    private static void Write(ProtoDefine.GameProtocol.S2C_AccountHiveSelect x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_AccountHiveSelect obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = x.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelect);
+        bool flag = obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelect);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelect), x.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelect), obj.GetType());
         }
-        string usedVid = x.usedVid;
+        string usedVid = obj.usedVid;
         // Null and empty strings are both skipped, so after a round trip the reader cannot tell
         // which one was sent.
         if (usedVid != null && usedVid != "")
@@ -416,40 +416,40 @@ public sealed partial class GameProtocolModel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(usedVid, dest);
         }
-        string selectedVid = x.selectedVid;
+        string selectedVid = obj.selectedVid;
         if (selectedVid != null && selectedVid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(selectedVid, dest);
         }
-        int rewardGem = x.rewardGem;
+        int rewardGem = obj.rewardGem;
         if (rewardGem != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rewardGem, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
     /// Reads or merges an S2C_AccountHiveSelect. Strings replace the previous value, and unknown
     /// fields go to extension data.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_AccountHiveSelect Read(ProtoDefine.GameProtocol.S2C_AccountHiveSelect x, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_AccountHiveSelect Read(ProtoDefine.GameProtocol.S2C_AccountHiveSelect obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
-                    bool flag = x == null;
+                    bool flag = obj == null;
                     if (flag)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelect s2C_AccountHiveSelect = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelect, source);
-                        x = s2C_AccountHiveSelect;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelect created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // A null result from ReadString leaves the current value in place. Both
                     // branches continue with the next field.
@@ -457,104 +457,104 @@ public sealed partial class GameProtocolModel : TypeModel
                     bool flag2 = text != null;
                     if (flag2)
                     {
-                        x.usedVid = text;
+                        obj.usedVid = text;
                         continue;
                     }
                     continue;
                 }
                 case 2:
                 {
-                    bool flag3 = x == null;
+                    bool flag3 = obj == null;
                     if (flag3)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelect s2C_AccountHiveSelect2 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelect2, source);
-                        x = s2C_AccountHiveSelect2;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelect created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string text2 = source.ReadString();
-                    bool flag4 = text2 != null;
+                    string selectedVid = source.ReadString();
+                    bool flag4 = selectedVid != null;
                     if (flag4)
                     {
-                        x.selectedVid = text2;
+                        obj.selectedVid = selectedVid;
                         continue;
                     }
                     continue;
                 }
                 case 3:
                 {
-                    bool flag5 = x == null;
+                    bool flag5 = obj == null;
                     if (flag5)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelect s2C_AccountHiveSelect3 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelect3, source);
-                        x = s2C_AccountHiveSelect3;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelect created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int rewardGem = source.ReadInt32();
-                    x.rewardGem = rewardGem;
+                    obj.rewardGem = rewardGem;
                     continue;
                 }
             }
-            bool flag6 = x == null;
+            bool flag6 = obj == null;
             if (flag6)
             {
-                ProtoDefine.GameProtocol.S2C_AccountHiveSelect s2C_AccountHiveSelect4 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
-                global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelect4, source);
-                x = s2C_AccountHiveSelect4;
+                ProtoDefine.GameProtocol.S2C_AccountHiveSelect created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
-            source.AppendExtensionData(x);
+            source.AppendExtensionData(obj);
         }
-        bool flag7 = x == null;
+        bool flag7 = obj == null;
         if (flag7)
         {
-            ProtoDefine.GameProtocol.S2C_AccountHiveSelect s2C_AccountHiveSelect5 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelect5, source);
-            x = s2C_AccountHiveSelect5;
+            ProtoDefine.GameProtocol.S2C_AccountHiveSelect created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelect();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// The fields form two parallel groups, "used" at numbers 1 to 5 and "current" at numbers 11 to
     /// 15. Numbers 6 to 10 are never written here.
     /// </summary>
-    private static void Write(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = x.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo);
+        bool flag = obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo), x.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo), obj.GetType());
         }
-        string usedVid = x.usedVid;
+        string usedVid = obj.usedVid;
         if (usedVid != null && usedVid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(usedVid, dest);
         }
-        string usedName = x.usedName;
+        string usedName = obj.usedName;
         if (usedName != null && usedName != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(usedName, dest);
         }
-        int usedLevel = x.usedLevel;
+        int usedLevel = obj.usedLevel;
         if (usedLevel != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(usedLevel, dest);
         }
-        int usedGold = x.usedGold;
+        int usedGold = obj.usedGold;
         if (usedGold != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(usedGold, dest);
         }
-        int usedCash = x.usedCash;
+        int usedCash = obj.usedCash;
         if (usedCash != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(usedCash, dest);
         }
-        string currentVid = x.currentVid;
+        string currentVid = obj.currentVid;
         if (currentVid != null && currentVid != "")
         {
             // Field 11 as a string has the header byte 0x5A, that is (11 << 3) | 2. Numbers up to
@@ -562,230 +562,230 @@ public sealed partial class GameProtocolModel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(currentVid, dest);
         }
-        string currentName = x.currentName;
+        string currentName = obj.currentName;
         if (currentName != null && currentName != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(currentName, dest);
         }
-        int currentLevel = x.currentLevel;
+        int currentLevel = obj.currentLevel;
         if (currentLevel != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(currentLevel, dest);
         }
-        int currentGold = x.currentGold;
+        int currentGold = obj.currentGold;
         if (currentGold != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(currentGold, dest);
         }
-        int currentCash = x.currentCash;
+        int currentCash = obj.currentCash;
         if (currentCash != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(currentCash, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
     /// Reads or merges an S2C_AccountHiveSelectInfo. Field numbers 6 to 10, or any other number
     /// without a case, end up as extension data.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo Read(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo x, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo Read(ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
-                    bool flag = x == null;
+                    bool flag = obj == null;
                     if (flag)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo, source);
-                        x = s2C_AccountHiveSelectInfo;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // A null string result keeps whatever usedVid already held.
                     string text = source.ReadString();
                     bool flag2 = text != null;
                     if (flag2)
                     {
-                        x.usedVid = text;
+                        obj.usedVid = text;
                         continue;
                     }
                     continue;
                 }
                 case 2:
                 {
-                    bool flag3 = x == null;
+                    bool flag3 = obj == null;
                     if (flag3)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo2 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo2, source);
-                        x = s2C_AccountHiveSelectInfo2;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string text2 = source.ReadString();
-                    bool flag4 = text2 != null;
+                    string usedName = source.ReadString();
+                    bool flag4 = usedName != null;
                     if (flag4)
                     {
-                        x.usedName = text2;
+                        obj.usedName = usedName;
                         continue;
                     }
                     continue;
                 }
                 case 3:
                 {
-                    bool flag5 = x == null;
+                    bool flag5 = obj == null;
                     if (flag5)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo3 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo3, source);
-                        x = s2C_AccountHiveSelectInfo3;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int usedLevel = source.ReadInt32();
-                    x.usedLevel = usedLevel;
+                    obj.usedLevel = usedLevel;
                     continue;
                 }
                 case 4:
                 {
-                    bool flag6 = x == null;
+                    bool flag6 = obj == null;
                     if (flag6)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo4 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo4, source);
-                        x = s2C_AccountHiveSelectInfo4;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int usedGold = source.ReadInt32();
-                    x.usedGold = usedGold;
+                    obj.usedGold = usedGold;
                     continue;
                 }
                 case 5:
                 {
-                    bool flag7 = x == null;
+                    bool flag7 = obj == null;
                     if (flag7)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo5 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo5, source);
-                        x = s2C_AccountHiveSelectInfo5;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int usedCash = source.ReadInt32();
-                    x.usedCash = usedCash;
+                    obj.usedCash = usedCash;
                     continue;
                 }
                 case 11:
                 {
-                    bool flag8 = x == null;
+                    bool flag8 = obj == null;
                     if (flag8)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo6 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo6, source);
-                        x = s2C_AccountHiveSelectInfo6;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // A null string result keeps whatever currentVid already held.
-                    string text3 = source.ReadString();
-                    bool flag9 = text3 != null;
+                    string currentVid = source.ReadString();
+                    bool flag9 = currentVid != null;
                     if (flag9)
                     {
-                        x.currentVid = text3;
+                        obj.currentVid = currentVid;
                         continue;
                     }
                     continue;
                 }
                 case 12:
                 {
-                    bool flag10 = x == null;
+                    bool flag10 = obj == null;
                     if (flag10)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo7 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo7, source);
-                        x = s2C_AccountHiveSelectInfo7;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string text4 = source.ReadString();
-                    bool flag11 = text4 != null;
+                    string currentName = source.ReadString();
+                    bool flag11 = currentName != null;
                     if (flag11)
                     {
-                        x.currentName = text4;
+                        obj.currentName = currentName;
                         continue;
                     }
                     continue;
                 }
                 case 13:
                 {
-                    bool flag12 = x == null;
+                    bool flag12 = obj == null;
                     if (flag12)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo8 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo8, source);
-                        x = s2C_AccountHiveSelectInfo8;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int currentLevel = source.ReadInt32();
-                    x.currentLevel = currentLevel;
+                    obj.currentLevel = currentLevel;
                     continue;
                 }
                 case 14:
                 {
-                    bool flag13 = x == null;
+                    bool flag13 = obj == null;
                     if (flag13)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo9 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo9, source);
-                        x = s2C_AccountHiveSelectInfo9;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int currentGold = source.ReadInt32();
-                    x.currentGold = currentGold;
+                    obj.currentGold = currentGold;
                     continue;
                 }
                 case 15:
                 {
-                    bool flag14 = x == null;
+                    bool flag14 = obj == null;
                     if (flag14)
                     {
-                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo10 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo10, source);
-                        x = s2C_AccountHiveSelectInfo10;
+                        ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int currentCash = source.ReadInt32();
-                    x.currentCash = currentCash;
+                    obj.currentCash = currentCash;
                     continue;
                 }
             }
-            bool flag15 = x == null;
+            bool flag15 = obj == null;
             if (flag15)
             {
-                ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo11 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-                global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo11, source);
-                x = s2C_AccountHiveSelectInfo11;
+                ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
-            source.AppendExtensionData(x);
+            source.AppendExtensionData(obj);
         }
-        bool flag16 = x == null;
+        bool flag16 = obj == null;
         if (flag16)
         {
-            ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo s2C_AccountHiveSelectInfo12 = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_AccountHiveSelectInfo12, source);
-            x = s2C_AccountHiveSelectInfo12;
+            ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo created = new ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Writes S2C_AccountLogin. Every field is omitted when zero or empty, so the reader gets
     /// defaults for anything that was not set.
     /// </summary>
-    private static void Write(ProtoDefine.GameProtocol.S2C_AccountLogin x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_AccountLogin obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = x.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountLogin);
+        bool flag = obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_AccountLogin);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountLogin), x.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountLogin), obj.GetType());
         }
         // sessionkey is an unsigned 32-bit varint. Values up to 127 take one byte, and the largest
         // value takes five.
-        uint sessionkey = x.sessionkey;
+        uint sessionkey = obj.sessionkey;
         // A sessionkey of 0 is never put on the wire, so on receipt 0 and "absent" look the same.
         if (sessionkey != 0u)
         {
@@ -794,31 +794,31 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // sessionId and accountUid are unsigned 64-bit varints, so they never go through sign
         // extension. The largest value takes 10 bytes.
-        ulong sessionId = x.sessionId;
+        ulong sessionId = obj.sessionId;
         if (sessionId != 0UL)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(sessionId, dest);
         }
-        ulong accountUid = x.accountUid;
+        ulong accountUid = obj.accountUid;
         if (accountUid != 0UL)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, dest);
         }
-        long serverTime = x.serverTime;
+        long serverTime = obj.serverTime;
         if (serverTime != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
         }
-        int timezone = x.timezone;
+        int timezone = obj.timezone;
         if (timezone != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(timezone, dest);
         }
-        int sessionTimeout = x.sessionTimeout;
+        int sessionTimeout = obj.sessionTimeout;
         if (sessionTimeout != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
@@ -826,26 +826,26 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // blockDate is written only when it is non-zero. Zero therefore also means "no block date"
         // on the receiving side.
-        long blockDate = x.blockDate;
+        long blockDate = obj.blockDate;
         if (blockDate != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(blockDate, dest);
         }
         // blockDesc is skipped when null or empty, like the other strings.
-        string blockDesc = x.blockDesc;
+        string blockDesc = obj.blockDesc;
         if (blockDesc != null && blockDesc != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(blockDesc, dest);
         }
-        int blockType = x.blockType;
+        int blockType = obj.blockType;
         if (blockType != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(blockType, dest);
         }
-        int accountRoleType = x.accountRoleType;
+        int accountRoleType = obj.accountRoleType;
         if (accountRoleType != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -853,13 +853,13 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // Field 20 is outside the one-byte tag range. Its header as a string is (20 << 3) | 2 =
         // 162, written as the two bytes A2 01.
-        string xigncodeSeed = x.xigncodeSeed;
+        string xigncodeSeed = obj.xigncodeSeed;
         if (xigncodeSeed != null && xigncodeSeed != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(xigncodeSeed, dest);
         }
         // Unknown fields kept from an earlier read are written last, after field 20.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -7,13 +7,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_AccountLogin Read(ProtoDefine.GameProtocol.S2C_AccountLogin obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends
         // the loop. Fields may arrive in any order. A repeated field number overwrites the earlier
         // value, so the last one wins.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -45,8 +45,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         }
                         // A uint32 varint. A value of 0 is legal here and cannot be told apart
                         // from an absent field after reading.
-                        uint num2 = reader.ReadUInt32();
-                        obj.sessionkey = num2;
+                        uint sessionkey = reader.ReadUInt32();
+                        obj.sessionkey = sessionkey;
                         break;
                     }
                 case 2:
@@ -57,8 +57,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        ulong num3 = reader.ReadUInt64();
-                        obj.sessionId = num3;
+                        ulong sessionId = reader.ReadUInt64();
+                        obj.sessionId = sessionId;
                         break;
                     }
                 case 3:
@@ -69,8 +69,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        ulong num4 = reader.ReadUInt64();
-                        obj.accountUid = num4;
+                        ulong accountUid = reader.ReadUInt64();
+                        obj.accountUid = accountUid;
                         break;
                     }
                 case 4:
@@ -81,8 +81,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        long num5 = reader.ReadInt64();
-                        obj.serverTime = num5;
+                        long serverTime = reader.ReadInt64();
+                        obj.serverTime = serverTime;
                         break;
                     }
                 case 5:
@@ -93,8 +93,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num6 = reader.ReadInt32();
-                        obj.timezone = num6;
+                        int timezone = reader.ReadInt32();
+                        obj.timezone = timezone;
                         break;
                     }
                 case 6:
@@ -105,8 +105,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num7 = reader.ReadInt32();
-                        obj.sessionTimeout = num7;
+                        int sessionTimeout = reader.ReadInt32();
+                        obj.sessionTimeout = sessionTimeout;
                         break;
                     }
                 case 7:
@@ -117,8 +117,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        long num8 = reader.ReadInt64();
-                        obj.blockDate = num8;
+                        long blockDate = reader.ReadInt64();
+                        obj.blockDate = blockDate;
                         break;
                     }
                 case 8:
@@ -146,8 +146,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num9 = reader.ReadInt32();
-                        obj.blockType = num9;
+                        int blockType = reader.ReadInt32();
+                        obj.blockType = blockType;
                         break;
                     }
                 case 10:
@@ -158,8 +158,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num10 = reader.ReadInt32();
-                        obj.accountRoleType = num10;
+                        int accountRoleType = reader.ReadInt32();
+                        obj.accountRoleType = accountRoleType;
                         break;
                     }
                 // Field numbers 11 through 19 are not handled here. If they arrive, they go to
@@ -206,14 +206,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountLogout), ((object)obj).GetType());
         }
 
-        int num = obj.reason;
-        if (num != 0x0)
+        int reason = obj.reason;
+        if (reason != 0x0)
         {
             // The header byte is (1 << 3) | 0 = 0x08. A negative reason is sign-extended to 64
             // bits by WriteInt32 and takes 10 bytes on the wire. For example, -1 becomes 0x08
             // followed by nine 0xFF bytes and 0x01.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(reason, writer);
         }
         // Extension data goes after the known fields. Readers accept any field order, so placing
         // it last does not change how it is decoded.
@@ -222,10 +222,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AccountLogout Read(ProtoDefine.GameProtocol.S2C_AccountLogout obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -246,8 +246,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.reason = num2;
+                        int reason = reader.ReadInt32();
+                        obj.reason = reason;
                         break;
                     }
             }
@@ -277,10 +277,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AccountRegister Read(ProtoDefine.GameProtocol.S2C_AccountRegister obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // There are no known field numbers, so every field goes straight to extension data without
         // a switch.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (obj == null)
             {
@@ -314,8 +314,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AccountReset Read(ProtoDefine.GameProtocol.S2C_AccountReset obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (obj == null)
             {
@@ -346,11 +346,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AccountToken), ((object)obj).GetType());
         }
 
-        int num = obj.type;
-        if (num != 0x0)
+        int type = obj.type;
+        if (type != 0x0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         string text = obj.token;
         if (text != null)
@@ -370,10 +370,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AccountToken Read(ProtoDefine.GameProtocol.S2C_AccountToken obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -394,8 +394,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.type = num2;
+                        int type = reader.ReadInt32();
+                        obj.type = type;
                         break;
                     }
                 case 2:
@@ -440,8 +440,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AccountUnregister Read(ProtoDefine.GameProtocol.S2C_AccountUnregister obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (obj == null)
             {
@@ -471,11 +471,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AchieveReward), ((object)obj).GetType());
         }
 
-        int num = obj.achieveId;
+        int achieveId = obj.achieveId;
         // Unlike reason or type elsewhere in this class, there is no zero check here. Removing the
         // unconditional write would change the bytes produced for achieveId 0.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(achieveId, writer);
         // A null rewards list writes nothing, and so does an empty one. The reader cannot tell the
         // two apart.
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> list = obj.rewards;
@@ -532,8 +532,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.achieveId = num2;
+                        int achieveId = reader.ReadInt32();
+                        obj.achieveId = achieveId;
                         break;
                     }
                 case 10:
@@ -591,26 +591,26 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ActorCombine), ((object)obj).GetType());
         }
 
-        int num = obj.heroId;
+        int heroId = obj.heroId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        ulong num2 = obj.heroUid;
+        ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+        ulong heroUid = obj.heroUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // heroUid is an unsigned 64-bit varint, so values up to ulong.MaxValue take at most 10
         // bytes.
-        ProtoBuf.ProtoWriter.WriteUInt64(num2, writer);
-        int num3 = obj.usePrice;
+        ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
+        int usePrice = obj.usePrice;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(usePrice, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.S2C_ActorCombine Read(ProtoDefine.GameProtocol.S2C_ActorCombine obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -631,8 +631,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.heroId = num2;
+                        int heroId = reader.ReadInt32();
+                        obj.heroId = heroId;
                         break;
                     }
                 case 2:
@@ -643,8 +643,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        ulong num3 = reader.ReadUInt64();
-                        obj.heroUid = num3;
+                        ulong heroUid = reader.ReadUInt64();
+                        obj.heroUid = heroUid;
                         break;
                     }
                 case 3:
@@ -655,8 +655,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num4 = reader.ReadInt32();
-                        obj.usePrice = num4;
+                        int usePrice = reader.ReadInt32();
+                        obj.usePrice = usePrice;
                         break;
                     }
             }
@@ -700,10 +700,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AdminCommand Read(ProtoDefine.GameProtocol.S2C_AdminCommand obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -781,10 +781,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
     private static ProtoDefine.GameProtocol.S2C_AncientGodRaidInfo Read(ProtoDefine.GameProtocol.S2C_AncientGodRaidInfo obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -812,12 +812,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken value = ProtoBuf.ProtoReader.StartSubItem(reader);
                         ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo other = Read(def, reader);
                         ProtoBuf.ProtoReader.EndSubItem(value, reader);
-                        ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo value2 = other;
+                        ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo activeInfo = other;
                         // The nested Read never returns null, so activeInfo is always set after a
                         // field 10 has been read.
-                        if (value2 != null)
+                        if (activeInfo != null)
                         {
-                            obj.activeInfo = value2;
+                            obj.activeInfo = activeInfo;
                         }
                         break;
                     }
@@ -846,21 +846,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         bool val = obj.isAttend;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
-        int num = obj.attendanceDay;
+        int attendanceDay = obj.attendanceDay;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        bool val2 = obj.attendanceReset;
+        ProtoBuf.ProtoWriter.WriteInt32(attendanceDay, writer);
+        bool attendanceReset = obj.attendanceReset;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(attendanceReset, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.S2C_Attendance Read(ProtoDefine.GameProtocol.S2C_Attendance obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     {
@@ -882,8 +882,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             obj = next;
                         }
                         // ReadBoolean decodes the varint as a boolean. A stored 0 reads as false.
-                        bool flag = reader.ReadBoolean();
-                        obj.isAttend = flag;
+                        bool isAttend = reader.ReadBoolean();
+                        obj.isAttend = isAttend;
                         break;
                     }
                 case 2:
@@ -894,8 +894,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.attendanceDay = num2;
+                        int attendanceDay = reader.ReadInt32();
+                        obj.attendanceDay = attendanceDay;
                         break;
                     }
                 case 3:
@@ -906,8 +906,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(next, reader);
                             obj = next;
                         }
-                        bool flag2 = reader.ReadBoolean();
-                        obj.attendanceReset = flag2;
+                        bool attendanceReset = reader.ReadBoolean();
+                        obj.attendanceReset = attendanceReset;
                         break;
                     }
             }
@@ -932,9 +932,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_AttendanceSeasonReward), ((object)obj).GetType());
         }
 
-        int num = obj.selectIdx;
+        int selectIdx = obj.selectIdx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(selectIdx, writer);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> list = obj.rewards;
         if (list != null)
         {

@@ -11,12 +11,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_Expedition2Info Read(ProtoDefine.GameProtocol.S2C_Expedition2Info instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num <= 2)
+			if (fieldNumber <= 2)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					// A new object is registered with NoteObject before any field is assigned, so
 					// the reader's reference tracking sees the same object that is returned.
@@ -26,11 +26,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.weatherId = num2;
+					int weatherId = source.ReadInt32();
+					instance.weatherId = weatherId;
 					continue;
 				}
-				if (num == 2)
+				if (fieldNumber == 2)
 				{
 					if (instance == null)
 					{
@@ -38,8 +38,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.mapId = num2;
+					int mapId = source.ReadInt32();
+					instance.mapId = mapId;
 					continue;
 				}
 			}
@@ -75,21 +75,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_Expedition2SupplyUpgrade), instance.GetType());
 		}
-		int num = instance.supplyId;
+		int supplyId = instance.supplyId;
 		// The header for field 1 with wire type Variant is the single byte (1 << 3) | 0 = 8. A
 		// negative Int32 written as Variant is sign-extended and takes 10 bytes, so -1 costs 11
 		// bytes with its header.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.newSupplyId;
+		ProtoBuf.ProtoWriter.WriteInt32(supplyId, dest);
+		int newSupplyId = instance.newSupplyId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.useGold;
+		ProtoBuf.ProtoWriter.WriteInt32(newSupplyId, dest);
+		int useGold = instance.useGold;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.useSupply;
+		ProtoBuf.ProtoWriter.WriteInt32(useGold, dest);
+		int useSupply = instance.useSupply;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useSupply, dest);
 		// Replays any unknown fields kept by Read, after the known ones, so a read-then-write
 		// round trip keeps them.
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -101,12 +101,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_Expedition2SupplyUpgrade Read(ProtoDefine.GameProtocol.S2C_Expedition2SupplyUpgrade instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num <= 4)
+			if (fieldNumber <= 4)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 				case 1:
 					if (instance == null)
@@ -173,12 +173,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ExpeditionInfo), instance.GetType());
 		}
-		int num = instance.weatherId;
+		int weatherId = instance.weatherId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.mapId;
+		ProtoBuf.ProtoWriter.WriteInt32(weatherId, dest);
+		int mapId = instance.mapId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(mapId, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -188,12 +188,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_ExpeditionInfo Read(ProtoDefine.GameProtocol.S2C_ExpeditionInfo instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num <= 2)
+			if (fieldNumber <= 2)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (instance == null)
 					{
@@ -201,11 +201,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.weatherId = num2;
+					int weatherId = source.ReadInt32();
+					instance.weatherId = weatherId;
 					continue;
 				}
-				if (num == 2)
+				if (fieldNumber == 2)
 				{
 					if (instance == null)
 					{
@@ -213,8 +213,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.mapId = num2;
+					int mapId = source.ReadInt32();
+					instance.mapId = mapId;
 					continue;
 				}
 			}
@@ -244,18 +244,18 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ExpeditionSupplyUpgrade), instance.GetType());
 		}
-		int num = instance.supplyId;
+		int supplyId = instance.supplyId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.newSupplyId;
+		ProtoBuf.ProtoWriter.WriteInt32(supplyId, dest);
+		int newSupplyId = instance.newSupplyId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.useGold;
+		ProtoBuf.ProtoWriter.WriteInt32(newSupplyId, dest);
+		int useGold = instance.useGold;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.useSupply;
+		ProtoBuf.ProtoWriter.WriteInt32(useGold, dest);
+		int useSupply = instance.useSupply;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useSupply, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -265,12 +265,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_ExpeditionSupplyUpgrade Read(ProtoDefine.GameProtocol.S2C_ExpeditionSupplyUpgrade instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num <= 4)
+			if (fieldNumber <= 4)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 				case 1:
 					if (instance == null)
@@ -340,22 +340,22 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		List<DefExplore> list = instance.exploreInfo;
 		if (list != null)
 		{
-			foreach (DefExplore instance2 in list)
+			foreach (DefExplore item in list)
 			{
 				// Each element gets its own header: (1 << 3) | 2 = 10, a length-delimited
 				// sub-message. The list is not packed.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem must stay paired around the nested Write. EndSubItem
 				// fills in the length prefix of the element's bytes.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance2, dest);
-				Write(instance2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// nextRefreshTime is written as an Int64 Variant even when it is 0.
-		long num = instance.nextRefreshTime;
+		long nextRefreshTime = instance.nextRefreshTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(nextRefreshTime, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -388,8 +388,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					long num2 = source.ReadInt64();
-					instance.nextRefreshTime = num2;
+					long nextRefreshTime = source.ReadInt64();
+					instance.nextRefreshTime = nextRefreshTime;
 				}
 			}
 			else
@@ -438,55 +438,55 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ExploreEnd), instance.GetType());
 		}
-		int num = instance.exploreId;
+		int exploreId = instance.exploreId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(exploreId, dest);
 		// Time values such as resetCoolTime and endTime are Int64 Variants; ids and experience are
 		// Int32.
-		long num2 = instance.resetCoolTime;
+		long resetCoolTime = instance.resetCoolTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
-		int num3 = instance.rewardHeroExp;
+		ProtoBuf.ProtoWriter.WriteInt64(resetCoolTime, dest);
+		int rewardHeroExp = instance.rewardHeroExp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(rewardHeroExp, dest);
 		// rewards are length-delimited sub-messages, one header per element. A null or empty list
 		// adds nothing to the output.
 		List<DefReward> list = instance.rewards;
 		if (list != null)
 		{
-			foreach (DefReward instance2 in list)
+			foreach (DefReward item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance2, dest);
-				Write(instance2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// A bool as a Variant is one byte, 0 or 1, after its header. It is written even when
 		// false.
-		bool flag = instance.isSuccess;
+		bool isSuccess = instance.isSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
-		long num4 = instance.endTime;
+		ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
+		long endTime = instance.endTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
-		bool flag2 = instance.isCancle;
+		ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
+		bool isCancle = instance.isCancle;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
-		bool flag3 = instance.isGiveUp;
+		ProtoBuf.ProtoWriter.WriteBoolean(isCancle, dest);
+		bool isGiveUp = instance.isGiveUp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(flag3, dest);
-		List<DefHeroExp> list2 = instance.rewardHeroExps;
-		if (list2 != null)
+		ProtoBuf.ProtoWriter.WriteBoolean(isGiveUp, dest);
+		List<DefHeroExp> rewardHeroExps = instance.rewardHeroExps;
+		if (rewardHeroExps != null)
 		{
-			foreach (DefHeroExp instance3 in list2)
+			foreach (DefHeroExp item in rewardHeroExps)
 			{
 				// The header for field 10 with wire type String is (10 << 3) | 2 = 82, still a
 				// single byte because it is below 128.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance3, dest);
-				Write(instance3, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -511,8 +511,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num3 = source.ReadInt32();
-				instance.exploreId = num3;
+				int exploreId = source.ReadInt32();
+				instance.exploreId = exploreId;
 				continue;
 			}
 			case 2:
@@ -523,8 +523,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				long num2 = source.ReadInt64();
-				instance.resetCoolTime = num2;
+				long resetCoolTime = source.ReadInt64();
+				instance.resetCoolTime = resetCoolTime;
 				continue;
 			}
 			case 3:
@@ -535,8 +535,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num3 = source.ReadInt32();
-				instance.rewardHeroExp = num3;
+				int rewardHeroExp = source.ReadInt32();
+				instance.rewardHeroExp = rewardHeroExp;
 				continue;
 			}
 			case 4:
@@ -569,8 +569,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				bool flag = source.ReadBoolean();
-				instance.isSuccess = flag;
+				bool isSuccess = source.ReadBoolean();
+				instance.isSuccess = isSuccess;
 				continue;
 			}
 			case 6:
@@ -581,8 +581,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				long num2 = source.ReadInt64();
-				instance.endTime = num2;
+				long endTime = source.ReadInt64();
+				instance.endTime = endTime;
 				continue;
 			}
 			case 7:
@@ -593,8 +593,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				bool flag = source.ReadBoolean();
-				instance.isCancle = flag;
+				bool isCancle = source.ReadBoolean();
+				instance.isCancle = isCancle;
 				continue;
 			}
 			case 8:
@@ -605,8 +605,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				bool flag = source.ReadBoolean();
-				instance.isGiveUp = flag;
+				bool isGiveUp = source.ReadBoolean();
+				instance.isGiveUp = isGiveUp;
 				continue;
 			}
 			case 10:
@@ -617,12 +617,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				List<DefHeroExp> list3 = instance.rewardHeroExps;
-				list3 = ((list3 != null) ? list3 : new List<DefHeroExp>());
+				List<DefHeroExp> rewardHeroExps = instance.rewardHeroExps;
+				rewardHeroExps = ((rewardHeroExps != null) ? rewardHeroExps : new List<DefHeroExp>());
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<DefHeroExp> list4 = list3;
+					List<DefHeroExp> list4 = rewardHeroExps;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					DefHeroExp value = Read((DefHeroExp)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -664,11 +664,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		List<DefExploreAllReward> list = instance.exploreAllResult;
 		if (list != null)
 		{
-			foreach (DefExploreAllReward instance2 in list)
+			foreach (DefExploreAllReward item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance2, dest);
-				Write(instance2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -735,15 +735,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ExploreStart), instance.GetType());
 		}
-		int num = instance.exploreId;
+		int exploreId = instance.exploreId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-		long num2 = instance.exploreStartTime;
+		ProtoBuf.ProtoWriter.WriteInt32(exploreId, dest);
+		long exploreStartTime = instance.exploreStartTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
-		int num3 = instance.exploreSeq;
+		ProtoBuf.ProtoWriter.WriteInt64(exploreStartTime, dest);
+		int exploreSeq = instance.exploreSeq;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(exploreSeq, dest);
 		// Each ulong is its own field 4 Variant with header (4 << 3) | 0 = 32, not a packed block.
 		// A value of 2^63 or more takes the full 10 varint bytes.
 		List<ulong> list = instance.heroUids;

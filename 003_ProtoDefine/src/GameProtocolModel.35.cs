@@ -202,12 +202,12 @@ public sealed partial class GameProtocolModel : TypeModel
 				// for a single message field.
 				DefFriendInfo defFriendInfo2 = Read(defFriendInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				DefFriendInfo defFriendInfo3 = defFriendInfo2;
+				DefFriendInfo friend = defFriendInfo2;
 				// The result is assigned only when it is non-null, so an existing value is never
 				// cleared.
-				if (defFriendInfo3 != null)
+				if (friend != null)
 				{
-					instance.friend = defFriendInfo3;
+					instance.friend = friend;
 				}
 			}
 			else
@@ -344,12 +344,12 @@ public sealed partial class GameProtocolModel : TypeModel
 				List<ulong> list = instance.friendUids ?? new List<ulong>();
 				if (reader.WireType == WireType.String)
 				{
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadUInt64());
 					}
-					ProtoReader.EndSubItem(token2, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				else
 				{
@@ -429,10 +429,10 @@ public sealed partial class GameProtocolModel : TypeModel
 		if (removeFriends != null)
 		{
 			List<ulong> list2 = removeFriends;
-			foreach (ulong item2 in list2)
+			foreach (ulong item in list2)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-				ProtoWriter.WriteUInt64(item2, writer);
+				ProtoWriter.WriteUInt64(item, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -466,9 +466,9 @@ public sealed partial class GameProtocolModel : TypeModel
 				do
 				{
 					List<DefFriendInfo> list3 = list2;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					DefFriendInfo item2 = Read((DefFriendInfo)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(num3));
@@ -659,10 +659,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				DefFriendRequestInfo defFriendRequestInfo2 = Read(defFriendRequestInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				DefFriendRequestInfo defFriendRequestInfo3 = defFriendRequestInfo2;
-				if (defFriendRequestInfo3 != null)
+				DefFriendRequestInfo requestFriend = defFriendRequestInfo2;
+				if (requestFriend != null)
 				{
-					instance.requestFriend = defFriendRequestInfo3;
+					instance.requestFriend = requestFriend;
 				}
 			}
 			else

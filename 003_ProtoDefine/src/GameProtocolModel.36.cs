@@ -9,52 +9,52 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // instead of being written as this type.
         if(obj.GetType()!=typeof(global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish), obj.GetType());
         {
-            bool tmp = obj.isPractice;
+            bool isPractice = obj.isPractice;
             // The header for field 1 as Variant is (1 << 3) | 0 = 8. True is therefore written as
             // the two bytes 0x08 0x01, and false as 0x08 0x00.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isPractice, dest);
         }
         {
-            long tmp = obj.bossMaxHP;
+            long bossMaxHP = obj.bossMaxHP;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Int64 values are plain varints carrying 7 bits per byte. For example, a bossMaxHP of
             // 300 is written as 0xAC 0x02.
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(bossMaxHP, dest);
         }
         {
-            long tmp = obj.bossHP;
+            long bossHP = obj.bossHP;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(bossHP, dest);
         }
         {
-            bool tmp = obj.bossFirstKill;
+            bool bossFirstKill = obj.bossFirstKill;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(bossFirstKill, dest);
         }
         {
-            int tmp = obj.bossStage;
+            int bossStage = obj.bossStage;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             // Variant Int32 sign-extends negative values to 64 bits, so a negative value costs ten
             // bytes. Values from 0 to 127 take one byte.
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(bossStage, dest);
         }
         {
-            int tmp = obj.bossId;
+            int bossId = obj.bossId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(bossId, dest);
         }
         {
-            int tmp = obj.graidTicket;
+            int graidTicket = obj.graidTicket;
             // The header for field 10 is (10 << 3) | 0 = 80, which still fits in one byte. Field
             // numbers jump from 6 to 10, and Read's cases use the same numbers.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(graidTicket, dest);
         }
         {
-            bool tmp = obj.isBonusTicket;
+            bool isBonusTicket = obj.isBonusTicket;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isBonusTicket, dest);
         }
         // Unknown fields kept by the reader's default branch are appended after the known ones. A
         // message that is read and written again therefore keeps fields this model does not
@@ -66,11 +66,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     /// keep their current values. When a field appears twice, the last value read wins.
     /// </summary>
     private static  global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish Read(global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish obj, global::ProtoBuf.ProtoReader source) {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Valid field numbers are always positive.
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num) {
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     // The instance is created on the first field only when none was passed in, so
                     // a caller-supplied obj is merged into. NoteObject registers a new instance
@@ -79,8 +79,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        bool tmp = source.ReadBoolean();
-                        obj.isPractice = tmp;
+                        bool isPractice = source.ReadBoolean();
+                        obj.isPractice = isPractice;
                     }
                     break;
                 }
@@ -89,8 +89,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        long tmp = source.ReadInt64();
-                        obj.bossMaxHP = tmp;
+                        long bossMaxHP = source.ReadInt64();
+                        obj.bossMaxHP = bossMaxHP;
                     }
                     break;
                 }
@@ -99,8 +99,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        long tmp = source.ReadInt64();
-                        obj.bossHP = tmp;
+                        long bossHP = source.ReadInt64();
+                        obj.bossHP = bossHP;
                     }
                     break;
                 }
@@ -109,8 +109,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        bool tmp = source.ReadBoolean();
-                        obj.bossFirstKill = tmp;
+                        bool bossFirstKill = source.ReadBoolean();
+                        obj.bossFirstKill = bossFirstKill;
                     }
                     break;
                 }
@@ -119,8 +119,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.bossStage = tmp;
+                        int bossStage = source.ReadInt32();
+                        obj.bossStage = bossStage;
                     }
                     break;
                 }
@@ -129,8 +129,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.bossId = tmp;
+                        int bossId = source.ReadInt32();
+                        obj.bossId = bossId;
                     }
                     break;
                 }
@@ -139,8 +139,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.graidTicket = tmp;
+                        int graidTicket = source.ReadInt32();
+                        obj.graidTicket = graidTicket;
                     }
                     break;
                 }
@@ -149,8 +149,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleFinish(), source);
                     }
                     {
-                        bool tmp = source.ReadBoolean();
-                        obj.isBonusTicket = tmp;
+                        bool isBonusTicket = source.ReadBoolean();
+                        obj.isBonusTicket = isBonusTicket;
                     }
                     break;
                 }
@@ -176,71 +176,71 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     private static void Write(global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType()!=typeof(global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart), obj.GetType());
         {
-            int tmp = obj.bossStage;
+            int bossStage = obj.bossStage;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(bossStage, dest);
         }
         {
-            int tmp = obj.bossId;
+            int bossId = obj.bossId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(bossId, dest);
         }
         {
-            int tmp = obj.mapId;
+            int mapId = obj.mapId;
             // mapId is the only scalar in this message that is left off the wire when it is zero.
             // A reader then keeps whatever value the object starts with. Every other field here is
             // written even when it is zero.
-            if(tmp != default(int)) {
+            if(mapId != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(mapId, dest);
             }
         }
         {
-            long tmp = obj.bossMaxHP;
+            long bossMaxHP = obj.bossMaxHP;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(bossMaxHP, dest);
         }
         {
-            long tmp = obj.bossHP;
+            long bossHP = obj.bossHP;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(bossHP, dest);
         }
         {
-            int tmp = obj.graidTicket;
+            int graidTicket = obj.graidTicket;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(graidTicket, dest);
         }
         {
-            global::ProtoDefine.GameProtocol.DefHeroDetail tmp = obj.guildFriendHero;
+            global::ProtoDefine.GameProtocol.DefHeroDetail guildFriendHero = obj.guildFriendHero;
             // A null guildFriendHero writes no field 20 at all, so the reader's case 20 never runs
             // for it.
-            if(tmp != default(global::ProtoDefine.GameProtocol.DefHeroDetail)) {
+            if(guildFriendHero != default(global::ProtoDefine.GameProtocol.DefHeroDetail)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
                 // Field 20 is length-delimited. Its header is (20 << 3) | 2 = 162, a two-byte
                 // varint 0xA2 0x01. The nested message's length and then its bytes follow.
                 // StartSubItem and EndSubItem produce that length prefix, so the token must be
                 // closed after Write returns.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp, dest);
-                Write(tmp, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)guildFriendHero, dest);
+                Write(guildFriendHero, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
-            int tmp = obj.useStamina;
+            int useStamina = obj.useStamina;
             // Headers for field numbers 16 and above need two bytes. Field 30 as Variant is 240,
             // which is encoded as 0xF0 0x01.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(useStamina, dest);
         }
         {
-            int tmp = obj.stamina;
+            int stamina = obj.stamina;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(stamina, dest);
         }
         {
-            long tmp = obj.staminaRefresh;
+            long staminaRefresh = obj.staminaRefresh;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(staminaRefresh, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -249,16 +249,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     /// guildFriendHero leaves that member as it was.
     /// </summary>
     private static  global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart Read(global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     if(obj==null) {
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.bossStage = tmp;
+                        int bossStage = source.ReadInt32();
+                        obj.bossStage = bossStage;
                     }
                     break;
                 }
@@ -267,8 +267,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.bossId = tmp;
+                        int bossId = source.ReadInt32();
+                        obj.bossId = bossId;
                     }
                     break;
                 }
@@ -277,8 +277,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.mapId = tmp;
+                        int mapId = source.ReadInt32();
+                        obj.mapId = mapId;
                     }
                     break;
                 }
@@ -287,8 +287,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        long tmp = source.ReadInt64();
-                        obj.bossMaxHP = tmp;
+                        long bossMaxHP = source.ReadInt64();
+                        obj.bossMaxHP = bossMaxHP;
                     }
                     break;
                 }
@@ -297,8 +297,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        long tmp = source.ReadInt64();
-                        obj.bossHP = tmp;
+                        long bossHP = source.ReadInt64();
+                        obj.bossHP = bossHP;
                     }
                     break;
                 }
@@ -307,8 +307,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.graidTicket = tmp;
+                        int graidTicket = source.ReadInt32();
+                        obj.graidTicket = graidTicket;
                     }
                     break;
                 }
@@ -319,14 +319,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                     {
                         // The current guildFriendHero is passed in, so a repeated field 20 on the
                         // wire merges into the hero already read instead of replacing it.
-                        global::ProtoDefine.GameProtocol.DefHeroDetail tmp = obj.guildFriendHero;
+                        global::ProtoDefine.GameProtocol.DefHeroDetail guildFriendHero = obj.guildFriendHero;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        tmp = Read(tmp, source);
+                        guildFriendHero = Read(guildFriendHero, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Only a non-null result is stored, so a hero already on obj is never
                         // cleared here.
-                        if(tmp != default(global::ProtoDefine.GameProtocol.DefHeroDetail)) {
-                            obj.guildFriendHero = tmp;
+                        if(guildFriendHero != default(global::ProtoDefine.GameProtocol.DefHeroDetail)) {
+                            obj.guildFriendHero = guildFriendHero;
                         }
                     }
                     break;
@@ -336,8 +336,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.useStamina = tmp;
+                        int useStamina = source.ReadInt32();
+                        obj.useStamina = useStamina;
                     }
                     break;
                 }
@@ -346,8 +346,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.stamina = tmp;
+                        int stamina = source.ReadInt32();
+                        obj.stamina = stamina;
                     }
                     break;
                 }
@@ -356,8 +356,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidBattleStart(), source);
                     }
                     {
-                        long tmp = source.ReadInt64();
-                        obj.staminaRefresh = tmp;
+                        long staminaRefresh = source.ReadInt64();
+                        obj.staminaRefresh = staminaRefresh;
                     }
                     break;
                 }
@@ -381,10 +381,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     private static void Write(global::ProtoDefine.GameProtocol.S2C_GRaidGuildHeroInfo obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType()!=typeof(global::ProtoDefine.GameProtocol.S2C_GRaidGuildHeroInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GRaidGuildHeroInfo), obj.GetType());
         {
-            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo> tmp = obj.memberHeroInfos;
-            if(tmp != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo>)) {
+            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo> memberHeroInfos = obj.memberHeroInfos;
+            if(memberHeroInfos != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo>)) {
                 // Elements go out in list order, one header per element.
-                foreach(global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo subValue in tmp) {
+                foreach(global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo subValue in memberHeroInfos) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)subValue, dest);
                     Write(subValue, dest);
@@ -399,17 +399,17 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     /// extension data.
     /// </summary>
     private static  global::ProtoDefine.GameProtocol.S2C_GRaidGuildHeroInfo Read(global::ProtoDefine.GameProtocol.S2C_GRaidGuildHeroInfo obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 10: {
                     if(obj==null) {
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidGuildHeroInfo(), source);
                     }
                     {
-                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo> tmp = obj.memberHeroInfos;
-                        if(tmp==null) {
-                            tmp = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo>();
+                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo> memberHeroInfos = obj.memberHeroInfos;
+                        if(memberHeroInfos==null) {
+                            memberHeroInfos = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo>();
                         }
                         // The do/while consumes every consecutive entry tagged with this same
                         // field number in one pass. TryReadFieldHeader only takes the next header
@@ -427,7 +427,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             tmpItem = Read(tmpItem, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp.Add(tmpItem);
+                            memberHeroInfos.Add(tmpItem);
                         } while (source.TryReadFieldHeader(field));
                     }
                     break;
@@ -451,9 +451,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     private static void Write(global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType()!=typeof(global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank), obj.GetType());
         {
-            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo> tmp = obj.rankInfo;
-            if(tmp != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo>)) {
-                foreach(global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo subValue in tmp) {
+            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo> rankInfo = obj.rankInfo;
+            if(rankInfo != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo>)) {
+                foreach(global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo subValue in rankInfo) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)subValue, dest);
                     Write(subValue, dest);
@@ -464,9 +464,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         {
             // isCurrent is always written, so the header 0x50 followed by 0x00 or 0x01 is present
             // even when the value is false.
-            bool tmp = obj.isCurrent;
+            bool isCurrent = obj.isCurrent;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isCurrent, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -475,17 +475,17 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     /// and the last occurrence wins.
     /// </summary>
     private static  global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank Read(global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     if(obj==null) {
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank(), source);
                     }
                     {
-                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo> tmp = obj.rankInfo;
-                        if(tmp==null) {
-                            tmp = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo>();
+                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo> rankInfo = obj.rankInfo;
+                        if(rankInfo==null) {
+                            rankInfo = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo>();
                         }
                         // Reads a run of same-numbered entries just as the hero list does. Each
                         // entry is a separate length-prefixed message.
@@ -495,7 +495,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             tmpItem = Read(tmpItem, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp.Add(tmpItem);
+                            rankInfo.Add(tmpItem);
                         } while (source.TryReadFieldHeader(field));
                     }
                     break;
@@ -505,8 +505,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidGuildRank(), source);
                     }
                     {
-                        bool tmp = source.ReadBoolean();
-                        obj.isCurrent = tmp;
+                        bool isCurrent = source.ReadBoolean();
+                        obj.isCurrent = isCurrent;
                     }
                     break;
                 }
@@ -529,9 +529,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     private static void Write(global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType()!=typeof(global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank), obj.GetType());
         {
-            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo> tmp = obj.rankInfo;
-            if(tmp != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo>)) {
-                foreach(global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo subValue in tmp) {
+            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo> rankInfo = obj.rankInfo;
+            if(rankInfo != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo>)) {
+                foreach(global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo subValue in rankInfo) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)subValue, dest);
                     Write(subValue, dest);
@@ -541,9 +541,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         {
             // The value is written even when false, so the reader always sees field 10.
-            bool tmp = obj.isCurrent;
+            bool isCurrent = obj.isCurrent;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isCurrent, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -551,17 +551,17 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     /// Repeated field 1 entries are read as nested member rank messages. Field 10 sets isCurrent.
     /// </summary>
     private static  global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank Read(global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     if(obj==null) {
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank(), source);
                     }
                     {
-                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo> tmp = obj.rankInfo;
-                        if(tmp==null) {
-                            tmp = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo>();
+                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo> rankInfo = obj.rankInfo;
+                        if(rankInfo==null) {
+                            rankInfo = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo>();
                         }
                         // Consecutive field 1 entries are read in a single pass. Entries
                         // interrupted by another field come back through this case.
@@ -571,7 +571,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             tmpItem = Read(tmpItem, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp.Add(tmpItem);
+                            rankInfo.Add(tmpItem);
                         } while (source.TryReadFieldHeader(field));
                     }
                     break;
@@ -581,8 +581,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidMemberRank(), source);
                     }
                     {
-                        bool tmp = source.ReadBoolean();
-                        obj.isCurrent = tmp;
+                        bool isCurrent = source.ReadBoolean();
+                        obj.isCurrent = isCurrent;
                     }
                     break;
                 }
@@ -605,14 +605,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     private static void Write(global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType()!=typeof(global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem), obj.GetType());
         {
-            int tmp = obj.graidRewardId;
+            int graidRewardId = obj.graidRewardId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(graidRewardId, dest);
         }
         {
-            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> tmp = obj.rewards;
-            if(tmp != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>)) {
-                foreach(global::ProtoDefine.GameProtocol.DefReward subValue in tmp) {
+            System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = obj.rewards;
+            if(rewards != default(System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>)) {
+                foreach(global::ProtoDefine.GameProtocol.DefReward subValue in rewards) {
                     // The header for field 10 as a length-delimited entry is (10 << 3) | 2 = 82,
                     // one byte 0x52, written before every reward's length prefix.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
@@ -629,16 +629,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     /// reward messages.
     /// </summary>
     private static  global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem Read(global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     if(obj==null) {
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem(), source);
                     }
                     {
-                        int tmp = source.ReadInt32();
-                        obj.graidRewardId = tmp;
+                        int graidRewardId = source.ReadInt32();
+                        obj.graidRewardId = graidRewardId;
                     }
                     break;
                 }
@@ -647,9 +647,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_GRaidRewardItem(), source);
                     }
                     {
-                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> tmp = obj.rewards;
-                        if(tmp==null) {
-                            tmp = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>();
+                        System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = obj.rewards;
+                        if(rewards==null) {
+                            rewards = new System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>();
                         }
                         // Consecutive field 10 entries are read in one pass. Each element starts
                         // from null, so every reward is a new instance.
@@ -659,7 +659,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             tmpItem = Read(tmpItem, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp.Add(tmpItem);
+                            rewards.Add(tmpItem);
                         } while (source.TryReadFieldHeader(field));
                     }
                     break;

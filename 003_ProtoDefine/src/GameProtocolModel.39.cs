@@ -26,21 +26,21 @@ public sealed partial class GameProtocolModel : TypeModel
 				// into it, so reference tracking sees it in the same order the writer did.
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarSeasonInfo s2C_GWarSeasonInfo = new GameProtocol.S2C_GWarSeasonInfo();
-					ProtoReader.NoteObject(s2C_GWarSeasonInfo, reader);
-					instance = s2C_GWarSeasonInfo;
+					GameProtocol.S2C_GWarSeasonInfo created = new GameProtocol.S2C_GWarSeasonInfo();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// The existing season is passed in so that a repeated field 1 merges into the same
 				// object rather than replacing it.
 				GameProtocol.DefGWarSeason defGWarSeason = instance.season;
-				SubItemToken token4 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				GameProtocol.DefGWarSeason defGWarSeason2 = Read(defGWarSeason, reader);
-				ProtoReader.EndSubItem(token4, reader);
-				GameProtocol.DefGWarSeason defGWarSeason3 = defGWarSeason2;
+				ProtoReader.EndSubItem(token, reader);
+				GameProtocol.DefGWarSeason season = defGWarSeason2;
 				// A null result leaves any season already on the instance untouched.
-				if (defGWarSeason3 != null)
+				if (season != null)
 				{
-					instance.season = defGWarSeason3;
+					instance.season = season;
 				}
 				continue;
 			}
@@ -48,14 +48,14 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarSeasonInfo s2C_GWarSeasonInfo2 = new GameProtocol.S2C_GWarSeasonInfo();
-					ProtoReader.NoteObject(s2C_GWarSeasonInfo2, reader);
-					instance = s2C_GWarSeasonInfo2;
+					GameProtocol.S2C_GWarSeasonInfo created = new GameProtocol.S2C_GWarSeasonInfo();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				System.Collections.Generic.List<GameProtocol.DefGWarGuild> list2 = instance.guilds;
-				if (list2 == null)
+				System.Collections.Generic.List<GameProtocol.DefGWarGuild> guilds = instance.guilds;
+				if (guilds == null)
 				{
-					list2 = new System.Collections.Generic.List<GameProtocol.DefGWarGuild>();
+					guilds = new System.Collections.Generic.List<GameProtocol.DefGWarGuild>();
 				}
 				// The field number is captured so the loop consumes only entries with this same
 				// number that come directly one after another. A later, non-adjacent entry with
@@ -63,12 +63,12 @@ public sealed partial class GameProtocolModel : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<GameProtocol.DefGWarGuild> list3 = list2;
-					SubItemToken token5 = ProtoReader.StartSubItem(reader);
+					System.Collections.Generic.List<GameProtocol.DefGWarGuild> list3 = guilds;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each list element is read into a new object (null seed), so elements are
 					// never merged with each other.
 					GameProtocol.DefGWarGuild item = Read((GameProtocol.DefGWarGuild)null, reader);
-					ProtoReader.EndSubItem(token5, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -78,19 +78,19 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarSeasonInfo s2C_GWarSeasonInfo3 = new GameProtocol.S2C_GWarSeasonInfo();
-					ProtoReader.NoteObject(s2C_GWarSeasonInfo3, reader);
-					instance = s2C_GWarSeasonInfo3;
+					GameProtocol.S2C_GWarSeasonInfo created = new GameProtocol.S2C_GWarSeasonInfo();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// Same merge rule as field 1: an existing attacks object is filled in place.
 				GameProtocol.DefGWarMatch defGWarMatch = instance.attacks;
-				SubItemToken token6 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				GameProtocol.DefGWarMatch defGWarMatch2 = Read(defGWarMatch, reader);
-				ProtoReader.EndSubItem(token6, reader);
-				GameProtocol.DefGWarMatch defGWarMatch3 = defGWarMatch2;
-				if (defGWarMatch3 != null)
+				ProtoReader.EndSubItem(token, reader);
+				GameProtocol.DefGWarMatch attacks = defGWarMatch2;
+				if (attacks != null)
 				{
-					instance.attacks = defGWarMatch3;
+					instance.attacks = attacks;
 				}
 				continue;
 			}
@@ -98,26 +98,26 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarSeasonInfo s2C_GWarSeasonInfo4 = new GameProtocol.S2C_GWarSeasonInfo();
-					ProtoReader.NoteObject(s2C_GWarSeasonInfo4, reader);
-					instance = s2C_GWarSeasonInfo4;
+					GameProtocol.S2C_GWarSeasonInfo created = new GameProtocol.S2C_GWarSeasonInfo();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				System.Collections.Generic.List<GameProtocol.DefGWarMatch> list4 = instance.defenses;
-				if (list4 == null)
+				System.Collections.Generic.List<GameProtocol.DefGWarMatch> defenses = instance.defenses;
+				if (defenses == null)
 				{
-					list4 = new System.Collections.Generic.List<GameProtocol.DefGWarMatch>();
+					defenses = new System.Collections.Generic.List<GameProtocol.DefGWarMatch>();
 				}
 				// Same run-of-adjacent-entries rule as field 2.
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<GameProtocol.DefGWarMatch> list5 = list4;
-					SubItemToken token7 = ProtoReader.StartSubItem(reader);
+					System.Collections.Generic.List<GameProtocol.DefGWarMatch> list5 = defenses;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GameProtocol.DefGWarMatch item2 = Read((GameProtocol.DefGWarMatch)null, reader);
-					ProtoReader.EndSubItem(token7, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list5.Add(item2);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			}
@@ -125,9 +125,9 @@ public sealed partial class GameProtocolModel : TypeModel
 			// data, so fields added on the server survive a read followed by a write.
 			if (instance == null)
 			{
-				GameProtocol.S2C_GWarSeasonInfo s2C_GWarSeasonInfo5 = new GameProtocol.S2C_GWarSeasonInfo();
-				ProtoReader.NoteObject(s2C_GWarSeasonInfo5, reader);
-				instance = s2C_GWarSeasonInfo5;
+				GameProtocol.S2C_GWarSeasonInfo created = new GameProtocol.S2C_GWarSeasonInfo();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
@@ -135,9 +135,9 @@ public sealed partial class GameProtocolModel : TypeModel
 		// null.
 		if (instance == null)
 		{
-			GameProtocol.S2C_GWarSeasonInfo s2C_GWarSeasonInfo6 = new GameProtocol.S2C_GWarSeasonInfo();
-			ProtoReader.NoteObject(s2C_GWarSeasonInfo6, reader);
-			instance = s2C_GWarSeasonInfo6;
+			GameProtocol.S2C_GWarSeasonInfo created = new GameProtocol.S2C_GWarSeasonInfo();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -163,38 +163,38 @@ public sealed partial class GameProtocolModel : TypeModel
 	}
 	private static GameProtocol.S2C_GWarSeasonRegister Read(GameProtocol.S2C_GWarSeasonRegister instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarSeasonRegister s2C_GWarSeasonRegister = new GameProtocol.S2C_GWarSeasonRegister();
-					ProtoReader.NoteObject(s2C_GWarSeasonRegister, reader);
-					instance = s2C_GWarSeasonRegister;
+					GameProtocol.S2C_GWarSeasonRegister created = new GameProtocol.S2C_GWarSeasonRegister();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// A later copy of field 1 overwrites an earlier one; the last value wins.
-				bool flag = reader.ReadBoolean();
-				instance.isRegister = flag;
+				bool isRegister = reader.ReadBoolean();
+				instance.isRegister = isRegister;
 				continue;
 			}
 			}
 			if (instance == null)
 			{
-				GameProtocol.S2C_GWarSeasonRegister s2C_GWarSeasonRegister2 = new GameProtocol.S2C_GWarSeasonRegister();
-				ProtoReader.NoteObject(s2C_GWarSeasonRegister2, reader);
-				instance = s2C_GWarSeasonRegister2;
+				GameProtocol.S2C_GWarSeasonRegister created = new GameProtocol.S2C_GWarSeasonRegister();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			GameProtocol.S2C_GWarSeasonRegister s2C_GWarSeasonRegister3 = new GameProtocol.S2C_GWarSeasonRegister();
-			ProtoReader.NoteObject(s2C_GWarSeasonRegister3, reader);
-			instance = s2C_GWarSeasonRegister3;
+			GameProtocol.S2C_GWarSeasonRegister created = new GameProtocol.S2C_GWarSeasonRegister();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -213,37 +213,37 @@ public sealed partial class GameProtocolModel : TypeModel
 	}
 	private static GameProtocol.S2C_GWarSeasonReserve Read(GameProtocol.S2C_GWarSeasonReserve instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarSeasonReserve s2C_GWarSeasonReserve = new GameProtocol.S2C_GWarSeasonReserve();
-					ProtoReader.NoteObject(s2C_GWarSeasonReserve, reader);
-					instance = s2C_GWarSeasonReserve;
+					GameProtocol.S2C_GWarSeasonReserve created = new GameProtocol.S2C_GWarSeasonReserve();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				bool flag = reader.ReadBoolean();
-				instance.isReserved = flag;
+				bool isReserved = reader.ReadBoolean();
+				instance.isReserved = isReserved;
 				continue;
 			}
 			}
 			if (instance == null)
 			{
-				GameProtocol.S2C_GWarSeasonReserve s2C_GWarSeasonReserve2 = new GameProtocol.S2C_GWarSeasonReserve();
-				ProtoReader.NoteObject(s2C_GWarSeasonReserve2, reader);
-				instance = s2C_GWarSeasonReserve2;
+				GameProtocol.S2C_GWarSeasonReserve created = new GameProtocol.S2C_GWarSeasonReserve();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			GameProtocol.S2C_GWarSeasonReserve s2C_GWarSeasonReserve3 = new GameProtocol.S2C_GWarSeasonReserve();
-			ProtoReader.NoteObject(s2C_GWarSeasonReserve3, reader);
-			instance = s2C_GWarSeasonReserve3;
+			GameProtocol.S2C_GWarSeasonReserve created = new GameProtocol.S2C_GWarSeasonReserve();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -292,36 +292,36 @@ public sealed partial class GameProtocolModel : TypeModel
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarViewDefense s2C_GWarViewDefense = new GameProtocol.S2C_GWarViewDefense();
-					ProtoReader.NoteObject(s2C_GWarViewDefense, reader);
-					instance = s2C_GWarViewDefense;
+					GameProtocol.S2C_GWarViewDefense created = new GameProtocol.S2C_GWarViewDefense();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// guildUid is an unsigned varint: 300 takes two bytes, and the largest value takes
 				// ten.
-				ulong num2 = reader.ReadUInt64();
-				instance.guildUid = num2;
+				ulong guildUid = reader.ReadUInt64();
+				instance.guildUid = guildUid;
 				continue;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarViewDefense s2C_GWarViewDefense2 = new GameProtocol.S2C_GWarViewDefense();
-					ProtoReader.NoteObject(s2C_GWarViewDefense2, reader);
-					instance = s2C_GWarViewDefense2;
+					GameProtocol.S2C_GWarViewDefense created = new GameProtocol.S2C_GWarViewDefense();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				System.Collections.Generic.List<GameProtocol.DefGWarPlayer> list2 = instance.players;
-				if (list2 == null)
+				System.Collections.Generic.List<GameProtocol.DefGWarPlayer> players = instance.players;
+				if (players == null)
 				{
-					list2 = new System.Collections.Generic.List<GameProtocol.DefGWarPlayer>();
+					players = new System.Collections.Generic.List<GameProtocol.DefGWarPlayer>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<GameProtocol.DefGWarPlayer> list3 = list2;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					System.Collections.Generic.List<GameProtocol.DefGWarPlayer> list3 = players;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GameProtocol.DefGWarPlayer item = Read((GameProtocol.DefGWarPlayer)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -330,17 +330,17 @@ public sealed partial class GameProtocolModel : TypeModel
 			}
 			if (instance == null)
 			{
-				GameProtocol.S2C_GWarViewDefense s2C_GWarViewDefense3 = new GameProtocol.S2C_GWarViewDefense();
-				ProtoReader.NoteObject(s2C_GWarViewDefense3, reader);
-				instance = s2C_GWarViewDefense3;
+				GameProtocol.S2C_GWarViewDefense created = new GameProtocol.S2C_GWarViewDefense();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			GameProtocol.S2C_GWarViewDefense s2C_GWarViewDefense4 = new GameProtocol.S2C_GWarViewDefense();
-			ProtoReader.NoteObject(s2C_GWarViewDefense4, reader);
-			instance = s2C_GWarViewDefense4;
+			GameProtocol.S2C_GWarViewDefense created = new GameProtocol.S2C_GWarViewDefense();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -372,57 +372,57 @@ public sealed partial class GameProtocolModel : TypeModel
 	}
 	private static GameProtocol.S2C_GWarViewPlayer Read(GameProtocol.S2C_GWarViewPlayer instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarViewPlayer s2C_GWarViewPlayer = new GameProtocol.S2C_GWarViewPlayer();
-					ProtoReader.NoteObject(s2C_GWarViewPlayer, reader);
-					instance = s2C_GWarViewPlayer;
+					GameProtocol.S2C_GWarViewPlayer created = new GameProtocol.S2C_GWarViewPlayer();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				ulong num2 = reader.ReadUInt64();
-				instance.accountUid = num2;
+				ulong accountUid = reader.ReadUInt64();
+				instance.accountUid = accountUid;
 				continue;
 			}
 			case 10:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_GWarViewPlayer s2C_GWarViewPlayer2 = new GameProtocol.S2C_GWarViewPlayer();
-					ProtoReader.NoteObject(s2C_GWarViewPlayer2, reader);
-					instance = s2C_GWarViewPlayer2;
+					GameProtocol.S2C_GWarViewPlayer created = new GameProtocol.S2C_GWarViewPlayer();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// An existing enemy is merged into, as with season in the season info reader.
 				GameProtocol.DefPVPPlayer defPVPPlayer = instance.enemy;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				GameProtocol.DefPVPPlayer defPVPPlayer2 = Read(defPVPPlayer, reader);
 				ProtoReader.EndSubItem(token, reader);
-				GameProtocol.DefPVPPlayer defPVPPlayer3 = defPVPPlayer2;
-				if (defPVPPlayer3 != null)
+				GameProtocol.DefPVPPlayer enemy = defPVPPlayer2;
+				if (enemy != null)
 				{
-					instance.enemy = defPVPPlayer3;
+					instance.enemy = enemy;
 				}
 				continue;
 			}
 			}
 			if (instance == null)
 			{
-				GameProtocol.S2C_GWarViewPlayer s2C_GWarViewPlayer3 = new GameProtocol.S2C_GWarViewPlayer();
-				ProtoReader.NoteObject(s2C_GWarViewPlayer3, reader);
-				instance = s2C_GWarViewPlayer3;
+				GameProtocol.S2C_GWarViewPlayer created = new GameProtocol.S2C_GWarViewPlayer();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			GameProtocol.S2C_GWarViewPlayer s2C_GWarViewPlayer4 = new GameProtocol.S2C_GWarViewPlayer();
-			ProtoReader.NoteObject(s2C_GWarViewPlayer4, reader);
-			instance = s2C_GWarViewPlayer4;
+			GameProtocol.S2C_GWarViewPlayer created = new GameProtocol.S2C_GWarViewPlayer();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -456,74 +456,74 @@ public sealed partial class GameProtocolModel : TypeModel
 	}
 	private static GameProtocol.S2C_HeroAwakeSkillSet Read(GameProtocol.S2C_HeroAwakeSkillSet instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillSet s2C_HeroAwakeSkillSet = new GameProtocol.S2C_HeroAwakeSkillSet();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillSet, reader);
-					instance = s2C_HeroAwakeSkillSet;
+					GameProtocol.S2C_HeroAwakeSkillSet created = new GameProtocol.S2C_HeroAwakeSkillSet();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				ulong num2 = reader.ReadUInt64();
-				instance.heroUid = num2;
+				ulong heroUid = reader.ReadUInt64();
+				instance.heroUid = heroUid;
 				continue;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillSet s2C_HeroAwakeSkillSet2 = new GameProtocol.S2C_HeroAwakeSkillSet();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillSet2, reader);
-					instance = s2C_HeroAwakeSkillSet2;
+					GameProtocol.S2C_HeroAwakeSkillSet created = new GameProtocol.S2C_HeroAwakeSkillSet();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				// num3 is redeclared in each case block; every block has its own scope.
-				int num3 = reader.ReadInt32();
-				instance.awakeSlot = num3;
+				// Each case block declares its own local; every block has its own scope.
+				int awakeSlot = reader.ReadInt32();
+				instance.awakeSlot = awakeSlot;
 				continue;
 			}
 			case 3:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillSet s2C_HeroAwakeSkillSet3 = new GameProtocol.S2C_HeroAwakeSkillSet();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillSet3, reader);
-					instance = s2C_HeroAwakeSkillSet3;
+					GameProtocol.S2C_HeroAwakeSkillSet created = new GameProtocol.S2C_HeroAwakeSkillSet();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.awakeId = num3;
+				int awakeId = reader.ReadInt32();
+				instance.awakeId = awakeId;
 				continue;
 			}
 			case 4:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillSet s2C_HeroAwakeSkillSet4 = new GameProtocol.S2C_HeroAwakeSkillSet();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillSet4, reader);
-					instance = s2C_HeroAwakeSkillSet4;
+					GameProtocol.S2C_HeroAwakeSkillSet created = new GameProtocol.S2C_HeroAwakeSkillSet();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.awakeGrade = num3;
+				int awakeGrade = reader.ReadInt32();
+				instance.awakeGrade = awakeGrade;
 				continue;
 			}
 			}
 			if (instance == null)
 			{
-				GameProtocol.S2C_HeroAwakeSkillSet s2C_HeroAwakeSkillSet5 = new GameProtocol.S2C_HeroAwakeSkillSet();
-				ProtoReader.NoteObject(s2C_HeroAwakeSkillSet5, reader);
-				instance = s2C_HeroAwakeSkillSet5;
+				GameProtocol.S2C_HeroAwakeSkillSet created = new GameProtocol.S2C_HeroAwakeSkillSet();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			GameProtocol.S2C_HeroAwakeSkillSet s2C_HeroAwakeSkillSet6 = new GameProtocol.S2C_HeroAwakeSkillSet();
-			ProtoReader.NoteObject(s2C_HeroAwakeSkillSet6, reader);
-			instance = s2C_HeroAwakeSkillSet6;
+			GameProtocol.S2C_HeroAwakeSkillSet created = new GameProtocol.S2C_HeroAwakeSkillSet();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -569,121 +569,121 @@ public sealed partial class GameProtocolModel : TypeModel
 	}
 	private static GameProtocol.S2C_HeroAwakeSkillUpgrade Read(GameProtocol.S2C_HeroAwakeSkillUpgrade instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade, reader);
-					instance = s2C_HeroAwakeSkillUpgrade;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				ulong num2 = reader.ReadUInt64();
-				instance.heroUid = num2;
+				ulong heroUid = reader.ReadUInt64();
+				instance.heroUid = heroUid;
 				continue;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade2 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade2, reader);
-					instance = s2C_HeroAwakeSkillUpgrade2;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.awakeSlot = num3;
+				int awakeSlot = reader.ReadInt32();
+				instance.awakeSlot = awakeSlot;
 				continue;
 			}
 			case 3:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade3 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade3, reader);
-					instance = s2C_HeroAwakeSkillUpgrade3;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.awakeGrade = num3;
+				int awakeGrade = reader.ReadInt32();
+				instance.awakeGrade = awakeGrade;
 				continue;
 			}
 			case 4:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade4 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade4, reader);
-					instance = s2C_HeroAwakeSkillUpgrade4;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.useGold = num3;
+				int useGold = reader.ReadInt32();
+				instance.useGold = useGold;
 				continue;
 			}
 			case 5:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade5 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade5, reader);
-					instance = s2C_HeroAwakeSkillUpgrade5;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.materialId1 = num3;
+				int materialId1 = reader.ReadInt32();
+				instance.materialId1 = materialId1;
 				continue;
 			}
 			case 6:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade6 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade6, reader);
-					instance = s2C_HeroAwakeSkillUpgrade6;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.materialId2 = num3;
+				int materialId2 = reader.ReadInt32();
+				instance.materialId2 = materialId2;
 				continue;
 			}
 			case 10:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade7 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade7, reader);
-					instance = s2C_HeroAwakeSkillUpgrade7;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.materialCount1 = num3;
+				int materialCount1 = reader.ReadInt32();
+				instance.materialCount1 = materialCount1;
 				continue;
 			}
 			case 11:
 			{
 				if (instance == null)
 				{
-					GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade8 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-					ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade8, reader);
-					instance = s2C_HeroAwakeSkillUpgrade8;
+					GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
-				int num3 = reader.ReadInt32();
-				instance.materialCount2 = num3;
+				int materialCount2 = reader.ReadInt32();
+				instance.materialCount2 = materialCount2;
 				continue;
 			}
 			}
 			if (instance == null)
 			{
-				GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade9 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-				ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade9, reader);
-				instance = s2C_HeroAwakeSkillUpgrade9;
+				GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			GameProtocol.S2C_HeroAwakeSkillUpgrade s2C_HeroAwakeSkillUpgrade10 = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
-			ProtoReader.NoteObject(s2C_HeroAwakeSkillUpgrade10, reader);
-			instance = s2C_HeroAwakeSkillUpgrade10;
+			GameProtocol.S2C_HeroAwakeSkillUpgrade created = new GameProtocol.S2C_HeroAwakeSkillUpgrade();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}

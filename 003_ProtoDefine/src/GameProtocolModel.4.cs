@@ -14,7 +14,7 @@ public sealed partial class GameProtocolModel : TypeModel
     {
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which is what ends the
         // loop.
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             if (obj == null)
             {
@@ -47,11 +47,11 @@ public sealed partial class GameProtocolModel : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_ExpeditionSupplyUpgrade), obj.GetType());
         }
-        int num = obj.supplyId;
+        int supplyId = obj.supplyId;
         // This field is written even when zero. Field 1 as a varint has the header byte 08, so a
         // supplyId of 5 encodes as 08 05. A negative value takes ten bytes as a varint.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(supplyId, writer);
         // This replays the unknown fields captured on read, so a message that is read and then
         // written again keeps them.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -59,11 +59,11 @@ public sealed partial class GameProtocolModel : TypeModel
 
     private static ProtoDefine.GameProtocol.DRATADEX_ExpeditionSupplyUpgrade Read(ProtoDefine.GameProtocol.DRATADEX_ExpeditionSupplyUpgrade obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             // Only field 1 is known. The known branch ends with continue, and every other field
             // number falls through to the extension-data step below.
-            if (num != 1)
+            if (fieldNumber != 1)
             {
             }
             else
@@ -75,8 +75,8 @@ public sealed partial class GameProtocolModel : TypeModel
                 }
                 // If field 1 appears more than once, each read overwrites the last, so the final
                 // value on the wire wins.
-                int num2 = reader.ReadInt32();
-                obj.supplyId = num2;
+                int supplyId = reader.ReadInt32();
+                obj.supplyId = supplyId;
                 continue;
             }
             if (obj == null)
@@ -113,7 +113,7 @@ public sealed partial class GameProtocolModel : TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.DRATADEX_Explore Read(ProtoDefine.GameProtocol.DRATADEX_Explore obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             if (obj == null)
             {
@@ -138,36 +138,36 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // All four fields are always written, even when they are zero or false, with header bytes
         // 08, 10, 18 and 20 in that order.
-        int num = obj.exploreId;
+        int exploreId = obj.exploreId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        int num2 = obj.exploreSeq;
+        ProtoWriter.WriteInt32(exploreId, writer);
+        int exploreSeq = obj.exploreSeq;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(exploreSeq, writer);
         // A bool goes out as a varint of 0 or 1. For example, isCancle set to true encodes as 18
         // 01.
-        bool flag = obj.isCancle;
+        bool isCancle = obj.isCancle;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(flag, writer);
-        bool flag2 = obj.isGiveUp;
+        ProtoWriter.WriteBoolean(isCancle, writer);
+        bool isGiveUp = obj.isGiveUp;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(flag2, writer);
+        ProtoWriter.WriteBoolean(isGiveUp, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DRATADEX_ExploreEnd Read(ProtoDefine.GameProtocol.DRATADEX_ExploreEnd obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             // The nested checks dispatch fields 1 to 4. Any other number lands in extension data,
             // and for a repeated field the last value read wins.
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
-                    if (num != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (num != 4)
+                        if (fieldNumber != 4)
                         {
                             if (obj == null)
                             {
@@ -183,8 +183,8 @@ public sealed partial class GameProtocolModel : TypeModel
                                 object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_ExploreEnd());
                                 ProtoReader.NoteObject(obj2, reader);
                             }
-                            bool flag3 = reader.ReadBoolean();
-                            obj.isGiveUp = flag3;
+                            bool isGiveUp = reader.ReadBoolean();
+                            obj.isGiveUp = isGiveUp;
                         }
                     }
                     else
@@ -194,8 +194,8 @@ public sealed partial class GameProtocolModel : TypeModel
                             object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_ExploreEnd());
                             ProtoReader.NoteObject(obj2, reader);
                         }
-                        bool flag3 = reader.ReadBoolean();
-                        obj.isCancle = flag3;
+                        bool isCancle = reader.ReadBoolean();
+                        obj.isCancle = isCancle;
                     }
                 }
                 else
@@ -205,8 +205,8 @@ public sealed partial class GameProtocolModel : TypeModel
                         object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_ExploreEnd());
                         ProtoReader.NoteObject(obj2, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.exploreSeq = num2;
+                    int exploreSeq = reader.ReadInt32();
+                    obj.exploreSeq = exploreSeq;
                 }
             }
             else
@@ -216,8 +216,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_ExploreEnd());
                     ProtoReader.NoteObject(obj2, reader);
                 }
-                int num2 = reader.ReadInt32();
-                obj.exploreId = num2;
+                int exploreId = reader.ReadInt32();
+                obj.exploreId = exploreId;
             }
         }
         if (obj == null)
@@ -286,7 +286,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 // The field number is kept so the do-while can consume a run of consecutive
                 // field-1 entries in one pass. It stops at the first header that differs and
                 // leaves that header for the outer loop.
-                int num2 = reader.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
                     List<ProtoDefine.GameProtocol.DefExploreAll> list2 = list;
@@ -295,7 +295,7 @@ public sealed partial class GameProtocolModel : TypeModel
                     ProtoDefine.GameProtocol.DefExploreAll defExploreAll = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefExploreAll)null, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
                     list2.Add(defExploreAll);
-                } while (reader.TryReadFieldHeader(num2));
+                } while (reader.TryReadFieldHeader(fieldNumber));
             }
         }
         if (obj == null)
@@ -324,10 +324,10 @@ public sealed partial class GameProtocolModel : TypeModel
         if (heroUids != null)
         {
             List<ulong> list = heroUids;
-            foreach (ulong num in list)
+            foreach (ulong item in list)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteUInt64(num, writer);
+                ProtoWriter.WriteUInt64(item, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -371,11 +371,11 @@ public sealed partial class GameProtocolModel : TypeModel
                         // produces the unpacked form.
                         if (reader.WireType != WireType.String)
                         {
-                            int num2 = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
                                 list.Add(reader.ReadUInt64());
-                            } while (reader.TryReadFieldHeader(num2));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -397,8 +397,8 @@ public sealed partial class GameProtocolModel : TypeModel
                         object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_ExploreStart());
                         ProtoReader.NoteObject(obj2, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.exploreSeq = num2;
+                    int exploreSeq = reader.ReadInt32();
+                    obj.exploreSeq = exploreSeq;
                 }
             }
             else
@@ -408,8 +408,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_ExploreStart());
                     ProtoReader.NoteObject(obj2, reader);
                 }
-                int num2 = reader.ReadInt32();
-                obj.exploreId = num2;
+                int exploreId = reader.ReadInt32();
+                obj.exploreId = exploreId;
             }
         }
         if (obj == null)
@@ -470,7 +470,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 }
                 // This is the same run-consuming loop as the batch end reader. Items are appended
                 // to a list already on the object.
-                int num2 = reader.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
                     List<ProtoDefine.GameProtocol.DefExploreStart> list2 = list;
@@ -478,7 +478,7 @@ public sealed partial class GameProtocolModel : TypeModel
                     ProtoDefine.GameProtocol.DefExploreStart defExploreStart = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefExploreStart)null, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
                     list2.Add(defExploreStart);
-                } while (reader.TryReadFieldHeader(num2));
+                } while (reader.TryReadFieldHeader(fieldNumber));
             }
         }
         if (obj == null)
@@ -497,17 +497,17 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // The uid is written as an unsigned varint even when zero. For example, 300 encodes as 08
         // AC 02.
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DRATADEX_Friends_Accept Read(ProtoDefine.GameProtocol.DRATADEX_Friends_Accept obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
             }
             else
@@ -519,8 +519,8 @@ public sealed partial class GameProtocolModel : TypeModel
                 }
                 // A uint64 varint covers the full ulong range, and the largest value takes ten
                 // bytes.
-                ulong num2 = reader.ReadUInt64();
-                obj.friendUid = num2;
+                ulong friendUid = reader.ReadUInt64();
+                obj.friendUid = friendUid;
                 continue;
             }
             if (obj == null)
@@ -544,17 +544,17 @@ public sealed partial class GameProtocolModel : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_Friends_GiftPoint), obj.GetType());
         }
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DRATADEX_Friends_GiftPoint Read(ProtoDefine.GameProtocol.DRATADEX_Friends_GiftPoint obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
             }
             else
@@ -564,8 +564,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_Friends_GiftPoint());
                     ProtoReader.NoteObject(obj2, reader);
                 }
-                ulong num2 = reader.ReadUInt64();
-                obj.friendUid = num2;
+                ulong friendUid = reader.ReadUInt64();
+                obj.friendUid = friendUid;
                 continue;
             }
             if (obj == null)
@@ -597,7 +597,7 @@ public sealed partial class GameProtocolModel : TypeModel
 
     private static ProtoDefine.GameProtocol.DRATADEX_Friends_GiftPointAll Read(ProtoDefine.GameProtocol.DRATADEX_Friends_GiftPointAll obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             if (obj == null)
             {
@@ -622,17 +622,17 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // isFullData is written even when false, as 08 00, so the field is always present on the
         // wire.
-        bool flag = obj.isFullData;
+        bool isFullData = obj.isFullData;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(flag, writer);
+        ProtoWriter.WriteBoolean(isFullData, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DRATADEX_Friends_List Read(ProtoDefine.GameProtocol.DRATADEX_Friends_List obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
             }
             else
@@ -643,8 +643,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     ProtoReader.NoteObject(obj2, reader);
                 }
                 // A repeated field 1 overwrites the earlier value, so the last bool read is kept.
-                bool flag = reader.ReadBoolean();
-                obj.isFullData = flag;
+                bool isFullData = reader.ReadBoolean();
+                obj.isFullData = isFullData;
                 continue;
             }
             if (obj == null)
@@ -677,7 +677,7 @@ public sealed partial class GameProtocolModel : TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.DRATADEX_Friends_RecommandList Read(ProtoDefine.GameProtocol.DRATADEX_Friends_RecommandList obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             if (obj == null)
             {
@@ -700,17 +700,17 @@ public sealed partial class GameProtocolModel : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_Friends_Remove), obj.GetType());
         }
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DRATADEX_Friends_Remove Read(ProtoDefine.GameProtocol.DRATADEX_Friends_Remove obj, ProtoReader reader)
     {
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
             }
             else
@@ -720,8 +720,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     object obj2 = (obj = new ProtoDefine.GameProtocol.DRATADEX_Friends_Remove());
                     ProtoReader.NoteObject(obj2, reader);
                 }
-                ulong num2 = reader.ReadUInt64();
-                obj.friendUid = num2;
+                ulong friendUid = reader.ReadUInt64();
+                obj.friendUid = friendUid;
                 continue;
             }
             if (obj == null)

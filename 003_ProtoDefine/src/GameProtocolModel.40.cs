@@ -12,12 +12,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.S2C_HeroCombine Read(global::ProtoDefine.GameProtocol.S2C_HeroCombine instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
         // sub-item, which ends the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The object is created lazily on the first field and registered with the
@@ -125,10 +125,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport Read(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -174,10 +174,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo Read(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -185,11 +185,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                         // The existing hero is passed into Read so that incoming fields merge into
                         // it. It is replaced only when Read returns a non-null object.
                         var tmp1 = instance.hero;
-                        var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var tmp = Read(tmp1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        var r1 = tmp;
-                        if(r1 != null) instance.hero = r1;
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        var hero = tmp;
+                        if(hero != null) instance.hero = hero;
 
                     }
                     continue;
@@ -212,12 +212,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List), instance.GetType());
         if (instance.comments != null)
         {
-            var tmp1 = instance.comments;
-            foreach (var tmp in tmp1)
+            var comments = instance.comments;
+            foreach (var item in comments)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -226,27 +226,27 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List Read(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List(), source);
-                        var tmp1 = instance.comments;
-                        if (tmp1 == null) tmp1 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment>();
+                        var comments = instance.comments;
+                        if (comments == null) comments = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment>();
                         // item_length holds the current field number, not a length. The do-while
                         // consumes every consecutive entry with that same number.
                         var item_length = source.FieldNumber;
                         do
                         {
-                            var tmp = tmp1;
-                            var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var tmp = comments;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read from null, so every entry becomes a new object
                             // appended to the list rather than being merged into an existing one.
                             var arr = Read((global::ProtoDefine.GameProtocol.DefHeroCommunityComment)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(arr);
                         } while (source.TryReadFieldHeader(item_length));
 
@@ -277,10 +277,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand Read(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -316,10 +316,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment Read(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -359,12 +359,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
         if (instance.newComments != null)
         {
-            var tmp1 = instance.newComments;
-            foreach (var tmp in tmp1)
+            var newComments = instance.newComments;
+            foreach (var item in newComments)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -377,10 +377,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment Read(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -396,12 +396,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                 case 3:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment(), source);
                     {
-                        var tmp = source.ReadString();
+                        var comments = source.ReadString();
                         // Only a non-null result overwrites comments, so a previous value survives
                         // if the read gives null.
-                        if (tmp != null)
+                        if (comments != null)
                         {
-                            instance.comments = tmp;
+                            instance.comments = comments;
                         }
                     }
                     continue;
@@ -411,15 +411,15 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                 case 10:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment(), source);
-                        var tmp1 = instance.newComments;
-                        if (tmp1 == null) tmp1 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment>();
+                        var newComments = instance.newComments;
+                        if (newComments == null) newComments = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment>();
                         var item_length = source.FieldNumber;
                         do
                         {
-                            var tmp = tmp1;
-                            var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var tmp = newComments;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var arr = Read((global::ProtoDefine.GameProtocol.DefHeroCommunityComment)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(arr);
                         } while (source.TryReadFieldHeader(item_length));
 
@@ -445,23 +445,23 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroDungeon), instance.GetType());
         if (instance.friendHeroDungeon != null)
         {
-            var tmp1 = instance.friendHeroDungeon;
-            foreach (var tmp in tmp1)
+            var friendHeroDungeon = instance.friendHeroDungeon;
+            foreach (var item in friendHeroDungeon)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         if (instance.eventHeroDungeon != null)
         {
-            var tmp1 = instance.eventHeroDungeon;
-            foreach (var tmp in tmp1)
+            var eventHeroDungeon = instance.eventHeroDungeon;
+            foreach (var item in eventHeroDungeon)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -474,23 +474,23 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.S2C_HeroDungeon Read(global::ProtoDefine.GameProtocol.S2C_HeroDungeon instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.S2C_HeroDungeon(), source);
-                        var tmp1 = instance.friendHeroDungeon;
-                        if (tmp1 == null) tmp1 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDungeon>();
+                        var friendHeroDungeon = instance.friendHeroDungeon;
+                        if (friendHeroDungeon == null) friendHeroDungeon = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDungeon>();
                         var item_length = source.FieldNumber;
                         do
                         {
-                            var tmp = tmp1;
-                            var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var tmp = friendHeroDungeon;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var arr = Read((global::ProtoDefine.GameProtocol.DefHeroDungeon)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(arr);
                         } while (source.TryReadFieldHeader(item_length));
 
@@ -499,15 +499,15 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.S2C_HeroDungeon(), source);
-                        var tmp1 = instance.eventHeroDungeon;
-                        if (tmp1 == null) tmp1 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDungeon>();
+                        var eventHeroDungeon = instance.eventHeroDungeon;
+                        if (eventHeroDungeon == null) eventHeroDungeon = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDungeon>();
                         var item_length = source.FieldNumber;
                         do
                         {
-                            var tmp = tmp1;
-                            var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var tmp = eventHeroDungeon;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var arr = Read((global::ProtoDefine.GameProtocol.DefHeroDungeon)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(arr);
                         } while (source.TryReadFieldHeader(item_length));
 

@@ -8,13 +8,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_HeroEquipClear Read(ProtoDefine.GameProtocol.S2C_HeroEquipClear value, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Fields may arrive in any order, so each case handles its field number on
         // its own.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -165,10 +165,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_HeroEquipSet Read(ProtoDefine.GameProtocol.S2C_HeroEquipSet value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -302,10 +302,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_HeroFragment Read(ProtoDefine.GameProtocol.S2C_HeroFragment value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -402,10 +402,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_HeroLock Read(ProtoDefine.GameProtocol.S2C_HeroLock value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -521,10 +521,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_HeroMix Read(ProtoDefine.GameProtocol.S2C_HeroMix value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -560,7 +560,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         {
                             // Despite its name, len holds the field number that TryReadFieldHeader
                             // must match.
-                            int len = num;
+                            int len = fieldNumber;
                             // TryReadFieldHeader consumes the next header only if it has the same
                             // field number. A run of adjacent entries is read in one pass. Entries
                             // that are not adjacent come back through this case later and are
@@ -645,7 +645,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         {
                             // Adjacent field 7 entries are read in one pass, the same way as the
                             // uid list.
-                            int len = num;
+                            int len = fieldNumber;
                             do {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Passing null makes each element a new DefReward instance.
@@ -754,10 +754,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_HeroPromote Read(ProtoDefine.GameProtocol.S2C_HeroPromote value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -814,7 +814,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         // S2C_HeroMix.
                         if (source.WireType != ProtoBuf.WireType.String)
                         {
-                            int len = num;
+                            int len = fieldNumber;
                             do
                             {
                                 fieldValue.Add(source.ReadUInt64());
@@ -892,7 +892,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                             fieldValue = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroDailyReward>();
                         }
                         {
-                            int len = num;
+                            int len = fieldNumber;
                             do {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // A new DefHeroDailyReward is read for every element.

@@ -20,8 +20,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroSell();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num2 = source.ReadInt32();
-					instance.GainGold = num2;
+					int GainGold = source.ReadInt32();
+					instance.GainGold = GainGold;
 					continue;
 				}
 				case 2: {
@@ -82,12 +82,12 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// Both fields are written even when zero. For example, heroSlotMax = 5 encodes as the
 		// header byte 0x08 (field 1 << 3 | wire type 0) followed by 0x05.
-		int num = instance.heroSlotMax;
+		int heroSlotMax = instance.heroSlotMax;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.useGem;
+		ProtoWriter.WriteInt32(heroSlotMax, dest);
+		int useGem = instance.useGem;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
+		ProtoWriter.WriteInt32(useGem, dest);
 		// Extension data kept from an earlier Read goes after the known fields, so unknown fields
 		// survive a read-write round trip.
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -97,16 +97,16 @@ public sealed partial class GameProtocolModel : TypeModel {
 	/// Fields 1 and 2 map to the writer's fields; any other number is kept as extension data.
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_HeroSlotExpand Read(ProtoDefine.GameProtocol.S2C_HeroSlotExpand instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch (fieldNumber) {
 				case 1: {
 					if ((object)instance == null) {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroSlotExpand();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num3 = source.ReadInt32();
-					instance.heroSlotMax = num3;
+					int heroSlotMax = source.ReadInt32();
+					instance.heroSlotMax = heroSlotMax;
 					continue;
 				}
 				case 2: {
@@ -114,8 +114,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroSlotExpand();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num2 = source.ReadInt32();
-					instance.useGem = num2;
+					int useGem = source.ReadInt32();
+					instance.useGem = useGem;
 					continue;
 				}
 			}
@@ -152,9 +152,9 @@ public sealed partial class GameProtocolModel : TypeModel {
 	}
 
 	private static ProtoDefine.GameProtocol.S2C_HeroTeam Read(ProtoDefine.GameProtocol.S2C_HeroTeam instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			if (num != 1) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (fieldNumber != 1) {
 				if ((object)instance == null) {
 					instance = new ProtoDefine.GameProtocol.S2C_HeroTeam();
 					ProtoReader.NoteObject(instance, source);
@@ -190,16 +190,16 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// heroUid is written as an unsigned varint. Values at or above 2^63 still round-trip,
 		// because ReadUInt64 reads them back unsigned.
-		ulong num = instance.heroUid;
+		ulong heroUid = instance.heroUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(num, dest);
+		ProtoWriter.WriteUInt64(heroUid, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static ProtoDefine.GameProtocol.S2C_HeroTeamRemove Read(ProtoDefine.GameProtocol.S2C_HeroTeamRemove instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			if (num != 1) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (fieldNumber != 1) {
 				if ((object)instance == null) {
 					instance = new ProtoDefine.GameProtocol.S2C_HeroTeamRemove();
 					ProtoReader.NoteObject(instance, source);
@@ -210,8 +210,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 					instance = new ProtoDefine.GameProtocol.S2C_HeroTeamRemove();
 					ProtoReader.NoteObject(instance, source);
 				}
-				ulong num2 = source.ReadUInt64();
-				instance.heroUid = num2;
+				ulong heroUid = source.ReadUInt64();
+				instance.heroUid = heroUid;
 			}
 		}
 		if ((object)instance == null) {
@@ -228,26 +228,26 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if ((object)((object)instance).GetType() != typeof(ProtoDefine.GameProtocol.S2C_HeroTrans)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_HeroTrans), ((object)instance).GetType());
 		}
-		ulong num = instance.heroUid;
+		ulong heroUid = instance.heroUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(num, dest);
+		ProtoWriter.WriteUInt64(heroUid, dest);
 		// A negative int32 such as a transCount of -1 is sign-extended and takes ten bytes on the
 		// wire.
 		int value = instance.transCount;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		int num2 = instance.useGold;
+		int useGold = instance.useGold;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		ulong num3 = instance.useHeroUid;
+		ProtoWriter.WriteInt32(useGold, dest);
+		ulong useHeroUid = instance.useHeroUid;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(num3, dest);
-		int num4 = instance.useItemId;
+		ProtoWriter.WriteUInt64(useHeroUid, dest);
+		int useItemId = instance.useItemId;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
-		int num5 = instance.useItemCount;
+		ProtoWriter.WriteInt32(useItemId, dest);
+		int useItemCount = instance.useItemCount;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num5, dest);
+		ProtoWriter.WriteInt32(useItemCount, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -255,10 +255,10 @@ public sealed partial class GameProtocolModel : TypeModel {
 	/// Fields 1 to 6 match the writer one to one; any other number is kept as extension data.
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_HeroTrans Read(ProtoDefine.GameProtocol.S2C_HeroTrans instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			ulong num2;
-			switch (num) {
+			switch (fieldNumber) {
 				case 1: {
 					if ((object)instance == null) {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroTrans();
@@ -273,8 +273,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroTrans();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num4 = source.ReadInt32();
-					instance.transCount = num4;
+					int transCount = source.ReadInt32();
+					instance.transCount = transCount;
 					continue;
 				}
 				case 3: {
@@ -282,8 +282,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroTrans();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num5 = source.ReadInt32();
-					instance.useGold = num5;
+					int useGold = source.ReadInt32();
+					instance.useGold = useGold;
 					continue;
 				}
 				case 4: {
@@ -300,8 +300,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroTrans();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num3 = source.ReadInt32();
-					instance.useItemId = num3;
+					int useItemId = source.ReadInt32();
+					instance.useItemId = useItemId;
 					continue;
 				}
 				case 6: {
@@ -309,8 +309,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_HeroTrans();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num6 = source.ReadInt32();
-					instance.useItemCount = num6;
+					int useItemCount = source.ReadInt32();
+					instance.useItemCount = useItemCount;
 					continue;
 				}
 			}
@@ -331,12 +331,12 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if ((object)((object)instance).GetType() != typeof(ProtoDefine.GameProtocol.S2C_ItemTransmute)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ItemTransmute), ((object)instance).GetType());
 		}
-		int num = instance.transmuteId;
+		int transmuteId = instance.transmuteId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.useGold;
+		ProtoWriter.WriteInt32(transmuteId, dest);
+		int useGold = instance.useGold;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
+		ProtoWriter.WriteInt32(useGold, dest);
 		// reward sits between fields 2 and 4 to keep field numbers ascending. A null list and an
 		// empty list both write nothing, so a reader cannot tell them apart.
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> list = instance.reward;
@@ -351,20 +351,20 @@ public sealed partial class GameProtocolModel : TypeModel {
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		int num3 = instance.useItemId;
+		int useItemId = instance.useItemId;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.useItemCount;
+		ProtoWriter.WriteInt32(useItemId, dest);
+		int useItemCount = instance.useItemCount;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(useItemCount, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static ProtoDefine.GameProtocol.S2C_ItemTransmute Read(ProtoDefine.GameProtocol.S2C_ItemTransmute instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			int num2;
-			switch (num) {
+			switch (fieldNumber) {
 				case 1: {
 					if ((object)instance == null) {
 						instance = new ProtoDefine.GameProtocol.S2C_ItemTransmute();
@@ -446,9 +446,9 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if ((object)((object)instance).GetType() != typeof(ProtoDefine.GameProtocol.S2C_LevelUpPackageReward)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_LevelUpPackageReward), ((object)instance).GetType());
 		}
-		int num = instance.rewardId;
+		int rewardId = instance.rewardId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(rewardId, dest);
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> list = instance.rewards;
 		if (list != null) {
 			System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> obj = list;
@@ -463,17 +463,17 @@ public sealed partial class GameProtocolModel : TypeModel {
 	}
 
 	private static ProtoDefine.GameProtocol.S2C_LevelUpPackageReward Read(ProtoDefine.GameProtocol.S2C_LevelUpPackageReward instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			int num2;
-			switch (num) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			int rewardId;
+			switch (fieldNumber) {
 				case 1: {
 					if ((object)instance == null) {
 						instance = new ProtoDefine.GameProtocol.S2C_LevelUpPackageReward();
 						ProtoReader.NoteObject(instance, source);
 					}
-					num2 = source.ReadInt32();
-					instance.rewardId = num2;
+					rewardId = source.ReadInt32();
+					instance.rewardId = rewardId;
 					continue;
 				}
 				// Same repeated-entry loop as for S2C_ItemTransmute rewards.
@@ -486,14 +486,14 @@ public sealed partial class GameProtocolModel : TypeModel {
 					if (list == null) {
 						list = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward>();
 					}
-					num2 = source.FieldNumber;
+					rewardId = source.FieldNumber;
 					do {
 						System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> obj = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						ProtoDefine.GameProtocol.DefReward value = Read((ProtoDefine.GameProtocol.DefReward)null, source);
 						ProtoReader.EndSubItem(token, source);
 						obj.Add(value);
-					} while (source.TryReadFieldHeader(num2));
+					} while (source.TryReadFieldHeader(rewardId));
 					continue;
 				}
 			}
@@ -576,9 +576,9 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if ((object)((object)instance).GetType() != typeof(ProtoDefine.GameProtocol.S2C_MailRecv)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_MailRecv), ((object)instance).GetType());
 		}
-		ulong num = instance.mailUid;
+		ulong mailUid = instance.mailUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(num, dest);
+		ProtoWriter.WriteUInt64(mailUid, dest);
 		int value = instance.selectIdx;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
@@ -598,15 +598,15 @@ public sealed partial class GameProtocolModel : TypeModel {
 	private static ProtoDefine.GameProtocol.S2C_MailRecv Read(ProtoDefine.GameProtocol.S2C_MailRecv instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
-			ulong num2;
+			ulong mailUid;
 			switch (num) {
 				case 1: {
 					if ((object)instance == null) {
 						instance = new ProtoDefine.GameProtocol.S2C_MailRecv();
 						ProtoReader.NoteObject(instance, source);
 					}
-					num2 = source.ReadUInt64();
-					instance.mailUid = num2;
+					mailUid = source.ReadUInt64();
+					instance.mailUid = mailUid;
 					continue;
 				}
 				case 2: {
@@ -614,8 +614,8 @@ public sealed partial class GameProtocolModel : TypeModel {
 						instance = new ProtoDefine.GameProtocol.S2C_MailRecv();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int num5 = source.ReadInt32();
-					instance.selectIdx = num5;
+					int selectIdx = source.ReadInt32();
+					instance.selectIdx = selectIdx;
 					continue;
 				}
 				case 3: {

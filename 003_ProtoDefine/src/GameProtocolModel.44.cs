@@ -304,9 +304,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// default value.
     /// </summary>
     private static global::ProtoDefine.GameProtocol.S2C_PlayContinue Read(global::ProtoDefine.GameProtocol.S2C_PlayContinue instance, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         instance = new global::ProtoDefine.GameProtocol.S2C_PlayContinue();

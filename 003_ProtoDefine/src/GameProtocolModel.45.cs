@@ -12,13 +12,13 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup Read(ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
 		// ends the loop. Fields may arrive in any order and may repeat, and a later scalar simply
 		// overwrites an earlier one.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 21:
 					if ((object)instance == null)
@@ -36,9 +36,9 @@ public sealed partial class GameProtocolModel : TypeModel
 						{
 						if ((object)instance == null)
 						{
-							ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
                         // Field numbers this model does not know are kept as extension data rather
                         // than skipped, so the matching Write can emit them again and a
@@ -52,9 +52,9 @@ public sealed partial class GameProtocolModel : TypeModel
 		// null.
 		if ((object)instance == null)
 		{
-			ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup obj4 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup();
-			ProtoBuf.ProtoReader.NoteObject(obj4, source);
-			instance = obj4;
+			ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2Giveup();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
     }
@@ -69,23 +69,23 @@ public sealed partial class GameProtocolModel : TypeModel
 		// Scalars are written unconditionally, zero included, so every known field is always
 		// present on the wire. For example, useGem = 5 encodes as 08 05: header (1 << 3) | 0 = 8,
 		// then the value.
-		int value7 = instance.useGem;
+		int useGem = instance.useGem;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
 		// Field numbers above 15 need a two-byte header: (21 << 3) | 0 = 168 encodes as A8 01, so
 		// playState = 3 becomes A8 01 03.
-		int value8 = instance.playState;
+		int playState = instance.playState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(playState, dest);
 		// Unknown fields kept from an earlier Read go last, after all known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue Read(ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if ((object)instance == null)
@@ -99,9 +99,9 @@ public sealed partial class GameProtocolModel : TypeModel
                 case 21:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.playState = source.ReadInt32();
                     continue;
@@ -109,9 +109,9 @@ public sealed partial class GameProtocolModel : TypeModel
                     {
                         if ((object)instance == null)
                         {
-                            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue obj3 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue();
-                            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                            instance = obj3;
+                            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -120,9 +120,9 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue obj5 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue();
-            ProtoBuf.ProtoReader.NoteObject(obj5, source);
-            instance = obj5;
+            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageContinue();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -136,12 +136,12 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish), instance.GetType());
 		}
-		int value6 = instance.playResult;
+		int playResult = instance.playResult;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
-		int value7 = instance.stageId;
+		ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
+		int stageId = instance.stageId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(stageId, dest);
 		// A null list writes nothing, and so does an empty one, so the reader cannot tell the two
 		// apart. Each element gets its own field-3 header; the list is not packed into one block.
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
@@ -166,22 +166,22 @@ public sealed partial class GameProtocolModel : TypeModel
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
 		if (enemys != null)
 		{
-			using (System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer>.Enumerator enumerator2 = enemys.GetEnumerator())
+			using (System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer>.Enumerator enumerator = enemys.GetEnumerator())
 			{
 				ProtoDefine.GameProtocol.DefPVPPlayer subValue2;
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					subValue2 = enumerator2.Current;
+					subValue2 = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(subValue2, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subValue2, dest);
 					Write(subValue2, dest);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
-		int value9 = instance.playState;
+		int playState = instance.playState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value9, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(playState, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -208,18 +208,18 @@ public sealed partial class GameProtocolModel : TypeModel
                 case 2:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.stageId = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish obj3 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     List<ProtoDefine.GameProtocol.DefReward> subValue = instance.rewards;
                     if (subValue == null)
@@ -246,32 +246,32 @@ public sealed partial class GameProtocolModel : TypeModel
                 case 4:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish obj4 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
-                        ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    List<ProtoDefine.GameProtocol.DefPVPPlayer> subValue2 = instance.enemys;
-                    if (subValue2 == null)
+                    List<ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
+                    if (enemys == null)
                     {
-                        subValue2 = new List<ProtoDefine.GameProtocol.DefPVPPlayer>();
+                        enemys = new List<ProtoDefine.GameProtocol.DefPVPPlayer>();
                     }
                     // Same run-reading as for rewards: consecutive field-4 entries are consumed in
                     // one pass, each into a new DefPVPPlayer.
-                    int num3 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoDefine.GameProtocol.DefPVPPlayer enemy = Read((ProtoDefine.GameProtocol.DefPVPPlayer)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        subValue2.Add(enemy);
-                    } while (source.TryReadFieldHeader(num3));
+                        enemys.Add(enemy);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 21:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish obj5 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
-                        ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                        instance = obj5;
+                        ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.playState = source.ReadInt32();
                     continue;
@@ -279,9 +279,9 @@ public sealed partial class GameProtocolModel : TypeModel
                     {
                         if ((object)instance == null)
                         {
-                            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish obj6 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
-                            ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                            instance = obj6;
+                            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -290,9 +290,9 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish obj8 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
-            ProtoBuf.ProtoReader.NoteObject(obj8, source);
-            instance = obj8;
+            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageFinish();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -302,17 +302,17 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart), instance.GetType());
 		}
-		int value5 = instance.playState;
+		int playState = instance.playState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(playState, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart Read(ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 21:
                     if ((object)instance == null)
@@ -327,9 +327,9 @@ public sealed partial class GameProtocolModel : TypeModel
                     {
                         if ((object)instance == null)
                         {
-                            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -338,9 +338,9 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart obj4 = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart();
-            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-            instance = obj4;
+            ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart created = new ProtoDefine.GameProtocol.S2C_PlayExpedition2StageStart();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -354,24 +354,24 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue), instance.GetType());
 		}
-		int value12 = instance.supplyId;
+		int supplyId = instance.supplyId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value12, dest);
-		int value13 = instance.weatherId;
+		ProtoBuf.ProtoWriter.WriteInt32(supplyId, dest);
+		int weatherId = instance.weatherId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value13, dest);
-		int value14 = instance.mapId;
+		ProtoBuf.ProtoWriter.WriteInt32(weatherId, dest);
+		int mapId = instance.mapId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value14, dest);
-		int value15 = instance.stageId;
+		ProtoBuf.ProtoWriter.WriteInt32(mapId, dest);
+		int stageId = instance.stageId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value15, dest);
-		int value16 = instance.continueCount;
+		ProtoBuf.ProtoWriter.WriteInt32(stageId, dest);
+		int continueCount = instance.continueCount;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value16, dest);
-		int value17 = instance.playState;
+		ProtoBuf.ProtoWriter.WriteInt32(continueCount, dest);
+		int playState = instance.playState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value17, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(playState, dest);
 		// Hero uids are written unpacked, as one field-7 header plus a varint per uid. For
 		// example, uid 300 becomes 38 AC 02, and a uid near ulong.MaxValue takes 10 bytes after
 		// the header.
@@ -403,16 +403,16 @@ public sealed partial class GameProtocolModel : TypeModel
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
 		if (enemys != null)
 		{
-			using (System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer>.Enumerator enumerator2 = enemys.GetEnumerator())
+			using (System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer>.Enumerator enumerator = enemys.GetEnumerator())
 			{
 				ProtoDefine.GameProtocol.DefPVPPlayer subValue2;
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					subValue2 = enumerator2.Current;
+					subValue2 = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(subValue2, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subValue2, dest);
 					Write(subValue2, dest);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -441,54 +441,54 @@ public sealed partial class GameProtocolModel : TypeModel
                 case 2:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.weatherId = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj3 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.mapId = source.ReadInt32();
                     continue;
                 case 4:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj4 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.stageId = source.ReadInt32();
                     continue;
                 case 5:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj5 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                        instance = obj5;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.continueCount = source.ReadInt32();
                     continue;
                 case 6:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj6 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                        instance = obj6;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.playState = source.ReadInt32();
                     continue;
                 case 7:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj7 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj7, source);
-                        instance = obj7;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     List<ulong> heroUids = instance.heroUids;
                     if (heroUids == null)
@@ -522,9 +522,9 @@ public sealed partial class GameProtocolModel : TypeModel
                 case 8:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj8 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj8, source);
-                        instance = obj8;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The existing playStateData is passed in, so a second field-8 occurrence
                     // merges into the same object instead of replacing it.
@@ -532,20 +532,20 @@ public sealed partial class GameProtocolModel : TypeModel
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
                     ProtoDefine.GameProtocol.DefExpeditionState defExpeditionState2 = Read(defExpeditionState, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ProtoDefine.GameProtocol.DefExpeditionState defExpeditionState3 = defExpeditionState2;
+                    ProtoDefine.GameProtocol.DefExpeditionState playStateData = defExpeditionState2;
                     // The result is stored only when non-null, so a value already present is never
                     // cleared here.
-                    if ((object)defExpeditionState3 != null)
+                    if ((object)playStateData != null)
                     {
-                        instance.playStateData = defExpeditionState3;
+                        instance.playStateData = playStateData;
                     }
                     continue;
                 case 9:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj9 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                        ProtoBuf.ProtoReader.NoteObject(obj9, source);
-                        instance = obj9;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     List<ProtoDefine.GameProtocol.DefPVPPlayer> subValue = instance.enemys;
                     if (subValue == null)
@@ -554,22 +554,22 @@ public sealed partial class GameProtocolModel : TypeModel
                     }
                     // Consecutive field-9 entries are consumed in one pass, each into a new
                     // DefPVPPlayer.
-                    int num3 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoDefine.GameProtocol.DefPVPPlayer enemy = Read((ProtoDefine.GameProtocol.DefPVPPlayer)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         subValue.Add(enemy);
-                    } while (source.TryReadFieldHeader(num3));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     {
                         if ((object)instance == null)
                         {
-                            ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj10 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-                            ProtoBuf.ProtoReader.NoteObject(obj10, source);
-                            instance = obj10;
+                            ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -578,9 +578,9 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue obj12 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
-            ProtoBuf.ProtoReader.NoteObject(obj12, source);
-            instance = obj12;
+            ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -597,12 +597,12 @@ public sealed partial class GameProtocolModel : TypeModel
 		int value = instance.supplyId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-		int value2 = instance.weatherId;
+		int weatherId = instance.weatherId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
-		int value3 = instance.mapId;
+		ProtoBuf.ProtoWriter.WriteInt32(weatherId, dest);
+		int mapId = instance.mapId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(mapId, dest);
 		System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
 		if (enemys != null)
 		{
@@ -644,27 +644,27 @@ public sealed partial class GameProtocolModel : TypeModel
                 case 2:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.weatherId = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart obj3 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.mapId = source.ReadInt32();
                     continue;
                 case 4:
                     if ((object)instance == null)
                     {
-                        ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart obj4 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
-                        ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     List<ProtoDefine.GameProtocol.DefPVPPlayer> subValue = instance.enemys;
                     if (subValue == null)
@@ -673,22 +673,22 @@ public sealed partial class GameProtocolModel : TypeModel
                     }
                     // Consecutive field-4 entries are read together, and the loop stops at the
                     // first header with a different number.
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoDefine.GameProtocol.DefPVPPlayer enemy = Read((ProtoDefine.GameProtocol.DefPVPPlayer)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         subValue.Add(enemy);
-                    } while (source.TryReadFieldHeader(num2));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     {
                         if ((object)instance == null)
                         {
-                            ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart obj5 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
-                            ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                            instance = obj5;
+                            ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -697,9 +697,9 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart obj7 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
-            ProtoBuf.ProtoReader.NoteObject(obj7, source);
-            instance = obj7;
+            ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -720,8 +720,8 @@ public sealed partial class GameProtocolModel : TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_PlayExpeditionGiveup Read(ProtoDefine.GameProtocol.S2C_PlayExpeditionGiveup instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             if ((object)instance == null)
             {
@@ -734,9 +734,9 @@ public sealed partial class GameProtocolModel : TypeModel
         // A zero-length payload, the normal encoding of this message, still produces an instance.
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpeditionGiveup obj3 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGiveup();
-            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-            instance = obj3;
+            ProtoDefine.GameProtocol.S2C_PlayExpeditionGiveup created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionGiveup();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -761,10 +761,10 @@ public sealed partial class GameProtocolModel : TypeModel
     /// </summary>
     private static ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue Read(ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if ((object)instance == null)
@@ -779,9 +779,9 @@ public sealed partial class GameProtocolModel : TypeModel
                     {
                         if ((object)instance == null)
                         {
-                            ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue obj2 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -790,9 +790,9 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         if ((object)instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue obj4 = new ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue();
-            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-            instance = obj4;
+            ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue created = new ProtoDefine.GameProtocol.S2C_PlayExpeditionStageContinue();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -14,13 +14,13 @@ public sealed partial class GameProtocolModel : TypeModel {
 		// Fields 1 and 2 are written even when zero, so a reader always sees them explicitly. A
 		// negative int32 written as a varint is sign-extended to 10 bytes, while a value of 1
 		// takes one byte.
-		int valueToWrite1 = S2C_PlayExpeditionStageFinish.playResult;
+		int playResult = S2C_PlayExpeditionStageFinish.playResult;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite1, writer);
+		ProtoWriter.WriteInt32(playResult, writer);
 
-		int valueToWrite2 = S2C_PlayExpeditionStageFinish.stageId;
+		int stageId = S2C_PlayExpeditionStageFinish.stageId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite2, writer);
+		ProtoWriter.WriteInt32(stageId, writer);
 
 		List<DefReward> rewards = S2C_PlayExpeditionStageFinish.rewards;
 		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
@@ -168,61 +168,61 @@ public sealed partial class GameProtocolModel : TypeModel {
 
 		// Fields 1 to 6 and field 20 are always written, even when zero. From field 10 on, a zero
 		// value is omitted, and the reader leaves that member at its default.
-		int valueToWrite1 = S2C_PlayFinish.mapType;
+		int mapType = S2C_PlayFinish.mapType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite1, writer);
+		ProtoWriter.WriteInt32(mapType, writer);
 
-		int valueToWrite2 = S2C_PlayFinish.mapGroupId;
+		int mapGroupId = S2C_PlayFinish.mapGroupId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite2, writer);
+		ProtoWriter.WriteInt32(mapGroupId, writer);
 
-		int valueToWrite3 = S2C_PlayFinish.mapIdx;
+		int mapIdx = S2C_PlayFinish.mapIdx;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite3, writer);
+		ProtoWriter.WriteInt32(mapIdx, writer);
 
-		int valueToWrite4 = S2C_PlayFinish.heroTeamSlot;
+		int heroTeamSlot = S2C_PlayFinish.heroTeamSlot;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite4, writer);
+		ProtoWriter.WriteInt32(heroTeamSlot, writer);
 
-		int valueToWrite5 = S2C_PlayFinish.playResult;
+		int playResult = S2C_PlayFinish.playResult;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite5, writer);
+		ProtoWriter.WriteInt32(playResult, writer);
 
-		int valueToWrite6 = S2C_PlayFinish.clearStage;
+		int clearStage = S2C_PlayFinish.clearStage;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite6, writer);
+		ProtoWriter.WriteInt32(clearStage, writer);
 
 		// Field numbers skip ranges (7 to 9, 24 to 29 and others), and fields are written in
 		// ascending order. A field header takes one byte up to field 15 and two bytes from field
 		// 16: 15<<3|2 is 122, but 16<<3|2 is 130.
-		int num = S2C_PlayFinish.clearLevel;
-		if (num != 0) {
+		int clearLevel = S2C_PlayFinish.clearLevel;
+		if (clearLevel != 0) {
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(clearLevel, writer);
 		}
 
-		int num2 = S2C_PlayFinish.clearCount;
-		if (num2 != 0) {
+		int clearCount = S2C_PlayFinish.clearCount;
+		if (clearCount != 0) {
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(clearCount, writer);
 		}
 
-		long num3 = S2C_PlayFinish.clearReset;
-		if (num3 != (long)0) {
+		long clearReset = S2C_PlayFinish.clearReset;
+		if (clearReset != (long)0) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num3, writer);
+			ProtoWriter.WriteInt64(clearReset, writer);
 		}
 
-		int num4 = S2C_PlayFinish.useStamina;
-		if (num4 != 0) {
+		int useStamina = S2C_PlayFinish.useStamina;
+		if (useStamina != 0) {
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(useStamina, writer);
 		}
 
-		int num5 = S2C_PlayFinish.rewardHeroExp;
-		if (num5 != 0) {
+		int rewardHeroExp = S2C_PlayFinish.rewardHeroExp;
+		if (rewardHeroExp != 0) {
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(rewardHeroExp, writer);
 		}
 
 		List<DefReward> rewards = S2C_PlayFinish.rewards;
@@ -245,58 +245,58 @@ public sealed partial class GameProtocolModel : TypeModel {
 			}
 		}
 
-		int num6 = S2C_PlayFinish.discoveryGroupId;
-		if (num6 != 0) {
+		int discoveryGroupId = S2C_PlayFinish.discoveryGroupId;
+		if (discoveryGroupId != 0) {
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num6, writer);
+			ProtoWriter.WriteInt32(discoveryGroupId, writer);
 		}
 
-		int num7 = S2C_PlayFinish.difficultyGroupId;
-		if (num7 != 0) {
+		int difficultyGroupId = S2C_PlayFinish.difficultyGroupId;
+		if (difficultyGroupId != 0) {
 			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num7, writer);
+			ProtoWriter.WriteInt32(difficultyGroupId, writer);
 		}
 
-		long num8 = S2C_PlayFinish.endTime;
-		if (num8 != (long)0) {
+		long endTime = S2C_PlayFinish.endTime;
+		if (endTime != (long)0) {
 			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num8, writer);
+			ProtoWriter.WriteInt64(endTime, writer);
 		}
 
-		int valueToWrite7 = S2C_PlayFinish.friendType;
+		int friendType = S2C_PlayFinish.friendType;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(valueToWrite7, writer);
+		ProtoWriter.WriteInt32(friendType, writer);
 
 		// Unsigned 64-bit values use WriteUInt64, so values above long.MaxValue are encoded
 		// without sign extension.
-		ulong num9 = S2C_PlayFinish.friendUid;
-		if (num9 != (ulong)0) {
+		ulong friendUid = S2C_PlayFinish.friendUid;
+		if (friendUid != (ulong)0) {
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-			ProtoWriter.WriteUInt64(num9, writer);
+			ProtoWriter.WriteUInt64(friendUid, writer);
 		}
 
-		long num10 = S2C_PlayFinish.friendUseTimestamp;
-		if (num10 != (long)0) {
+		long friendUseTimestamp = S2C_PlayFinish.friendUseTimestamp;
+		if (friendUseTimestamp != (long)0) {
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num10, writer);
+			ProtoWriter.WriteInt64(friendUseTimestamp, writer);
 		}
 
-		ulong num11 = S2C_PlayFinish.heroDungeonFriendUid;
-		if (num11 != (ulong)0) {
+		ulong heroDungeonFriendUid = S2C_PlayFinish.heroDungeonFriendUid;
+		if (heroDungeonFriendUid != (ulong)0) {
 			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-			ProtoWriter.WriteUInt64(num11, writer);
+			ProtoWriter.WriteUInt64(heroDungeonFriendUid, writer);
 		}
 
-		int num12 = S2C_PlayFinish.bonusGoldUp;
-		if (num12 != 0) {
+		int bonusGoldUp = S2C_PlayFinish.bonusGoldUp;
+		if (bonusGoldUp != 0) {
 			ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num12, writer);
+			ProtoWriter.WriteInt32(bonusGoldUp, writer);
 		}
 
-		int num13 = S2C_PlayFinish.bonusExpUp;
-		if (num13 != 0) {
+		int bonusExpUp = S2C_PlayFinish.bonusExpUp;
+		if (bonusExpUp != 0) {
 			ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num13, writer);
+			ProtoWriter.WriteInt32(bonusExpUp, writer);
 		}
 
 		List<DefRewardBonus> bonusDetail = S2C_PlayFinish.bonusDetail;
@@ -309,64 +309,64 @@ public sealed partial class GameProtocolModel : TypeModel {
 			}
 		}
 
-		int num14 = S2C_PlayFinish.stamina;
-		if (num14 != 0) {
+		int stamina = S2C_PlayFinish.stamina;
+		if (stamina != 0) {
 			ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num14, writer);
+			ProtoWriter.WriteInt32(stamina, writer);
 		}
 
-		long num15 = S2C_PlayFinish.staminaRefresh;
-		if (num15 != (long)0) {
+		long staminaRefresh = S2C_PlayFinish.staminaRefresh;
+		if (staminaRefresh != (long)0) {
 			ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num15, writer);
+			ProtoWriter.WriteInt64(staminaRefresh, writer);
 		}
 
-		int num16 = S2C_PlayFinish.clearTime;
-		if (num16 != 0) {
+		int clearTime = S2C_PlayFinish.clearTime;
+		if (clearTime != 0) {
 			ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num16, writer);
+			ProtoWriter.WriteInt32(clearTime, writer);
 		}
 
-		int num17 = S2C_PlayFinish.firstClearRewardType;
-		if (num17 != 0) {
+		int firstClearRewardType = S2C_PlayFinish.firstClearRewardType;
+		if (firstClearRewardType != 0) {
 			ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num17, writer);
+			ProtoWriter.WriteInt32(firstClearRewardType, writer);
 		}
 
-		int num18 = S2C_PlayFinish.firstClearRewardValue;
-		if (num18 != 0) {
+		int firstClearRewardValue = S2C_PlayFinish.firstClearRewardValue;
+		if (firstClearRewardValue != 0) {
 			ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num18, writer);
+			ProtoWriter.WriteInt32(firstClearRewardValue, writer);
 		}
 
-		int num19 = S2C_PlayFinish.firstClearRewardCount;
-		if (num19 != 0) {
+		int firstClearRewardCount = S2C_PlayFinish.firstClearRewardCount;
+		if (firstClearRewardCount != 0) {
 			ProtoWriter.WriteFieldHeader(52, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num19, writer);
+			ProtoWriter.WriteInt32(firstClearRewardCount, writer);
 		}
 
-		int num20 = S2C_PlayFinish.useEndlessTowerTicket;
-		if (num20 != 0) {
+		int useEndlessTowerTicket = S2C_PlayFinish.useEndlessTowerTicket;
+		if (useEndlessTowerTicket != 0) {
 			ProtoWriter.WriteFieldHeader(55, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num20, writer);
+			ProtoWriter.WriteInt32(useEndlessTowerTicket, writer);
 		}
 
-		int num21 = S2C_PlayFinish.endlessTowerTicketCount;
-		if (num21 != 0) {
+		int endlessTowerTicketCount = S2C_PlayFinish.endlessTowerTicketCount;
+		if (endlessTowerTicketCount != 0) {
 			ProtoWriter.WriteFieldHeader(56, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num21, writer);
+			ProtoWriter.WriteInt32(endlessTowerTicketCount, writer);
 		}
 
-		long num22 = S2C_PlayFinish.endlessTowerTicketRefresh;
-		if (num22 != (long)0) {
+		long endlessTowerTicketRefresh = S2C_PlayFinish.endlessTowerTicketRefresh;
+		if (endlessTowerTicketRefresh != (long)0) {
 			ProtoWriter.WriteFieldHeader(57, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num22, writer);
+			ProtoWriter.WriteInt64(endlessTowerTicketRefresh, writer);
 		}
 
-		int num23 = S2C_PlayFinish.mileage;
-		if (num23 != 0) {
+		int mileage = S2C_PlayFinish.mileage;
+		if (mileage != 0) {
 			ProtoWriter.WriteFieldHeader(60, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num23, writer);
+			ProtoWriter.WriteInt32(mileage, writer);
 		}
 
 		ProtoWriter.AppendExtensionData(S2C_PlayFinish, writer);

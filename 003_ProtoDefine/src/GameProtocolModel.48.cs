@@ -192,9 +192,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 	/// gives an instance with no fields set.
 	/// </summary>
 	private static global::ProtoDefine.GameProtocol.S2C_PVMRankingInfo Read(global::ProtoDefine.GameProtocol.S2C_PVMRankingInfo obj, global::ProtoBuf.ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader())>0) {			
-			switch(num) {
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader())>0) {			
+			switch(fieldNumber) {
 			case 1: {
 				if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_PVMRankingInfo(),reader);
 				obj.season = reader.ReadInt32();
@@ -462,9 +462,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::ProtoDefine.GameProtocol.S2C_PVPMatchInfo Read(global::ProtoDefine.GameProtocol.S2C_PVPMatchInfo obj, global::ProtoBuf.ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader())>0) {			
-			switch(num) {
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader())>0) {			
+			switch(fieldNumber) {
 			case 1: {
 				if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoDefine.GameProtocol.S2C_PVPMatchInfo(),reader);
 				obj.matchType = reader.ReadInt32();
@@ -487,11 +487,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 				// nested message.
 				var tmpObj = obj.enemy;
 				var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-				var tmp1 = Read(tmpObj,reader);
+				var enemy = Read(tmpObj,reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				// Assigns only when the nested read returned something, so an existing enemy is
 				// not cleared.
-				if(tmp1 != null) obj.enemy = tmp1;
+				if(enemy != null) obj.enemy = enemy;
 				}
 				break;
 			default:

@@ -18,8 +18,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefAbility Read(ProtoDefine.GameProtocol.DefAbility obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -44,8 +44,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefAccessory Read(ProtoDefine.GameProtocol.DefAccessory obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -70,8 +70,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefAchieve Read(ProtoDefine.GameProtocol.DefAchieve obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -102,15 +102,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo Read(ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.groupId = reader.ReadInt32();
@@ -148,15 +148,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefAttendance Read(ProtoDefine.GameProtocol.DefAttendance obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefAttendance();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.attendanceDay = reader.ReadInt32();
@@ -212,15 +212,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefBattleStatActor Read(ProtoDefine.GameProtocol.DefBattleStatActor obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefBattleStatActor();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.isAccount = reader.ReadBoolean();
@@ -279,15 +279,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefBattleStatFormation Read(ProtoDefine.GameProtocol.DefBattleStatFormation obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefBattleStatFormation();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -328,15 +328,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefBattleStatHeroRank Read(ProtoDefine.GameProtocol.DefBattleStatHeroRank obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefBattleStatHeroRank();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.actorId = reader.ReadInt32();
@@ -369,15 +369,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefBeginnerAttendance Read(ProtoDefine.GameProtocol.DefBeginnerAttendance obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefBeginnerAttendance();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.beginnerAttendanceDay = reader.ReadInt32();
@@ -407,8 +407,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefConsume Read(ProtoDefine.GameProtocol.DefConsume obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -439,15 +439,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefContentsBlock Read(ProtoDefine.GameProtocol.DefContentsBlock obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefContentsBlock();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.blockType = reader.ReadInt32();
@@ -477,8 +477,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefCurrency Read(ProtoDefine.GameProtocol.DefCurrency obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -503,8 +503,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefDrop Read(ProtoDefine.GameProtocol.DefDrop obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -552,15 +552,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefEndlessTowerRankInfo Read(ProtoDefine.GameProtocol.DefEndlessTowerRankInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefEndlessTowerRankInfo();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.rank = reader.ReadInt32();
@@ -617,15 +617,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefEventShopBuyInfo Read(ProtoDefine.GameProtocol.DefEventShopBuyInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefEventShopBuyInfo();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.productId = reader.ReadInt32();
@@ -681,15 +681,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefExpeditionState Read(ProtoDefine.GameProtocol.DefExpeditionState obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefExpeditionState();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.supplyCooltime = reader.ReadInt32();
@@ -763,15 +763,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefExplore Read(ProtoDefine.GameProtocol.DefExplore obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefExplore();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.exploreId = reader.ReadInt32();
@@ -837,15 +837,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefExploreAll Read(ProtoDefine.GameProtocol.DefExploreAll obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefExploreAll();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.exploreId = reader.ReadInt32();
@@ -912,15 +912,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefExploreAllReward Read(ProtoDefine.GameProtocol.DefExploreAllReward obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefExploreAllReward();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.exploreId = reader.ReadInt32();
@@ -998,15 +998,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.DefExploreStart Read(ProtoDefine.GameProtocol.DefExploreStart obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.DefExploreStart();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.exploreId = reader.ReadInt32();
@@ -1089,15 +1089,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayFinish Read(ProtoDefine.GameProtocol.S2C_PlayFinish obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayFinish();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.mapType = reader.ReadInt32();
@@ -1272,15 +1272,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVMFinish Read(ProtoDefine.GameProtocol.S2C_PlayPVMFinish obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayPVMFinish();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 2:
 					obj.playResult = reader.ReadInt32();
@@ -1393,15 +1393,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVMStart Read(ProtoDefine.GameProtocol.S2C_PlayPVMStart obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 2:
 					obj.useTicket = reader.ReadInt32();
@@ -1499,15 +1499,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVPFinish Read(ProtoDefine.GameProtocol.S2C_PlayPVPFinish obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 2:
 					obj.playResult = reader.ReadInt32();
@@ -1620,15 +1620,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVPStart Read(ProtoDefine.GameProtocol.S2C_PlayPVPStart obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 2:
 					obj.useTicket = reader.ReadInt32();
@@ -1723,15 +1723,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVWFinish Read(ProtoDefine.GameProtocol.S2C_PlayPVWFinish obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayPVWFinish();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 2:
 					obj.playResult = reader.ReadInt32();
@@ -1848,15 +1848,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVWStart Read(ProtoDefine.GameProtocol.S2C_PlayPVWStart obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayPVWStart();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 2:
 					obj.useTicket = reader.ReadInt32();
@@ -1920,8 +1920,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch Read(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -2019,15 +2019,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_PlayStart Read(ProtoDefine.GameProtocol.S2C_PlayStart obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_PlayStart();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.mapType = reader.ReadInt32();
@@ -2114,8 +2114,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RandomShopRefresh Read(ProtoDefine.GameProtocol.S2C_RandomShopRefresh obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -2149,15 +2149,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RewardToken Read(ProtoDefine.GameProtocol.S2C_RewardToken obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RewardToken();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.dungeonId = reader.ReadInt32();
@@ -2208,15 +2208,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_Roulette Read(ProtoDefine.GameProtocol.S2C_Roulette obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_Roulette();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.isFree = reader.ReadBoolean();
@@ -2280,15 +2280,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneCraft Read(ProtoDefine.GameProtocol.S2C_RuneCraft obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneCraft();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.runeCraftId = reader.ReadInt32();
@@ -2339,15 +2339,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneDisenchant Read(ProtoDefine.GameProtocol.S2C_RuneDisenchant obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneDisenchant();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.runeUid = reader.ReadUInt64();
@@ -2398,15 +2398,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneDisenchants Read(ProtoDefine.GameProtocol.S2C_RuneDisenchants obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneDisenchants();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -2473,15 +2473,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneEnchant Read(ProtoDefine.GameProtocol.S2C_RuneEnchant obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneEnchant();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.runeUid = reader.ReadUInt64();
@@ -2546,15 +2546,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneOptionChange Read(ProtoDefine.GameProtocol.S2C_RuneOptionChange obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneOptionChange();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.runeUid = reader.ReadUInt64();
@@ -2606,15 +2606,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneSell Read(ProtoDefine.GameProtocol.S2C_RuneSell obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneSell();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.runeUid = reader.ReadUInt64();
@@ -2654,15 +2654,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneSells Read(ProtoDefine.GameProtocol.S2C_RuneSells obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneSells();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -2706,15 +2706,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_RuneSlotExpand Read(ProtoDefine.GameProtocol.S2C_RuneSlotExpand obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_RuneSlotExpand();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.runeSlotMax = reader.ReadInt32();
@@ -2787,15 +2787,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopBuy Read(ProtoDefine.GameProtocol.S2C_ShopBuy obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_ShopBuy();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.productId = reader.ReadInt32();
@@ -2877,8 +2877,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopBuyItemHeroMix Read(ProtoDefine.GameProtocol.S2C_ShopBuyItemHeroMix obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -2903,8 +2903,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopBuySpecialDungeon Read(ProtoDefine.GameProtocol.S2C_ShopBuySpecialDungeon obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -2929,8 +2929,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopBuyStamina Read(ProtoDefine.GameProtocol.S2C_ShopBuyStamina obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -2957,15 +2957,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopIAPCancel Read(ProtoDefine.GameProtocol.S2C_ShopIAPCancel obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_ShopIAPCancel();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.productId = reader.ReadInt32();
@@ -3040,15 +3040,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopIAPComplete Read(ProtoDefine.GameProtocol.S2C_ShopIAPComplete obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_ShopIAPComplete();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.productId = reader.ReadInt32();
@@ -3131,15 +3131,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopIAPRequest Read(ProtoDefine.GameProtocol.S2C_ShopIAPRequest obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_ShopIAPRequest();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.productId = reader.ReadInt32();
@@ -3182,15 +3182,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopProductInfo Read(ProtoDefine.GameProtocol.S2C_ShopProductInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_ShopProductInfo();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.shopVersion = reader.ReadInt64();
@@ -3217,8 +3217,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_ShopSpecialScrollList Read(ProtoDefine.GameProtocol.S2C_ShopSpecialScrollList obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -3272,15 +3272,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_StressTest Read(ProtoDefine.GameProtocol.S2C_StressTest obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_StressTest();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.str1 = reader.ReadString();
@@ -3332,15 +3332,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TeamPVPHistoryList Read(ProtoDefine.GameProtocol.S2C_TeamPVPHistoryList obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TeamPVPHistoryList();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -3399,15 +3399,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TeamPVPRankingInfo Read(ProtoDefine.GameProtocol.S2C_TeamPVPRankingInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TeamPVPRankingInfo();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.season = reader.ReadInt32();
@@ -3469,15 +3469,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TeamPVPRankingList Read(ProtoDefine.GameProtocol.S2C_TeamPVPRankingList obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TeamPVPRankingList();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.season = reader.ReadInt32();
@@ -3531,15 +3531,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TeamPVPReward Read(ProtoDefine.GameProtocol.S2C_TeamPVPReward obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TeamPVPReward();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.season = reader.ReadInt32();
@@ -3598,15 +3598,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TestFormat Read(ProtoDefine.GameProtocol.S2C_TestFormat obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TestFormat();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.int1 = reader.ReadInt32();
@@ -3669,15 +3669,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TutorialUpdate Read(ProtoDefine.GameProtocol.S2C_TutorialUpdate obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TutorialUpdate();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.tutorialId = reader.ReadInt32();
@@ -3723,15 +3723,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_TutorialUpdates Read(ProtoDefine.GameProtocol.S2C_TutorialUpdates obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_TutorialUpdates();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -3784,15 +3784,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UseItem Read(ProtoDefine.GameProtocol.S2C_UseItem obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_UseItem();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -3843,8 +3843,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserNickname Read(ProtoDefine.GameProtocol.S2C_UserNickname obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -3869,8 +3869,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserNicknameCheck Read(ProtoDefine.GameProtocol.S2C_UserNicknameCheck obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -3897,15 +3897,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserProfileHero Read(ProtoDefine.GameProtocol.S2C_UserProfileHero obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_UserProfileHero();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.heroUid = reader.ReadUInt64();
@@ -3933,15 +3933,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserPvmTicketRefresh Read(ProtoDefine.GameProtocol.S2C_UserPvmTicketRefresh obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_UserPvmTicketRefresh();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.pvmTicket = reader.ReadInt32();
@@ -3972,15 +3972,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserPvwTicketRefresh Read(ProtoDefine.GameProtocol.S2C_UserPvwTicketRefresh obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_UserPvwTicketRefresh();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.pvwTicket = reader.ReadInt32();
@@ -4011,15 +4011,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserStaminaRefresh Read(ProtoDefine.GameProtocol.S2C_UserStaminaRefresh obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_UserStaminaRefresh();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.stamina = reader.ReadInt32();
@@ -4050,15 +4050,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_UserTeamArenaTicketRefresh Read(ProtoDefine.GameProtocol.S2C_UserTeamArenaTicketRefresh obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_UserTeamArenaTicketRefresh();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.teamArenaTicket = reader.ReadInt32();
@@ -4087,15 +4087,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_VIPDailyReward Read(ProtoDefine.GameProtocol.S2C_VIPDailyReward obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_VIPDailyReward();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.getGem = reader.ReadInt32();
@@ -4119,8 +4119,8 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_VIPDailyRewardMail Read(ProtoDefine.GameProtocol.S2C_VIPDailyRewardMail obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -4164,15 +4164,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_WebMission Read(ProtoDefine.GameProtocol.S2C_WebMission obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_WebMission();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					obj.retCode = reader.ReadInt32();
@@ -4220,15 +4220,15 @@ public sealed partial class GameProtocolModel : TypeModel
 
 	private static ProtoDefine.GameProtocol.S2C_WeekRotationId Read(ProtoDefine.GameProtocol.S2C_WeekRotationId obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
 				obj = new ProtoDefine.GameProtocol.S2C_WeekRotationId();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 28:
 				{

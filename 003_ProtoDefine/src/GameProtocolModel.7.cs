@@ -11,21 +11,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // A negative type is sign-extended to a 10-byte varint, while 0 to 127 take one byte.
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-        bool val0 = obj.isFirst;
+        bool isFirst = obj.isFirst;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // A bool is sent as varint 0 or 1, one byte.
-        ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
-        bool val1 = obj.isUpper;
+        ProtoBuf.ProtoWriter.WriteBoolean(isFirst, writer);
+        bool isUpper = obj.isUpper;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
-        int val2 = obj.pageCount;
+        ProtoBuf.ProtoWriter.WriteBoolean(isUpper, writer);
+        int pageCount = obj.pageCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        ulong val3 = obj.lastLogUid;
+        ProtoBuf.ProtoWriter.WriteInt32(pageCount, writer);
+        ulong lastLogUid = obj.lastLogUid;
         // The key byte is (5 << 3) | 0 = 0x28: field number 5, wire type varint.
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         // Unsigned varint, 7 bits per byte. For example, 300 encodes as 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteUInt64(val3, writer);
+        ProtoBuf.ProtoWriter.WriteUInt64(lastLogUid, writer);
         // Unknown fields collected on read are re-emitted after the known ones, so fields this
         // model does not define survive a round trip. The cast requires the type to implement
         // IExtensible.
@@ -38,37 +38,37 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     // The new instance is registered with the reader through NoteObject right
                     // after construction, before any field is assigned.
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList()), reader);
-                    int val0 = reader.ReadInt32();
-                    obj.type = val0;
+                    int type = reader.ReadInt32();
+                    obj.type = type;
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList()), reader);
-                    bool val1 = reader.ReadBoolean();
-                    obj.isFirst = val1;
+                    bool isFirst = reader.ReadBoolean();
+                    obj.isFirst = isFirst;
                     break;
                 case 3:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList()), reader);
-                    bool val2 = reader.ReadBoolean();
-                    obj.isUpper = val2;
+                    bool isUpper = reader.ReadBoolean();
+                    obj.isUpper = isUpper;
                     break;
                 case 4:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList()), reader);
-                    int val3 = reader.ReadInt32();
-                    obj.pageCount = val3;
+                    int pageCount = reader.ReadInt32();
+                    obj.pageCount = pageCount;
                     break;
                 case 5:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList()), reader);
-                    ulong val4 = reader.ReadUInt64();
-                    obj.lastLogUid = val4;
+                    ulong lastLogUid = reader.ReadUInt64();
+                    obj.lastLogUid = lastLogUid;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogList()), reader);
@@ -98,9 +98,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildLogWrite Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildLogWrite obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildLogWrite()), reader);
@@ -128,9 +128,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberBanish Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberBanish obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberBanish()), reader);
@@ -154,21 +154,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         // guildGrade is always sent, even when 0. A negative grade takes 10 bytes, as with any
         // negative Int32 varint.
-        int val0 = obj.guildGrade;
+        int guildGrade = obj.guildGrade;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(guildGrade, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberGrade Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberGrade obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberGrade()), reader);
-                    ulong val0 = reader.ReadUInt64();
-                    obj.accountUid = val0;
+                    ulong accountUid = reader.ReadUInt64();
+                    obj.accountUid = accountUid;
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberGrade()), reader);
@@ -193,9 +193,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberLeave Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberLeave obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 // With no known fields, every incoming field number lands here and is kept as
                 // extension data.
@@ -218,9 +218,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberMaster Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberMaster obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildMemberMaster()), reader);
@@ -246,30 +246,30 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(val, writer);
         }
-        int val0 = obj.ticketType;
+        int ticketType = obj.ticketType;
         // Unlike the other messages here, ticketType and ticketId are omitted when zero. A fresh
         // instance on the reading side still reads 0, but merging into an existing object keeps
         // that object's earlier nonzero value.
-        if (val0 != default(int))
+        if (ticketType != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(ticketType, writer);
         }
-        ulong val1 = obj.ticketId;
+        ulong ticketId = obj.ticketId;
         // For example, a name change with a null name and both tickets at 0 writes no fields at
         // all, only any extension data.
-        if (val1 != default(ulong))
+        if (ticketId != default(ulong))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt64(val1, writer);
+            ProtoBuf.ProtoWriter.WriteUInt64(ticketId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildNameChange Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildNameChange obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildNameChange()), reader);
@@ -278,13 +278,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildNameChange()), reader);
-                    int val0 = reader.ReadInt32();
-                    obj.ticketType = val0;
+                    int ticketType = reader.ReadInt32();
+                    obj.ticketType = ticketType;
                     break;
                 case 3:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildNameChange()), reader);
-                    ulong val1 = reader.ReadUInt64();
-                    obj.ticketId = val1;
+                    ulong ticketId = reader.ReadUInt64();
+                    obj.ticketId = ticketId;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildNameChange()), reader);
@@ -308,9 +308,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildNameCheck Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildNameCheck obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildNameCheck()), reader);
@@ -338,9 +338,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildRecommandInfo Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildRecommandInfo obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildRecommandInfo()), reader);
@@ -364,9 +364,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildRecommandList Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildRecommandList obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildRecommandList()), reader);
@@ -385,26 +385,26 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         int val = obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-        global::ProtoDefine.GameProtocol.DefGuildUpdateInfo val0 = obj.info;
+        global::ProtoDefine.GameProtocol.DefGuildUpdateInfo info = obj.info;
         // A null info writes nothing for field 2. On read, obj.info then keeps whatever value it
         // already had.
-        if (val0 != null)
+        if (info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             // Field 2 is a nested message sent length-prefixed (wire type 2). Its length is only
             // known once the nested bytes exist, so StartSubItem and EndSubItem must bracket
             // exactly one nested Write.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)val0, writer);
-            Write(val0, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)info, writer);
+            Write(info, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GuildUpdateInfo Read(global::ProtoDefine.GameProtocol.DRATADEX_GuildUpdateInfo obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildUpdateInfo()), reader);
@@ -416,16 +416,16 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     // The line above has already created obj, so reading obj.info cannot throw
                     // here. Passing the current info into Read makes a repeated field 2 merge into
                     // the same DefGuildUpdateInfo instead of replacing it.
-                    global::ProtoDefine.GameProtocol.DefGuildUpdateInfo val0 = obj.info;
+                    global::ProtoDefine.GameProtocol.DefGuildUpdateInfo info = obj.info;
                     // The token limits the nested Read to the sub-item's length. Its
                     // ReadFieldHeader then returns 0 at the end of the sub-item instead of
                     // consuming the outer message's fields. EndSubItem must follow to restore the
                     // outer limit.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    val0 = Read(val0, reader);
+                    info = Read(info, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // Keeps the previous info if the nested read yields null.
-                    if (val0 != null) obj.info = val0;
+                    if (info != null) obj.info = info;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GuildUpdateInfo()), reader);
@@ -447,9 +447,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static global::ProtoDefine.GameProtocol.DRATADEX_GWarBattleInfo Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarBattleInfo obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::ProtoDefine.GameProtocol.DRATADEX_GWarBattleInfo()), reader);
@@ -473,9 +473,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         ulong val = obj.matchUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
-        ulong val0 = obj.accountUid;
+        ulong accountUid = obj.accountUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteUInt64(val0, writer);
+        ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
 }

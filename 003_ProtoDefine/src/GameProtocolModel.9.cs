@@ -18,7 +18,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroSlotExpand tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroSlotExpand(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroSlotExpand created = new ProtoDefine.GameProtocol.DRATADEX_HeroSlotExpand(); ProtoReader.NoteObject(created, source); instance = created;}
                 // A varint wider than 32 bits in this field makes ReadInt32 fail rather than
                 // truncate.
                 var val = source.ReadInt32();
@@ -84,7 +84,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeam tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroTeam(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeam created = new ProtoDefine.GameProtocol.DRATADEX_HeroTeam(); ProtoReader.NoteObject(created, source); instance = created;}
                 // The current team is handed to the nested reader, and its result replaces the
                 // field only when it is non-null. A second field 1 in the stream therefore goes
                 // through the same path as the first.
@@ -95,7 +95,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 if(_team_item != null) instance.team = _team_item;
                 break;
             case 3:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeam tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroTeam(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeam created = new ProtoDefine.GameProtocol.DRATADEX_HeroTeam(); ProtoReader.NoteObject(created, source); instance = created;}
                 List<ProtoDefine.GameProtocol.DefHeroLeaderSkill> leaderSkill = instance.leaderSkill;
                 if(leaderSkill == null) leaderSkill = new List<ProtoDefine.GameProtocol.DefHeroLeaderSkill>();
                 // The field number is saved so TryReadFieldHeader can consume any immediately
@@ -109,7 +109,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 ProtoReader.EndSubItem(tok, source);list.Add(tmp); }} while(source.TryReadFieldHeader(repeated));
                 break;
             case 4:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeam tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroTeam(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeam created = new ProtoDefine.GameProtocol.DRATADEX_HeroTeam(); ProtoReader.NoteObject(created, source); instance = created;}
                 List<ProtoDefine.GameProtocol.DefHeroSkillMacro> macros = instance.macros;
                 if(macros == null) macros = new List<ProtoDefine.GameProtocol.DefHeroSkillMacro>();
                 // This reuses the variable declared under case 3, because all switch sections
@@ -144,7 +144,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove created = new ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove(); ProtoReader.NoteObject(created, source); instance = created;}
                 // The value is read as an unsigned varint. A value written with a signed 64-bit
                 // writer would come back as its two's-complement bit pattern.
                 var val = source.ReadUInt64();
@@ -178,14 +178,14 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTrans tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroTrans(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTrans created = new ProtoDefine.GameProtocol.DRATADEX_HeroTrans(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadUInt64();
                 instance.heroUid = val;
                 break;
             case 2:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTrans tmp = new ProtoDefine.GameProtocol.DRATADEX_HeroTrans(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
-                var val2 = source.ReadUInt64();
-                instance.useHeroUid = val2;
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTrans created = new ProtoDefine.GameProtocol.DRATADEX_HeroTrans(); ProtoReader.NoteObject(created, source); instance = created;}
+                var useHeroUid = source.ReadUInt64();
+                instance.useHeroUid = useHeroUid;
                 break;
             default:
                 if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_HeroTrans obj = new ProtoDefine.GameProtocol.DRATADEX_HeroTrans(); ProtoReader.NoteObject(obj, source); instance = obj;}
@@ -212,7 +212,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_ItemTransmute tmp = new ProtoDefine.GameProtocol.DRATADEX_ItemTransmute(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_ItemTransmute created = new ProtoDefine.GameProtocol.DRATADEX_ItemTransmute(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadInt32();
                 instance.transmuteId = val;
                 break;
@@ -239,7 +239,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward tmp = new ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward created = new ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadInt32();
                 instance.rewardId = val;
                 break;
@@ -268,7 +268,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailList tmp = new ProtoDefine.GameProtocol.DRATADEX_MailList(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailList created = new ProtoDefine.GameProtocol.DRATADEX_MailList(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadUInt64();
                 instance.lastMailUid = val;
                 break;
@@ -300,14 +300,14 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecv tmp = new ProtoDefine.GameProtocol.DRATADEX_MailRecv(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecv created = new ProtoDefine.GameProtocol.DRATADEX_MailRecv(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadUInt64();
                 instance.mailUid = val;
                 break;
             case 2:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecv tmp = new ProtoDefine.GameProtocol.DRATADEX_MailRecv(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
-                var val2 = source.ReadInt32();
-                instance.selectIdx = val2;
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecv created = new ProtoDefine.GameProtocol.DRATADEX_MailRecv(); ProtoReader.NoteObject(created, source); instance = created;}
+                var selectIdx = source.ReadInt32();
+                instance.selectIdx = selectIdx;
                 break;
             default:
                 if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecv obj = new ProtoDefine.GameProtocol.DRATADEX_MailRecv(); ProtoReader.NoteObject(obj, source); instance = obj;}
@@ -336,7 +336,7 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecvAll tmp = new ProtoDefine.GameProtocol.DRATADEX_MailRecvAll(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MailRecvAll created = new ProtoDefine.GameProtocol.DRATADEX_MailRecvAll(); ProtoReader.NoteObject(created, source); instance = created;}
                 List<ulong> mailUids = instance.mailUids;
                 if(mailUids == null) mailUids = new List<ulong>();
                 // The writer below emits one header per element, but the reader also accepts the
@@ -386,14 +386,14 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward tmp = new ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward created = new ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadInt32();
                 instance.type = val;
                 break;
             case 2:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward tmp = new ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
-                var val2 = source.ReadInt32();
-                instance.selectIdx = val2;
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward created = new ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward(); ProtoReader.NoteObject(created, source); instance = created;}
+                var selectIdx = source.ReadInt32();
+                instance.selectIdx = selectIdx;
                 break;
             default:
                 if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward obj = new ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward(); ProtoReader.NoteObject(obj, source); instance = obj;}
@@ -444,14 +444,14 @@ public sealed partial class GameProtocolModel : TypeModel
         switch(field)
         {
             case 1:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward tmp = new ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward created = new ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward(); ProtoReader.NoteObject(created, source); instance = created;}
                 var val = source.ReadInt32();
                 instance.type = val;
                 break;
             case 2:
-                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward tmp = new ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward(); ProtoReader.NoteObject(tmp, source); instance = tmp;}
-                var val2 = source.ReadInt32();
-                instance.selectIdx = val2;
+                if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward created = new ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward(); ProtoReader.NoteObject(created, source); instance = created;}
+                var selectIdx = source.ReadInt32();
+                instance.selectIdx = selectIdx;
                 break;
             default:
                 if(instance == null) {ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward obj = new ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward(); ProtoReader.NoteObject(obj, source); instance = obj;}

@@ -15,30 +15,30 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEnchant)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEnchant), obj.GetType());
 		
 		// obj.accessoryUid
-		ulong z_accessoryUid = obj.accessoryUid;
+		ulong accessoryUid = obj.accessoryUid;
 		// The UIDs are written even when zero, unlike the version fields of
 		// DRATADEX_AccountCheckSession. The header is (field << 3) | wire type, so field 1 as a varint
 		// is the byte 8, and a zero value adds one byte, for two bytes in all.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
 		
 		// obj.equipHeroUid
-		ulong z_equipHeroUid = obj.equipHeroUid;
+		ulong equipHeroUid = obj.equipHeroUid;
 		// Field 2 as a varint gives the header byte (2 << 3) | 0 = 16.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_equipHeroUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
 		
 		// obj.materialAccessoryUid
 		if (obj.materialAccessoryUid != null)
 		{
 			// A null list and an empty list both produce no field 5, so a reader cannot tell them
 			// apart.
-			foreach (ulong z_materialAccessoryUid in obj.materialAccessoryUid)
+			foreach (ulong materialAccessoryUid in obj.materialAccessoryUid)
 			{
 				// Each element gets its own header. For field 5 that is (5 << 3) | 0 = 40, so
 				// three material UIDs cost three header bytes plus their values.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteUInt64(z_materialAccessoryUid, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(materialAccessoryUid, writer);
 			}
 		}
 		
@@ -52,11 +52,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEnchant Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEnchant obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.accessoryUid
 				case 1:
@@ -148,26 +148,26 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipClear)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipClear), obj.GetType());
 		
 		// obj.heroUid
-		ulong z_heroUid = obj.heroUid;
+		ulong heroUid = obj.heroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_heroUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
 		
 		// obj.accessoryUid
-		ulong z_accessoryUid = obj.accessoryUid;
+		ulong accessoryUid = obj.accessoryUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipClear Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipClear obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// Same loop as the other readers: known fields are assigned, and everything else goes to
 		// extension data.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.heroUid
 				case 1:
@@ -211,24 +211,24 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipSet)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipSet), obj.GetType());
 		
 		// obj.heroUid
-		ulong z_heroUid = obj.heroUid;
+		ulong heroUid = obj.heroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_heroUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
 		
 		// obj.accessoryUid
-		ulong z_accessoryUid = obj.accessoryUid;
+		ulong accessoryUid = obj.accessoryUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipSet Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryEquipSet obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.heroUid
 				case 1:
@@ -275,29 +275,29 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryPromote)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryPromote), obj.GetType());
 		
 		// obj.accessoryUid
-		ulong z_accessoryUid = obj.accessoryUid;
+		ulong accessoryUid = obj.accessoryUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
 		
 		// obj.equipHeroUid
-		ulong z_equipHeroUid = obj.equipHeroUid;
+		ulong equipHeroUid = obj.equipHeroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_equipHeroUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
 		
 		// obj.useAccessoryUid
-		ulong z_useAccessoryUid = obj.useAccessoryUid;
+		ulong useAccessoryUid = obj.useAccessoryUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_useAccessoryUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(useAccessoryUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessoryPromote Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessoryPromote obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.accessoryUid
 				case 1:
@@ -351,24 +351,24 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySell)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySell), obj.GetType());
 		
 		// obj.accessoryUid
-		ulong z_accessoryUid = obj.accessoryUid;
+		ulong accessoryUid = obj.accessoryUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUid, writer);
 		
 		// obj.equipHeroUid
-		ulong z_equipHeroUid = obj.equipHeroUid;
+		ulong equipHeroUid = obj.equipHeroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt64(z_equipHeroUid, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessorySell Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySell obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.accessoryUid
 				case 1:
@@ -416,10 +416,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		{
 			// A null list and an empty list both produce no field 1, so a reader cannot tell them
 			// apart.
-			foreach (ulong z_accessoryUids in obj.accessoryUids)
+			foreach (ulong accessoryUids in obj.accessoryUids)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteUInt64(z_accessoryUids, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(accessoryUids, writer);
 			}
 		}
 		
@@ -428,10 +428,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessorySells Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySells obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.accessoryUids
 				case 1:
@@ -489,21 +489,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySlotExpand)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySlotExpand), obj.GetType());
 		
 		// obj.count
-		int z_count = obj.count;
+		int count = obj.count;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// A negative count becomes a 10-byte varint, because WriteInt32 sign-extends it to 64
 		// bits. A count of 3 takes one byte.
-		global::ProtoBuf.ProtoWriter.WriteInt32(z_count, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccessorySlotExpand Read(global::ProtoDefine.GameProtocol.DRATADEX_AccessorySlotExpand obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.count
 				case 1:
@@ -540,29 +540,29 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccountCheckSession)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccountCheckSession), obj.GetType());
 		
 		// obj.version
-		int z_version = obj.version;
+		int version = obj.version;
 		// Zero is not written. On read, an absent field leaves the property untouched, so zero
 		// comes back only if the target's field already holds zero.
-		if (z_version != default(int))
+		if (version != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(z_version, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(version, writer);
 		}
 		
 		// obj.versionPatch
-		int z_versionPatch = obj.versionPatch;
-		if (z_versionPatch != default(int))
+		int versionPatch = obj.versionPatch;
+		if (versionPatch != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(z_versionPatch, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(versionPatch, writer);
 		}
 		
 		// obj.os
-		int z_os = obj.os;
-		if (z_os != default(int))
+		int os = obj.os;
+		if (os != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(z_os, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(os, writer);
 		}
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -570,10 +570,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccountCheckSession Read(global::ProtoDefine.GameProtocol.DRATADEX_AccountCheckSession obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.version
 				case 1:
@@ -627,24 +627,24 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelect)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelect), obj.GetType());
 		
 		// obj.usedVid
-		string z_usedVid = obj.usedVid;
+		string usedVid = obj.usedVid;
 		// Null and empty are both skipped, so on read the property keeps whatever value the target
 		// already holds.
-		if (z_usedVid != null && z_usedVid != "")
+		if (usedVid != null && usedVid != "")
 		{
 			// The header for field 1 as a string is (1 << 3) | 2 = 10. A 3-byte value is written
 			// as header 10, length 3, then the 3 bytes.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(z_usedVid, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(usedVid, writer);
 		}
 		
 		// obj.selectedVid
-		string z_selectedVid = obj.selectedVid;
-		if (z_selectedVid != null && z_selectedVid != "")
+		string selectedVid = obj.selectedVid;
+		if (selectedVid != null && selectedVid != "")
 		{
 			// Field 2 as a string gives the header byte (2 << 3) | 2 = 18.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(z_selectedVid, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(selectedVid, writer);
 		}
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -652,12 +652,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelect Read(global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelect obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			// Shared by both cases. It only holds the string of the field just read.
 			string str;
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.usedVid
 				case 1:
@@ -711,11 +711,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelectInfo)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelectInfo), obj.GetType());
 		
 		// obj.usedVid
-		string z_usedVid = obj.usedVid;
-		if (z_usedVid != null && z_usedVid != "")
+		string usedVid = obj.usedVid;
+		if (usedVid != null && usedVid != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(z_usedVid, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(usedVid, writer);
 		}
 		
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -723,10 +723,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 	private static global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelectInfo Read(global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelectInfo obj, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				// obj.usedVid
 				case 1:
@@ -735,12 +735,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 						obj = new global::ProtoDefine.GameProtocol.DRATADEX_AccountHiveSelectInfo();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					string z_usedVid = reader.ReadString();
+					string usedVid = reader.ReadString();
 					// As in DRATADEX_AccountHiveSelect, a null result leaves the existing value
 					// untouched.
-					if (z_usedVid != null)
+					if (usedVid != null)
 					{
-						obj.usedVid = z_usedVid;
+						obj.usedVid = usedVid;
 					}
 					continue;
 			}

@@ -12,17 +12,17 @@ using ProtoBuf.Meta;
         /// </summary>
         private static global::ProtoDefine.GameProtocol.S2C_UserData Read(global::ProtoDefine.GameProtocol.S2C_UserData instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message, or at the limit of the
             // enclosing sub-item, and that ends the loop. Every case ends with continue, so only
             // unmatched numbers reach the extension handling after the switch.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 // One token variable serves every case. Each StartSubItem is closed by its
                 // EndSubItem within the same case, before the next header is read, so one variable
                 // is enough.
                 global::ProtoBuf.SubItemToken token;
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The first field on the wire can have any number, so every case has to
@@ -46,12 +46,12 @@ using ProtoBuf.Meta;
                             // restores the outer one. Without EndSubItem, the outer loop would
                             // keep reading under the inner message's limit.
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerBasic finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerBasic finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // A null result leaves whatever playerBasic already held in place.
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerBasic = finalOjb;
+                                instance.playerBasic = finalObj;
                             }
                         }
 
@@ -69,11 +69,11 @@ using ProtoBuf.Meta;
                             // property receives the data.
                             global::ProtoDefine.GameProtocol.DefPlayerPVP obj = instance.playerPVP;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerPVP = finalOjb;
+                                instance.playerPVP = finalObj;
                             }
                         }
 
@@ -101,11 +101,11 @@ using ProtoBuf.Meta;
                             // merge into any object already present.
                             global::ProtoDefine.GameProtocol.DefPlayerExpedition obj = instance.playerExpedition;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerExpedition finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerExpedition finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerExpedition = finalOjb;
+                                instance.playerExpedition = finalObj;
                             }
                         }
 
@@ -122,11 +122,11 @@ using ProtoBuf.Meta;
                             // same way.
                             global::ProtoDefine.GameProtocol.DefPlayerPVP obj = instance.playerTeamPVP;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerTeamPVP = finalOjb;
+                                instance.playerTeamPVP = finalObj;
                             }
                         }
 
@@ -171,11 +171,11 @@ using ProtoBuf.Meta;
                             // one.
                             global::ProtoDefine.GameProtocol.DefPlayerGuild obj = instance.playerGuild;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerGuild finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerGuild finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerGuild = finalOjb;
+                                instance.playerGuild = finalObj;
                             }
                         }
 
@@ -191,11 +191,11 @@ using ProtoBuf.Meta;
                             // Field 9 shares the DefPlayerPVP reader with fields 2, 5 and 109.
                             global::ProtoDefine.GameProtocol.DefPlayerPVP obj = instance.playerPVM;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerPVM = finalOjb;
+                                instance.playerPVM = finalObj;
                             }
                         }
 
@@ -219,12 +219,12 @@ using ProtoBuf.Meta;
                             }
 
                             // Each list entry arrives as its own record with its own header.
-                            // Reusing num keeps this field's number so TryReadFieldHeader can
+                            // Reusing fieldNumber keeps this field's number so TryReadFieldHeader can
                             // consume the next header only when it carries the same number. A run
                             // of consecutive entries is read here; a different number is left for
-                            // the outer ReadFieldHeader. Overwriting num is harmless because the
+                            // the outer ReadFieldHeader. Overwriting fieldNumber is harmless because the
                             // outer loop assigns it again before it is used.
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -238,7 +238,7 @@ using ProtoBuf.Meta;
                                 // Entries keep their wire order, and duplicates are kept as they
                                 // arrive.
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -260,7 +260,7 @@ using ProtoBuf.Meta;
                                         global::ProtoDefine.GameProtocol.DefHero>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -268,7 +268,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefHero), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -289,7 +289,7 @@ using ProtoBuf.Meta;
                                     <global::ProtoDefine.GameProtocol.DefHeroTeam>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -297,7 +297,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefHeroTeam), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -319,7 +319,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefRune>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -327,7 +327,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefRune), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -348,7 +348,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefItem>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -356,7 +356,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefItem), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -383,11 +383,11 @@ using ProtoBuf.Meta;
                             // that pick the other form.
                             if (source.WireType != global::ProtoBuf.WireType.String)
                             {
-                                num = source.FieldNumber;
+                                fieldNumber = source.FieldNumber;
                                 do
                                 {
                                     obj.Add(source.ReadInt32());
-                                } while (source.TryReadFieldHeader(num));
+                                } while (source.TryReadFieldHeader(fieldNumber));
                             }
                             else
                             {
@@ -426,7 +426,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefItemDuration>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -434,7 +434,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefItemDuration), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -455,7 +455,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefHeroDailyReward>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -463,7 +463,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefHeroDailyReward), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -485,7 +485,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefHeroDefenseSkill>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -493,7 +493,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefHeroDefenseSkill), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -514,7 +514,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefWorldmap>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -522,7 +522,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefWorldmap), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -543,7 +543,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefTimeLimit>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -551,7 +551,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefTimeLimit), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -572,7 +572,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefMap>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -580,7 +580,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefMap), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -601,7 +601,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefExplore>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -609,7 +609,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefExplore), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -631,7 +631,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefSpecialDungeonShopBuyLimit>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -639,7 +639,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefSpecialDungeonShopBuyLimit), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -664,11 +664,11 @@ using ProtoBuf.Meta;
                             // Merges into the existing attendance object, as with field 1.
                             global::ProtoDefine.GameProtocol.DefAttendance obj = instance.attendance;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefAttendance finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefAttendance finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.attendance = finalOjb;
+                                instance.attendance = finalObj;
                             }
                         }
 
@@ -686,11 +686,11 @@ using ProtoBuf.Meta;
                             global::ProtoDefine.GameProtocol.DefBeginnerAttendance obj =
                                 instance.beginnerAttendance;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefBeginnerAttendance finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefBeginnerAttendance finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.beginnerAttendance = finalOjb;
+                                instance.beginnerAttendance = finalObj;
                             }
                         }
 
@@ -707,11 +707,11 @@ using ProtoBuf.Meta;
                             // and are kept as extension data.
                             global::ProtoDefine.GameProtocol.DefRotationDataTable obj = instance.rotationDataTable;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefRotationDataTable finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefRotationDataTable finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.rotationDataTable = finalOjb;
+                                instance.rotationDataTable = finalObj;
                             }
                         }
 
@@ -727,11 +727,11 @@ using ProtoBuf.Meta;
                             // Merges into the existing heroDungeon object.
                             global::ProtoDefine.GameProtocol.DefHeroDungeon obj = instance.heroDungeon;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefHeroDungeon finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefHeroDungeon finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.heroDungeon = finalOjb;
+                                instance.heroDungeon = finalObj;
                             }
                         }
 
@@ -812,7 +812,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefAchieve>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -820,7 +820,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefAchieve), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -842,7 +842,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefMission>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -850,7 +850,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefMission), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -871,7 +871,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefMission>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -879,7 +879,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefMission), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -903,11 +903,11 @@ using ProtoBuf.Meta;
                             // type is read as one varint per record.
                             if (source.WireType != global::ProtoBuf.WireType.String)
                             {
-                                num = source.FieldNumber;
+                                fieldNumber = source.FieldNumber;
                                 do
                                 {
                                     obj.Add(source.ReadInt32());
-                                } while (source.TryReadFieldHeader(num));
+                                } while (source.TryReadFieldHeader(fieldNumber));
                             }
                             else
                             {
@@ -942,7 +942,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefGMEventShop>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -950,7 +950,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefGMEventShop), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -971,7 +971,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefGMEventGame>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -979,7 +979,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefGMEventGame), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -1001,7 +1001,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefGMEventDungeon>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1009,7 +1009,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefGMEventDungeon), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -1024,11 +1024,11 @@ using ProtoBuf.Meta;
                             // Merges into the existing optionPush object. A null result keeps it.
                             global::ProtoDefine.GameProtocol.DefPushOption obj = instance.optionPush;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPushOption finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPushOption finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.optionPush = finalOjb;
+                                instance.optionPush = finalObj;
                             }
                         }
 
@@ -1061,7 +1061,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefContentsBlock>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1069,7 +1069,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefContentsBlock), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -1085,11 +1085,11 @@ using ProtoBuf.Meta;
                             global::ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo obj =
                                 instance.ancientGodRaidActiveInfo;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefAncientGodRaidActiveInfo finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.ancientGodRaidActiveInfo = finalOjb;
+                                instance.ancientGodRaidActiveInfo = finalObj;
                             }
                         }
 
@@ -1112,7 +1112,7 @@ using ProtoBuf.Meta;
                                         <global::ProtoDefine.GameProtocol.DefAccessory>();
                             }
 
-                            num = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1120,7 +1120,7 @@ using ProtoBuf.Meta;
                                     Read(default(global::ProtoDefine.GameProtocol.DefAccessory), source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 obj.Add(finalObj);
-                            } while (source.TryReadFieldHeader(num));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
 
                         continue;
@@ -1136,11 +1136,11 @@ using ProtoBuf.Meta;
                             // reader shared with fields 2, 5 and 9.
                             global::ProtoDefine.GameProtocol.DefPlayerPVP obj = instance.playerPVW;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerPVP finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerPVW = finalOjb;
+                                instance.playerPVW = finalObj;
                             }
                         }
 
@@ -1157,11 +1157,11 @@ using ProtoBuf.Meta;
                             // numbers must stay mapped to their own properties.
                             global::ProtoDefine.GameProtocol.DefPlayerExpedition obj = instance.playerExpedition2;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ProtoDefine.GameProtocol.DefPlayerExpedition finalOjb = Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefPlayerExpedition finalObj = Read(obj, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (finalOjb != null)
+                            if (finalObj != null)
                             {
-                                instance.playerExpedition2 = finalOjb;
+                                instance.playerExpedition2 = finalObj;
                             }
                         }
 

@@ -11,12 +11,12 @@ using ProtoBuf.Meta;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_Friends_RequestCancel Read(ProtoDefine.GameProtocol.S2C_Friends_RequestCancel instance, ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, which ends
             // the loop.
-            while((num = source.ReadFieldHeader()) > 0)
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     default:
                         // The instance is created on first need, so a caller-supplied instance is
@@ -64,10 +64,10 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_Friends_RequestInfo Read(ProtoDefine.GameProtocol.S2C_Friends_RequestInfo instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     default:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestInfo(), source);
@@ -77,9 +77,9 @@ using ProtoBuf.Meta;
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestInfo(), source);
                         // The current requestInfo is passed to the nested Read, so a repeated
                         // field 1 merges into the existing object instead of starting a new one.
-                        var tmpval = instance.requestInfo;
+                        var requestInfo = instance.requestInfo;
                         var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = Read(tmpval, source);
+                        var val = Read(requestInfo, source);
                         ProtoBuf.ProtoReader.EndSubItem(seitok, source);
                         // The property is replaced only when the nested read yields an object.
                         if ((val is object)) instance.requestInfo = val;
@@ -179,17 +179,17 @@ using ProtoBuf.Meta;
                         // form.
                         if (source.WireType != ProtoBuf.WireType.String)
                         {
-                            var tmpf1 = source.FieldNumber;
+                            var fieldNumber = source.FieldNumber;
                             do
                             {
                                 tmpval1.Add(source.ReadUInt64());
-                            }while (source.TryReadFieldHeader(tmpf1));
+                            }while (source.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
-                            var seitokX1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) tmpval1.Add(source.ReadUInt64());
-                            ProtoBuf.ProtoReader.EndSubItem(seitokX1, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                 }
@@ -208,10 +208,10 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_Friends_RequestReject Read(ProtoDefine.GameProtocol.S2C_Friends_RequestReject instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     default:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestReject(), source);
@@ -296,17 +296,17 @@ using ProtoBuf.Meta;
                         // Packed and unpacked forms of field 11 are both accepted.
                         if (source.WireType != ProtoBuf.WireType.String)
                         {
-                            var tmpf1 = source.FieldNumber;
+                            var fieldNumber = source.FieldNumber;
                             do
                             {
                                 tmpval1.Add(source.ReadUInt64());
-                            }while (source.TryReadFieldHeader(tmpf1));
+                            }while (source.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
-                            var seitokX1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) tmpval1.Add(source.ReadUInt64());
-                            ProtoBuf.ProtoReader.EndSubItem(seitokX1, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                 }
@@ -361,9 +361,9 @@ using ProtoBuf.Meta;
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_SystemList(), source);
                         // The existing systemFriendInfo is passed in, so a repeated field 1
                         // merges.
-                        var tmpval = instance.systemFriendInfo;
+                        var systemFriendInfo = instance.systemFriendInfo;
                         var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = Read(tmpval, source);
+                        var val = Read(systemFriendInfo, source);
                         ProtoBuf.ProtoReader.EndSubItem(seitok, source);
                         if ((val is object)) instance.systemFriendInfo = val;
                         break;
@@ -371,14 +371,14 @@ using ProtoBuf.Meta;
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_SystemList(), source);
                         // An existing list is reused, so friends append.
                         var tmpval1 = instance.systemCombatFriends ?? new List<ProtoDefine.GameProtocol.DefFriendInfo>();
-                        var f = source.FieldNumber;
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var seitok1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             var listItem = Read((ProtoDefine.GameProtocol.DefFriendInfo)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(seitok1, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmpval1.Add(listItem);
-                        }while (source.TryReadFieldHeader(f));
+                        }while (source.TryReadFieldHeader(fieldNumber));
                         break;
                 }
             }
@@ -391,18 +391,18 @@ using ProtoBuf.Meta;
             if (runtimeType != typeof(ProtoDefine.GameProtocol.S2C_GachaMileage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GachaMileage), runtimeType);
             // All four int fields are written even when zero. For example, mileage 300 becomes
             // header 0x18 then AC 02. A negative int32 is sign-extended and takes 10 varint bytes.
-            var num = instance.gachaMileId;
+            var gachaMileId = instance.gachaMileId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-            var num1 = instance.selectIdx;
+            ProtoBuf.ProtoWriter.WriteInt32(gachaMileId, dest);
+            var selectIdx = instance.selectIdx;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
-            var num2 = instance.mileage;
+            ProtoBuf.ProtoWriter.WriteInt32(selectIdx, dest);
+            var mileage = instance.mileage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-            var num3 = instance.mileageReward;
+            ProtoBuf.ProtoWriter.WriteInt32(mileage, dest);
+            var mileageReward = instance.mileageReward;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(mileageReward, dest);
             if (instance.rewards is object)
             {
                 var list = instance.rewards;
@@ -439,31 +439,31 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_GachaMileage(), source);
-                        int val1 = source.ReadInt32();
-                        instance.selectIdx = val1;
+                        int selectIdx = source.ReadInt32();
+                        instance.selectIdx = selectIdx;
                         break;
                     case 3:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_GachaMileage(), source);
-                        int val2 = source.ReadInt32();
-                        instance.mileage = val2;
+                        int mileage = source.ReadInt32();
+                        instance.mileage = mileage;
                         break;
                     case 4:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_GachaMileage(), source);
-                        int val3 = source.ReadInt32();
-                        instance.mileageReward = val3;
+                        int mileageReward = source.ReadInt32();
+                        instance.mileageReward = mileageReward;
                         break;
                     case 5:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_GachaMileage(), source);
                         // An existing rewards list is reused, so entries append.
                         var tmpval = instance.rewards ?? new List<ProtoDefine.GameProtocol.DefReward>();
-                        var f = source.FieldNumber;
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
                             var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var listItem = Read((ProtoDefine.GameProtocol.DefReward)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(seitok, source);
                             tmpval.Add(listItem);
-                        }while (source.TryReadFieldHeader(f));
+                        }while (source.TryReadFieldHeader(fieldNumber));
                         break;
                 }
             }
@@ -490,10 +490,10 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_GRaidBattleCheck Read(ProtoDefine.GameProtocol.S2C_GRaidBattleCheck instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     default:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_GRaidBattleCheck(), source);

@@ -11,12 +11,12 @@ using ProtoDefine.GameProtocol;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_AttendanceSeasonReward Read(ProtoDefine.GameProtocol.S2C_AttendanceSeasonReward obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // A header of 0 ends the loop both at the end of the stream and at the end of a
             // sub-message bounded by StartSubItem.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -120,10 +120,10 @@ using ProtoDefine.GameProtocol;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_BattleStat_Formation Read(ProtoDefine.GameProtocol.S2C_BattleStat_Formation obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -214,10 +214,10 @@ using ProtoDefine.GameProtocol;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_BattleStat_HeroRank Read(ProtoDefine.GameProtocol.S2C_BattleStat_HeroRank obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -304,10 +304,10 @@ using ProtoDefine.GameProtocol;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_BeginnerAttendance Read(ProtoDefine.GameProtocol.S2C_BeginnerAttendance obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -369,10 +369,10 @@ using ProtoDefine.GameProtocol;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_BirthdayShopBuy Read(ProtoDefine.GameProtocol.S2C_BirthdayShopBuy obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -426,10 +426,10 @@ using ProtoDefine.GameProtocol;
         }
         private static ProtoDefine.GameProtocol.S2C_BirthdayShopBuyInfo Read(ProtoDefine.GameProtocol.S2C_BirthdayShopBuyInfo obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -479,10 +479,10 @@ using ProtoDefine.GameProtocol;
         }
         private static ProtoDefine.GameProtocol.S2C_BlockContentsInfo Read(ProtoDefine.GameProtocol.S2C_BlockContentsInfo obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
@@ -543,10 +543,10 @@ using ProtoDefine.GameProtocol;
         }
         private static ProtoDefine.GameProtocol.S2C_EndlessTower_Rankers Read(ProtoDefine.GameProtocol.S2C_EndlessTower_Rankers obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)

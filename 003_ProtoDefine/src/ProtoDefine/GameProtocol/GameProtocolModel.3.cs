@@ -17,11 +17,11 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMFinish Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMFinish instance, ProtoBuf.ProtoReader source)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which ends
       // the loop. Fields may arrive in any order because each header is dispatched on its own.
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           case 2:
             // The object is created only when the first field arrives and is registered with
             // NoteObject before any member is set, so reference tracking sees the same object the
@@ -90,9 +90,9 @@ using ProtoDefine.GameProtocol;
 
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           case 2:
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             instance.isGem = source.ReadBoolean();
@@ -185,9 +185,9 @@ using ProtoDefine.GameProtocol;
 
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           case 2:
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             instance.playResult = source.ReadInt32();
@@ -290,9 +290,9 @@ using ProtoDefine.GameProtocol;
 
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           case 2:
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             instance.isGem = source.ReadBoolean();
@@ -372,9 +372,9 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           case 2:
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             instance.playResult = source.ReadInt32();
@@ -464,9 +464,9 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStart Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStart instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           case 2:
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStart(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             instance.isGem = source.ReadBoolean();
@@ -533,9 +533,9 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStartMatch Read(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStartMatch instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch(num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch(fieldNumber) {
           default:
             if(instance == null) { instance = new global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStartMatch(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             source.AppendExtensionData(instance);

@@ -8,12 +8,12 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGWarMatch Read(ProtoDefine.GameProtocol.DefGWarMatch instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, and that ends the loop.
       // Any positive value is the field number of the next field.
-      while ((num = reader.ReadFieldHeader()) > 0)
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1: {
             // The object is created on the first field, not up front, so that a caller-supplied
@@ -27,8 +27,8 @@ using ProtoDefine.GameProtocol;
             }
             // Each case only assigns. If a field number appears more than once in the message, the
             // last occurrence wins.
-            ulong fieldValue1 = reader.ReadUInt64();
-            instance.guildUid = fieldValue1;
+            ulong guildUid = reader.ReadUInt64();
+            instance.guildUid = guildUid;
           }
           continue;
           case 2: {
@@ -37,8 +37,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            ulong fieldValue1 = reader.ReadUInt64();
-            instance.dGuildUid = fieldValue1;
+            ulong dGuildUid = reader.ReadUInt64();
+            instance.dGuildUid = dGuildUid;
           }
           continue;
           case 10: {
@@ -47,8 +47,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            ulong fieldValue1 = reader.ReadUInt64();
-            instance.matchUid = fieldValue1;
+            ulong matchUid = reader.ReadUInt64();
+            instance.matchUid = matchUid;
           }
           continue;
           case 11: {
@@ -57,8 +57,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.season = fieldValue1;
+            int season = reader.ReadInt32();
+            instance.season = season;
           }
           continue;
           case 12: {
@@ -67,8 +67,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.round = fieldValue1;
+            int round = reader.ReadInt32();
+            instance.round = round;
           }
           continue;
           case 13: {
@@ -79,8 +79,8 @@ using ProtoDefine.GameProtocol;
             }
             // startTime and endTime are 64-bit on the wire. A peer must read and write them at the
             // same width.
-            long fieldValue1 = reader.ReadInt64();
-            instance.startTime = fieldValue1;
+            long startTime = reader.ReadInt64();
+            instance.startTime = startTime;
           }
           continue;
           case 14: {
@@ -89,8 +89,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            long fieldValue1 = reader.ReadInt64();
-            instance.endTime = fieldValue1;
+            long endTime = reader.ReadInt64();
+            instance.endTime = endTime;
           }
           continue;
           case 15: {
@@ -99,8 +99,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.entry = fieldValue1;
+            int entry = reader.ReadInt32();
+            instance.entry = entry;
           }
           continue;
           case 16: {
@@ -109,8 +109,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dEntry = fieldValue1;
+            int dEntry = reader.ReadInt32();
+            instance.dEntry = dEntry;
           }
           continue;
           case 17: {
@@ -119,8 +119,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.wildcard = fieldValue1;
+            int wildcard = reader.ReadInt32();
+            instance.wildcard = wildcard;
           }
           continue;
           case 18: {
@@ -129,8 +129,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.wildcardMax = fieldValue1;
+            int wildcardMax = reader.ReadInt32();
+            instance.wildcardMax = wildcardMax;
           }
           continue;
           case 20: {
@@ -139,8 +139,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.playResult = fieldValue1;
+            int playResult = reader.ReadInt32();
+            instance.playResult = playResult;
           }
           continue;
           case 21: {
@@ -149,8 +149,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.play = fieldValue1;
+            int play = reader.ReadInt32();
+            instance.play = play;
           }
           continue;
           case 22: {
@@ -159,8 +159,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.win = fieldValue1;
+            int win = reader.ReadInt32();
+            instance.win = win;
           }
           continue;
           case 23: {
@@ -169,8 +169,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dWin = fieldValue1;
+            int dWin = reader.ReadInt32();
+            instance.dWin = dWin;
           }
           continue;
           case 24: {
@@ -179,8 +179,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.score = fieldValue1;
+            int score = reader.ReadInt32();
+            instance.score = score;
           }
           continue;
           case 25: {
@@ -189,8 +189,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dScore = fieldValue1;
+            int dScore = reader.ReadInt32();
+            instance.dScore = dScore;
           }
           continue;
           case 26: {
@@ -199,8 +199,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.point = fieldValue1;
+            int point = reader.ReadInt32();
+            instance.point = point;
           }
           continue;
           case 27: {
@@ -209,8 +209,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dPoint = fieldValue1;
+            int dPoint = reader.ReadInt32();
+            instance.dPoint = dPoint;
           }
           continue;
           case 30: {
@@ -219,8 +219,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.damage = fieldValue1;
+            int damage = reader.ReadInt32();
+            instance.damage = damage;
           }
           continue;
           case 31: {
@@ -229,8 +229,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.damageMax = fieldValue1;
+            int damageMax = reader.ReadInt32();
+            instance.damageMax = damageMax;
           }
           continue;
           case 32: {
@@ -239,8 +239,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.damageWin = fieldValue1;
+            int damageWin = reader.ReadInt32();
+            instance.damageWin = damageWin;
           }
           continue;
           case 40: {
@@ -249,8 +249,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.gwarScore = fieldValue1;
+            int gwarScore = reader.ReadInt32();
+            instance.gwarScore = gwarScore;
           }
           continue;
           case 41: {
@@ -259,8 +259,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.gwarGrade = fieldValue1;
+            int gwarGrade = reader.ReadInt32();
+            instance.gwarGrade = gwarGrade;
           }
           continue;
           case 42: {
@@ -269,8 +269,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dGwarScore = fieldValue1;
+            int dGwarScore = reader.ReadInt32();
+            instance.dGwarScore = dGwarScore;
           }
           continue;
           case 43: {
@@ -279,8 +279,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarMatch();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dGwarGrade = fieldValue1;
+            int dGwarGrade = reader.ReadInt32();
+            instance.dGwarGrade = dGwarGrade;
           }
           continue;
         }
@@ -314,49 +314,49 @@ using ProtoDefine.GameProtocol;
       // Only the exact type is accepted. A derived instance throws here, because fields that a
       // subclass adds would not be written.
       if ((object)instance.GetType() != typeof(ProtoDefine.GameProtocol.DefGWarPlay)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarPlay), instance.GetType());
-      ulong num1 = instance.accountUid;
+      ulong accountUid = instance.accountUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num1, writer);
-      ulong num2 = instance.dAccountUid;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
+      ulong dAccountUid = instance.dAccountUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num2, writer);
-      int num3 = instance.playResult;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(dAccountUid, writer);
+      int playResult = instance.playResult;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       // A Variant int32 is written as a plain varint, not zigzag. For example, 300 takes 2 bytes
       // (0xAC 0x02), but every negative value is sign-extended to 10 bytes, -1 included.
-      global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-      int num4 = instance.point;
+      global::ProtoBuf.ProtoWriter.WriteInt32(playResult, writer);
+      int point = instance.point;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-      int num5 = instance.score;
+      global::ProtoBuf.ProtoWriter.WriteInt32(point, writer);
+      int score = instance.score;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-      int num6 = instance.dScore;
+      global::ProtoBuf.ProtoWriter.WriteInt32(score, writer);
+      int dScore = instance.dScore;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
-      int num7 = instance.damage;
+      global::ProtoBuf.ProtoWriter.WriteInt32(dScore, writer);
+      int damage = instance.damage;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-      int num8 = instance.dDamage;
+      global::ProtoBuf.ProtoWriter.WriteInt32(damage, writer);
+      int dDamage = instance.dDamage;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
-      int num9 = instance.kill;
+      global::ProtoBuf.ProtoWriter.WriteInt32(dDamage, writer);
+      int kill = instance.kill;
       // From field 16 upward the header needs two bytes. Here (20 << 3) | 0 = 160, which is 128 or
       // more.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
-      int num10 = instance.dKill;
+      global::ProtoBuf.ProtoWriter.WriteInt32(kill, writer);
+      int dKill = instance.dKill;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num10, writer);
-      int num11 = instance.heroCount;
+      global::ProtoBuf.ProtoWriter.WriteInt32(dKill, writer);
+      int heroCount = instance.heroCount;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num11, writer);
-      int num12 = instance.dHeroCount;
+      global::ProtoBuf.ProtoWriter.WriteInt32(heroCount, writer);
+      int dHeroCount = instance.dHeroCount;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num12, writer);
-      long num13 = instance.logDate;
+      global::ProtoBuf.ProtoWriter.WriteInt32(dHeroCount, writer);
+      long logDate = instance.logDate;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(num13, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(logDate, writer);
       // Written last, after the known fields. Bytes that Read kept for unrecognised field numbers
       // go back out, so they survive a read-then-write round trip.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -367,10 +367,10 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGWarPlay Read(ProtoDefine.GameProtocol.DefGWarPlay instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1: {
             if (instance == null)
@@ -378,8 +378,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            ulong fieldValue1 = reader.ReadUInt64();
-            instance.accountUid = fieldValue1;
+            ulong accountUid = reader.ReadUInt64();
+            instance.accountUid = accountUid;
           }
           continue;
           case 2: {
@@ -388,8 +388,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            ulong fieldValue1 = reader.ReadUInt64();
-            instance.dAccountUid = fieldValue1;
+            ulong dAccountUid = reader.ReadUInt64();
+            instance.dAccountUid = dAccountUid;
           }
           continue;
           case 10: {
@@ -398,8 +398,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.playResult = fieldValue1;
+            int playResult = reader.ReadInt32();
+            instance.playResult = playResult;
           }
           continue;
           case 11: {
@@ -408,8 +408,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.point = fieldValue1;
+            int point = reader.ReadInt32();
+            instance.point = point;
           }
           continue;
           case 12: {
@@ -418,8 +418,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.score = fieldValue1;
+            int score = reader.ReadInt32();
+            instance.score = score;
           }
           continue;
           case 13: {
@@ -428,8 +428,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dScore = fieldValue1;
+            int dScore = reader.ReadInt32();
+            instance.dScore = dScore;
           }
           continue;
           case 14: {
@@ -438,8 +438,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.damage = fieldValue1;
+            int damage = reader.ReadInt32();
+            instance.damage = damage;
           }
           continue;
           case 15: {
@@ -448,8 +448,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dDamage = fieldValue1;
+            int dDamage = reader.ReadInt32();
+            instance.dDamage = dDamage;
           }
           continue;
           case 20: {
@@ -458,8 +458,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.kill = fieldValue1;
+            int kill = reader.ReadInt32();
+            instance.kill = kill;
           }
           continue;
           case 21: {
@@ -468,8 +468,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dKill = fieldValue1;
+            int dKill = reader.ReadInt32();
+            instance.dKill = dKill;
           }
           continue;
           case 22: {
@@ -478,8 +478,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.heroCount = fieldValue1;
+            int heroCount = reader.ReadInt32();
+            instance.heroCount = heroCount;
           }
           continue;
           case 23: {
@@ -488,8 +488,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlay();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.dHeroCount = fieldValue1;
+            int dHeroCount = reader.ReadInt32();
+            instance.dHeroCount = dHeroCount;
           }
           continue;
           case 24: {
@@ -500,8 +500,8 @@ using ProtoDefine.GameProtocol;
             }
             // logDate is read at 64-bit width to match WriteInt64 in Write. Narrowing either side
             // would break values outside int range.
-            long fieldValue1 = reader.ReadInt64();
-            instance.logDate = fieldValue1;
+            long logDate = reader.ReadInt64();
+            instance.logDate = logDate;
           }
           continue;
         }
@@ -527,32 +527,32 @@ using ProtoDefine.GameProtocol;
     private static void Write(ProtoDefine.GameProtocol.DefGWarPlayer instance, global::ProtoBuf.ProtoWriter writer)
     {
       if ((object)instance.GetType() != typeof(ProtoDefine.GameProtocol.DefGWarPlayer)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarPlayer), instance.GetType());
-      ulong num1 = instance.accountUid;
+      ulong accountUid = instance.accountUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(num1, writer);
-      string str1 = instance.nickname;
+      global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
+      string nickname = instance.nickname;
       // A null nickname is omitted entirely, so on the wire null looks the same as a missing
       // field. When reading, the target instance then keeps whatever nickname it already had.
-      if (str1 != null)
+      if (nickname != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(str1, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
       }
-      int num2 = instance.level;
+      int level = instance.level;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-      int num3 = instance.heroId;
+      global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+      int heroId = instance.heroId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-      int num4 = instance.slot;
+      global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      int slot = instance.slot;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-      int num5 = instance.arenaGrade;
+      global::ProtoBuf.ProtoWriter.WriteInt32(slot, writer);
+      int arenaGrade = instance.arenaGrade;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-      int num6 = instance.arenaScore;
+      global::ProtoBuf.ProtoWriter.WriteInt32(arenaGrade, writer);
+      int arenaScore = instance.arenaScore;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(arenaScore, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
@@ -560,10 +560,10 @@ using ProtoDefine.GameProtocol;
     /// </summary>
     private static ProtoDefine.GameProtocol.DefGWarPlayer Read(ProtoDefine.GameProtocol.DefGWarPlayer instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1: {
             if (instance == null)
@@ -571,8 +571,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlayer();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            ulong fieldValue1 = reader.ReadUInt64();
-            instance.accountUid = fieldValue1;
+            ulong accountUid = reader.ReadUInt64();
+            instance.accountUid = accountUid;
           }
           continue;
           case 2: {
@@ -593,8 +593,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlayer();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.level = fieldValue1;
+            int level = reader.ReadInt32();
+            instance.level = level;
           }
           continue;
           case 4: {
@@ -603,8 +603,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlayer();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.heroId = fieldValue1;
+            int heroId = reader.ReadInt32();
+            instance.heroId = heroId;
           }
           continue;
           case 5: {
@@ -613,8 +613,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlayer();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.slot = fieldValue1;
+            int slot = reader.ReadInt32();
+            instance.slot = slot;
           }
           continue;
           case 6: {
@@ -623,8 +623,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlayer();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.arenaGrade = fieldValue1;
+            int arenaGrade = reader.ReadInt32();
+            instance.arenaGrade = arenaGrade;
           }
           continue;
           case 7: {
@@ -633,8 +633,8 @@ using ProtoDefine.GameProtocol;
               instance = new ProtoDefine.GameProtocol.DefGWarPlayer();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int fieldValue1 = reader.ReadInt32();
-            instance.arenaScore = fieldValue1;
+            int arenaScore = reader.ReadInt32();
+            instance.arenaScore = arenaScore;
           }
           continue;
         }
@@ -661,52 +661,52 @@ using ProtoDefine.GameProtocol;
     private static void Write(ProtoDefine.GameProtocol.DefGWarSeason instance, global::ProtoBuf.ProtoWriter writer)
     {
       if ((object)instance.GetType() != typeof(ProtoDefine.GameProtocol.DefGWarSeason)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarSeason), instance.GetType());
-      bool flag1 = instance.isRegister;
+      bool isRegister = instance.isRegister;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // A boolean goes out as a one-byte varint, 0 or 1, and is written even when false.
-      global::ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
-      bool flag2 = instance.isReserved;
+      global::ProtoBuf.ProtoWriter.WriteBoolean(isRegister, writer);
+      bool isReserved = instance.isReserved;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
-      int num1 = instance.entry;
+      global::ProtoBuf.ProtoWriter.WriteBoolean(isReserved, writer);
+      int entry = instance.entry;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
-      int num2 = instance.round;
+      global::ProtoBuf.ProtoWriter.WriteInt32(entry, writer);
+      int round = instance.round;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-      int num3 = instance.win;
+      global::ProtoBuf.ProtoWriter.WriteInt32(round, writer);
+      int win = instance.win;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-      int num4 = instance.season;
+      global::ProtoBuf.ProtoWriter.WriteInt32(win, writer);
+      int season = instance.season;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-      int num5 = instance.score;
+      global::ProtoBuf.ProtoWriter.WriteInt32(season, writer);
+      int score = instance.score;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-      int num6 = instance.grade;
+      global::ProtoBuf.ProtoWriter.WriteInt32(score, writer);
+      int grade = instance.grade;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
-      int num7 = instance.scoreLast;
+      global::ProtoBuf.ProtoWriter.WriteInt32(grade, writer);
+      int scoreLast = instance.scoreLast;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-      int num8 = instance.gradeLast;
+      global::ProtoBuf.ProtoWriter.WriteInt32(scoreLast, writer);
+      int gradeLast = instance.gradeLast;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
-      int num9 = instance.scoreBest;
+      global::ProtoBuf.ProtoWriter.WriteInt32(gradeLast, writer);
+      int scoreBest = instance.scoreBest;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
-      int num10 = instance.gradeBest;
+      global::ProtoBuf.ProtoWriter.WriteInt32(scoreBest, writer);
+      int gradeBest = instance.gradeBest;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num10, writer);
-      int num11 = instance.rank;
+      global::ProtoBuf.ProtoWriter.WriteInt32(gradeBest, writer);
+      int rank = instance.rank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num11, writer);
-      int num12 = instance.rankLast;
+      global::ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
+      int rankLast = instance.rankLast;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num12, writer);
-      int num13 = instance.roundMatching;
+      global::ProtoBuf.ProtoWriter.WriteInt32(rankLast, writer);
+      int roundMatching = instance.roundMatching;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num13, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(roundMatching, writer);
       ProtoDefine.GameProtocol.DefGWarSeason.Config config = instance.config;
       // config is a nested message, written with a length prefix, which is why it uses
       // WireType.String. When it is null, no bytes are written for it, and a reader leaves its own
@@ -722,15 +722,15 @@ using ProtoDefine.GameProtocol;
         Write(config, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      int num14 = instance.lastSeasonGwarPoint;
+      int lastSeasonGwarPoint = instance.lastSeasonGwarPoint;
       // Unlike every other scalar in this method, 0 is not written. A reader that merges into an
       // existing instance therefore keeps its old lastSeasonGwarPoint when the sender's value is
       // 0. A new instance keeps whatever its constructor set.
-      if (num14 != default(int))
+      if (lastSeasonGwarPoint != default(int))
       {
         // The field 40 header is (40 << 3) | 0 = 320, which takes two varint bytes.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num14, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(lastSeasonGwarPoint, writer);
       }
       // Written after all known fields, including the conditional ones, so that any preserved
       // unknown fields follow them.

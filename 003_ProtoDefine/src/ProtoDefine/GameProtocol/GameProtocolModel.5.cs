@@ -327,10 +327,10 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.S2C_GuildAttendance Read(global::ProtoDefine.GameProtocol.S2C_GuildAttendance obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     // required int64 "attendanceDate" = 1
                     case 1:
@@ -386,12 +386,12 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.S2C_GuildCreate Read(global::ProtoDefine.GameProtocol.S2C_GuildCreate obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 global::ProtoBuf.SubItemToken token;
                 global::ProtoDefine.GameProtocol.DefPlayerGuild val;
-                switch (num)
+                switch (fieldNumber)
                 {
                     // optional DefPlayerGuild "info" = 1
                     case 1:
@@ -462,10 +462,10 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.S2C_GuildDelete Read(global::ProtoDefine.GameProtocol.S2C_GuildDelete obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     // required bool "isCancel" = 1
                     case 1:

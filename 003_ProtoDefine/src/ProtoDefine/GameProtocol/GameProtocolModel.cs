@@ -4,19 +4,19 @@ using ProtoDefine.GameProtocol;
     {
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarBattlePlayer Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarBattlePlayer instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarBattlePlayer(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num2 = source.ReadUInt64();
-                        instance.matchUid = num2;
+                        ulong matchUid = source.ReadUInt64();
+                        instance.matchUid = matchUid;
                         break;
                     case 2:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarBattlePlayer(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num3 = source.ReadUInt64();
-                        instance.accountUid = num3;
+                        ulong accountUid = source.ReadUInt64();
+                        instance.accountUid = accountUid;
                         break;
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarBattlePlayer(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -48,17 +48,17 @@ using ProtoDefine.GameProtocol;
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarEntryAttack(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        System.Collections.Generic.List<ulong> tmp = instance.accountUids;
-                        if (tmp == null) tmp = new System.Collections.Generic.List<ulong>();
+                        System.Collections.Generic.List<ulong> accountUids = instance.accountUids;
+                        if (accountUids == null) accountUids = new System.Collections.Generic.List<ulong>();
                         if (source.WireType != global::ProtoBuf.WireType.String)
                         {
-                            int num2 = source.FieldNumber;
-                            do { tmp.Add(source.ReadUInt64()); } while (source.TryReadFieldHeader(num2));
+                            int fieldNumber = source.FieldNumber;
+                            do { accountUids.Add(source.ReadUInt64()); } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadUInt64());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) accountUids.Add(source.ReadUInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
                         break;
@@ -92,17 +92,17 @@ using ProtoDefine.GameProtocol;
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarEntryDefense(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        System.Collections.Generic.List<ulong> tmp = instance.accountUids;
-                        if (tmp == null) tmp = new System.Collections.Generic.List<ulong>();
+                        System.Collections.Generic.List<ulong> accountUids = instance.accountUids;
+                        if (accountUids == null) accountUids = new System.Collections.Generic.List<ulong>();
                         if (source.WireType != global::ProtoBuf.WireType.String)
                         {
-                            int num2 = source.FieldNumber;
-                            do { tmp.Add(source.ReadUInt64()); } while (source.TryReadFieldHeader(num2));
+                            int fieldNumber = source.FieldNumber;
+                            do { accountUids.Add(source.ReadUInt64()); } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadUInt64());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) accountUids.Add(source.ReadUInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
                         break;
@@ -122,9 +122,9 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarEntryHeroTeam Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarEntryHeroTeam instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarEntryHeroTeam(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -146,14 +146,14 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarLogMatch Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarLogMatch instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarLogMatch(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        int num2 = source.ReadInt32();
-                        instance.logType = num2;
+                        int logType = source.ReadInt32();
+                        instance.logType = logType;
                         break;
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarLogMatch(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -178,19 +178,19 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarLogPlay Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarLogPlay instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarLogPlay(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num2 = source.ReadUInt64();
-                        instance.matchUid = num2;
+                        ulong matchUid = source.ReadUInt64();
+                        instance.matchUid = matchUid;
                         break;
                     case 2:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarLogPlay(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num3 = source.ReadUInt64();
-                        instance.accountUid = num3;
+                        ulong accountUid = source.ReadUInt64();
+                        instance.accountUid = accountUid;
                         break;
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarLogPlay(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -208,9 +208,9 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarMatchFinish Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarMatchFinish instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarMatchFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -228,9 +228,9 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarMatchingList Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarMatchingList instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarMatchingList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -265,22 +265,22 @@ using ProtoDefine.GameProtocol;
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarMatchStart(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num2 = source.ReadUInt64();
-                        instance.guildUid = num2;
+                        ulong guildUid = source.ReadUInt64();
+                        instance.guildUid = guildUid;
                         break;
                     case 2:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarMatchStart(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        System.Collections.Generic.List<ulong> tmp = instance.accountUids;
-                        if (tmp == null) tmp = new System.Collections.Generic.List<ulong>();
+                        System.Collections.Generic.List<ulong> accountUids = instance.accountUids;
+                        if (accountUids == null) accountUids = new System.Collections.Generic.List<ulong>();
                         if (source.WireType != global::ProtoBuf.WireType.String)
                         {
-                            int num3 = source.FieldNumber;
-                            do { tmp.Add(source.ReadUInt64()); } while (source.TryReadFieldHeader(num3));
+                            int fieldNumber = source.FieldNumber;
+                            do { accountUids.Add(source.ReadUInt64()); } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadUInt64());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) accountUids.Add(source.ReadUInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
                         break;
@@ -304,14 +304,14 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarPlayCheck Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarPlayCheck instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayCheck(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num2 = source.ReadUInt64();
-                        instance.enemyUid = num2;
+                        ulong enemyUid = source.ReadUInt64();
+                        instance.enemyUid = enemyUid;
                         break;
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayCheck(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -365,46 +365,46 @@ using ProtoDefine.GameProtocol;
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        int num2 = source.ReadInt32();
-                        instance.playResult = num2;
+                        int playResult = source.ReadInt32();
+                        instance.playResult = playResult;
                         break;
                     case 2:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        int num3 = source.ReadInt32();
-                        instance.kill = num3;
+                        int kill = source.ReadInt32();
+                        instance.kill = kill;
                         break;
                     case 3:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        int num4 = source.ReadInt32();
-                        instance.dKill = num4;
+                        int dKill = source.ReadInt32();
+                        instance.dKill = dKill;
                         break;
                     case 10:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        int num5 = source.ReadInt32();
-                        instance.playTime = num5;
+                        int playTime = source.ReadInt32();
+                        instance.playTime = playTime;
                         break;
                     case 11:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var tmp6 = instance.playStats;
+                        var playStats = instance.playStats;
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        tmp6 = Read(tmp6, source);
+                        playStats = Read(playStats, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        if (tmp6 != null) instance.playStats = tmp6;
+                        if (playStats != null) instance.playStats = playStats;
                         break;
                     case 12:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> tmp7 = instance.battleStatActor;
-                        if (tmp7 == null) tmp7 = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
+                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
+                        if (battleStatActor == null) battleStatActor = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
                         {
-                            int num7 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                var tmp8 = tmp7;
-                                var tok2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var tmp8 = battleStatActor;
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 var item = Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(tok2, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 tmp8.Add(item);
-                            } while (source.TryReadFieldHeader(num7));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     default:
@@ -427,14 +427,14 @@ using ProtoDefine.GameProtocol;
         }
         private static global::ProtoDefine.GameProtocol.DRATADEX_GWarPlayStart Read(global::ProtoDefine.GameProtocol.DRATADEX_GWarPlayStart instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayStart(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        ulong num2 = source.ReadUInt64();
-                        instance.enemyUid = num2;
+                        ulong enemyUid = source.ReadUInt64();
+                        instance.enemyUid = enemyUid;
                         break;
                     default:
                         if ((object)instance == null) { instance = new ProtoDefine.GameProtocol.DRATADEX_GWarPlayStart(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
