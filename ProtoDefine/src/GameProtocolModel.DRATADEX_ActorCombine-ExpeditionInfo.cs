@@ -72,7 +72,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         {
                             // Unpacked example: the same two uids arrive as 0x10 0x01 0x10 0xAC
                             // 0x02, with one field-2 header per element.
-                            int fieldNumber = (int)reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
                                 list.Add(reader.ReadUInt64());

@@ -11,10 +11,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // Only the exact message type is accepted. A subclass instance throws here instead of
         // being written with only the base fields.
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVMMatchList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVMMatchList), obj.GetType());
-        int refreshType = ((int)obj.refreshType);
+        int refreshType = obj.refreshType;
         // Field number and wire type must match the peer's schema. The header byte is (1 << 3) | 0
         // = 0x08, so refreshType 1 goes out as the two bytes 08 01.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Negative values are sign-extended to 64 bits as a varint and take ten bytes after the
         // header. For example, -1 costs 11 bytes in total.
         ProtoWriter.WriteInt32(refreshType, writer);
@@ -40,7 +40,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 int val0 = reader.ReadInt32();
                 // A repeated field 1 overwrites the earlier value, so the last one on the wire
                 // wins.
-                obj.refreshType = ((int)(val0));
+                obj.refreshType = val0;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMMatchList(); ProtoReader.NoteObject(obj, reader); }
@@ -86,14 +86,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVMRankingList), obj.GetType());
-        int season = ((int)obj.season);
+        int season = obj.season;
         // season is written as field 1 with header 0x08, and page follows as field 2.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(season, writer);
-        int page = ((int)obj.page);
+        int page = obj.page;
         // The field 2 header byte is (2 << 3) | 0 = 0x10. As an example, page 300 is encoded as 10
         // AC 02, because 300 needs two varint bytes.
-        ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(page, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -107,13 +107,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMRankingList(); ProtoReader.NoteObject(obj, reader); }
                 int val0 = reader.ReadInt32();
-                obj.season = ((int)(val0));
+                obj.season = val0;
                 continue;
             // page is read by number, so it is accepted even if it arrives before season.
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMRankingList(); ProtoReader.NoteObject(obj, reader); }
                 int val1 = reader.ReadInt32();
-                obj.page = ((int)(val1));
+                obj.page = val1;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMRankingList(); ProtoReader.NoteObject(obj, reader); }
@@ -172,20 +172,20 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo), obj.GetType());
-        int matchType = ((int)obj.matchType);
+        int matchType = obj.matchType;
         // matchType is field 1, matchEnemyUid is field 2 and matchListUid is field 3. These
         // numbers are the contract with the server and must not be renumbered.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(matchType, writer);
         // The UIDs are unsigned 64-bit varints. Values of 2^63 or more take the full ten bytes and
         // must not be narrowed to a signed type on either side.
-        ulong matchEnemyUid = ((ulong)obj.matchEnemyUid);
-        ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
+        ulong matchEnemyUid = obj.matchEnemyUid;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(matchEnemyUid, writer);
-        ulong matchListUid = ((ulong)obj.matchListUid);
+        ulong matchListUid = obj.matchListUid;
         // The field 3 header byte is (3 << 3) | 0 = 0x18. All three fields are written even when
         // their value is 0.
-        ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(matchListUid, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -199,19 +199,19 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
                 int val0 = reader.ReadInt32();
-                obj.matchType = ((int)(val0));
+                obj.matchType = val0;
                 continue;
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
                 // ReadUInt64 must stay paired with WriteUInt64 for field 2. Reading it as Int64
                 // would turn large UIDs negative.
                 ulong val1 = reader.ReadUInt64();
-                obj.matchEnemyUid = ((ulong)(val1));
+                obj.matchEnemyUid = val1;
                 continue;
             case 3:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
                 ulong val2 = reader.ReadUInt64();
-                obj.matchListUid = ((ulong)(val2));
+                obj.matchListUid = val2;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
@@ -226,10 +226,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVPMatchList), obj.GetType());
-        int refreshType = ((int)obj.refreshType);
+        int refreshType = obj.refreshType;
         // This uses the same layout as the PVM match list, with refreshType in field 1, but it is
         // a separate type, so each message's layout can change independently.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refreshType, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -243,7 +243,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchList(); ProtoReader.NoteObject(obj, reader); }
                 int val0 = reader.ReadInt32();
-                obj.refreshType = ((int)(val0));
+                obj.refreshType = val0;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchList(); ProtoReader.NoteObject(obj, reader); }
@@ -280,13 +280,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVPRankingList), obj.GetType());
-        int season = ((int)obj.season);
+        int season = obj.season;
         // Unlike the PVM list, this ranking request carries season and page as fields 1 and 2,
         // both always written.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(season, writer);
-        int page = ((int)obj.page);
-        ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
+        int page = obj.page;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(page, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -300,12 +300,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPRankingList(); ProtoReader.NoteObject(obj, reader); }
                 int val0 = reader.ReadInt32();
-                obj.season = ((int)(val0));
+                obj.season = val0;
                 continue;
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPRankingList(); ProtoReader.NoteObject(obj, reader); }
                 int val1 = reader.ReadInt32();
-                obj.page = ((int)(val1));
+                obj.page = val1;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPRankingList(); ProtoReader.NoteObject(obj, reader); }
@@ -409,13 +409,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_PVWRankingList), obj.GetType());
-        int season = ((int)obj.season);
+        int season = obj.season;
         // This has the same season and page layout as the other ranking list requests, with field
         // numbers 1 and 2.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(season, writer);
-        int page = ((int)obj.page);
-        ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
+        int page = obj.page;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(page, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -429,12 +429,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVWRankingList(); ProtoReader.NoteObject(obj, reader); }
                 int val0 = reader.ReadInt32();
-                obj.season = ((int)(val0));
+                obj.season = val0;
                 continue;
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVWRankingList(); ProtoReader.NoteObject(obj, reader); }
                 int val1 = reader.ReadInt32();
-                obj.page = ((int)(val1));
+                obj.page = val1;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVWRankingList(); ProtoReader.NoteObject(obj, reader); }
@@ -494,9 +494,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy obj, ProtoWriter writer)
     {
         if((object)obj.GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy), obj.GetType());
-        int seq = ((int)obj.seq);
+        int seq = obj.seq;
         // seq is the only field, written as field 1 even when zero. seq 5 goes out as 08 05.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(seq, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -511,7 +511,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy(); ProtoReader.NoteObject(obj, reader); }
                 int val0 = reader.ReadInt32();
                 // A repeated field 1 leaves the last seq seen.
-                obj.seq = ((int)(val0));
+                obj.seq = val0;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy(); ProtoReader.NoteObject(obj, reader); }

@@ -59,7 +59,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         int fieldNumber;
         // ReadFieldHeader returns zero at the end of the stream or of the current sub-item, which
         // ends the loop.
-        while ((fieldNumber = ((ProtoBuf.ProtoReader) reader).ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             SubItemToken token;
             switch (fieldNumber)
@@ -69,7 +69,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                     // reader through NoteObject before its fields are filled.
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionGameStart()), reader);
-                    obj.supplyId = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.supplyId = reader.ReadInt32();
                     continue;
                     case 2:
                     if (obj == null)
@@ -79,24 +79,24 @@ public sealed partial class GameProtocolModel : TypeModel {
                         list = new List<ulong>();
                     // Both encodings of a repeated varint are accepted: separate tagged entries,
                     // or one length-delimited packed block when the wire type is String.
-                    if (((ProtoBuf.ProtoReader) reader).WireType != WireType.String)
+                    if (reader.WireType != WireType.String)
                     {
                         // fieldNumber is reused to hold the current field number. TryReadFieldHeader then
                         // consumes the next header only if it repeats this field, and leaves any
                         // other header for the outer loop.
-                        fieldNumber = ((ProtoBuf.ProtoReader) reader).FieldNumber;
+                        fieldNumber = reader.FieldNumber;
                         do
                         {
-                            list.Add(((ProtoBuf.ProtoReader) reader).ReadUInt64());
+                            list.Add(reader.ReadUInt64());
                         }
-                        while (((ProtoBuf.ProtoReader) reader).TryReadFieldHeader(fieldNumber));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
                         token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Packed values are read until the sub-item's declared length is used up.
                         while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
-                            list.Add(((ProtoBuf.ProtoReader) reader).ReadUInt64());
+                            list.Add(reader.ReadUInt64());
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                     continue;
@@ -121,7 +121,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionGameStart()), reader);
-                    ((ProtoBuf.ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
@@ -148,14 +148,14 @@ public sealed partial class GameProtocolModel : TypeModel {
     private static ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionGiveup Read(ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionGiveup obj, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = ((ProtoBuf.ProtoReader) reader).ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionGiveup()), reader);
-                    ((ProtoBuf.ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
@@ -184,7 +184,7 @@ public sealed partial class GameProtocolModel : TypeModel {
     private static ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageContinue Read(ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageContinue obj, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = ((ProtoBuf.ProtoReader) reader).ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -204,7 +204,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageContinue()), reader);
-                    ((ProtoBuf.ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
@@ -262,7 +262,7 @@ public sealed partial class GameProtocolModel : TypeModel {
     private static ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish Read(ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish obj, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = ((ProtoBuf.ProtoReader) reader).ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             SubItemToken token;
             switch (fieldNumber)
@@ -270,12 +270,12 @@ public sealed partial class GameProtocolModel : TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish()), reader);
-                    obj.playResult = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.playResult = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish()), reader);
-                    obj.stageId = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.stageId = reader.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
@@ -293,7 +293,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish()), reader);
-                    obj.specialPoint = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.specialPoint = reader.ReadInt32();
                     continue;
                 case 5:
                     if (obj == null)
@@ -303,7 +303,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                         list = new List<ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime>();
                     // Consecutive field 5 entries are consumed in one pass. Entries separated by
                     // other fields come back through this case on a later pass.
-                    fieldNumber = ((ProtoBuf.ProtoReader) reader).FieldNumber;
+                    fieldNumber = reader.FieldNumber;
                     do
                     {
                         List<ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime> target = list;
@@ -314,12 +314,12 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						target.Add(playTime);
                     }
-                    while (((ProtoBuf.ProtoReader) reader).TryReadFieldHeader(fieldNumber));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageFinish()), reader);
-                    ((ProtoBuf.ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
@@ -346,7 +346,7 @@ public sealed partial class GameProtocolModel : TypeModel {
     private static ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageStart Read(ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageStart obj, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = ((ProtoBuf.ProtoReader) reader).ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -366,7 +366,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayExpeditionStageStart()), reader);
-                    ((ProtoBuf.ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
@@ -445,64 +445,64 @@ public sealed partial class GameProtocolModel : TypeModel {
     private static ProtoDefine.GameProtocol.DRATADEX_PlayFinish Read(ProtoDefine.GameProtocol.DRATADEX_PlayFinish obj, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = ((ProtoBuf.ProtoReader) reader).ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.mapType = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.mapType = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.mapGroupId = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.mapGroupId = reader.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.mapIdx = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.mapIdx = reader.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.heroTeamSlot = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.heroTeamSlot = reader.ReadInt32();
                     continue;
                 case 5:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.playResult = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.playResult = reader.ReadInt32();
                     continue;
                 case 6:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.lifeHero = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.lifeHero = reader.ReadInt32();
                     continue;
                 case 7:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.clearStage = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.clearStage = reader.ReadInt32();
                     continue;
                 case 8:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.specialPoint = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.specialPoint = reader.ReadInt32();
                     continue;
                 case 10:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.playTime = ((ProtoBuf.ProtoReader) reader).ReadInt32();
+                    obj.playTime = reader.ReadInt32();
                     continue;
                 case 11:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.useFriend = ((ProtoBuf.ProtoReader) reader).ReadBoolean();
+                    obj.useFriend = reader.ReadBoolean();
                     continue;
                 case 12:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    obj.useFriendTimestamp = ((ProtoBuf.ProtoReader) reader).ReadInt64();
+                    obj.useFriendTimestamp = reader.ReadInt64();
                     continue;
                 case 20:
                     if (obj == null)
@@ -512,7 +512,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                         list = new List<ProtoDefine.GameProtocol.DefBattleStatActor>();
                     // Consecutive field 20 entries are consumed here in one pass. A field 20 entry
                     // after some other field comes back through this case.
-                    fieldNumber = ((ProtoBuf.ProtoReader) reader).FieldNumber;
+                    fieldNumber = reader.FieldNumber;
                     do
                     {
                         List<ProtoDefine.GameProtocol.DefBattleStatActor> target = list;
@@ -521,12 +521,12 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						target.Add(actor);
                     }
-                    while (((ProtoBuf.ProtoReader) reader).TryReadFieldHeader(fieldNumber));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new ProtoDefine.GameProtocol.DRATADEX_PlayFinish()), reader);
-                    ((ProtoBuf.ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }

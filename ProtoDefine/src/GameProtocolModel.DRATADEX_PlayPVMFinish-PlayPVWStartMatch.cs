@@ -144,34 +144,34 @@ using ProtoDefine.GameProtocol;
       // subtype is rejected instead of silently losing data.
       if((object)instance.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart), instance.GetType());
       {
-        bool val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)instance).isGem;
+        bool val = instance.isGem;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
       }
       {
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)instance).matchType;
+        int val = instance.matchType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 sign-extends negatives, so matchType = -1 takes 10 bytes after its header,
         // while 0 to 127 take one byte.
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       {
-        ulong val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)instance).matchEnemyUid;
+        ulong val = instance.matchEnemyUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // matchEnemyUid is written as an unsigned varint: 0 takes one byte and values at or above
         // 2^63 take 10.
         ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
       }
       {
-        ulong val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)instance).matchListUid;
+        ulong val = instance.matchListUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
       }
       // A null leaderSkill writes nothing for field 10. On read the property is then left as it
       // was, so null and "not sent" look the same to the receiver.
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)instance).leaderSkill != null)
+      if(instance.leaderSkill != null)
       {
-        ProtoDefine.GameProtocol.DefHeroLeaderSkill val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVMStart)instance).leaderSkill;
+        ProtoDefine.GameProtocol.DefHeroLeaderSkill val = instance.leaderSkill;
         // Field 10 with a length-delimited wire type gives the tag byte (10 << 3) | 2 = 82 (0x52).
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
@@ -244,23 +244,23 @@ using ProtoDefine.GameProtocol;
       if((object)instance.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish), instance.GetType());
       {
         // Negative playResult values also cost 10 bytes each, as WriteInt32 sign-extends them.
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).playResult;
+        int val = instance.playResult;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       {
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).lifeHero;
+        int val = instance.lifeHero;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       {
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).playTime;
+        int val = instance.playTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).playStats != null)
+      if(instance.playStats != null)
       {
-        ProtoDefine.GameProtocol.DefPVPStats val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).playStats;
+        ProtoDefine.GameProtocol.DefPVPStats val = instance.playStats;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         global::GameProtocolModel.Write(val, dest);
@@ -268,8 +268,8 @@ using ProtoDefine.GameProtocol;
       }
       // A null list and an empty list both produce no field 10, so the reader cannot tell them
       // apart. A list on the receiving side that already held entries keeps them.
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).battleStatActor != null)            {
-        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> lst =  ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPFinish)instance).battleStatActor;
+      if(instance.battleStatActor != null)            {
+        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> lst =  instance.battleStatActor;
         {
           foreach(ProtoDefine.GameProtocol.DefBattleStatActor val in lst)
           {
@@ -335,28 +335,28 @@ using ProtoDefine.GameProtocol;
     {
       if((object)instance.GetType() != typeof(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart), instance.GetType());
       {
-        bool val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).isGem;
+        bool val = instance.isGem;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
       }
       {
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).matchType;
+        int val = instance.matchType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       {
-        ulong val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).matchEnemyUid;
+        ulong val = instance.matchEnemyUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
       }
       {
-        ulong val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).matchListUid;
+        ulong val = instance.matchListUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
       }
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).leaderSkill != null)
+      if(instance.leaderSkill != null)
       {
-        ProtoDefine.GameProtocol.DefHeroLeaderSkill val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVPStart)instance).leaderSkill;
+        ProtoDefine.GameProtocol.DefHeroLeaderSkill val = instance.leaderSkill;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         global::GameProtocolModel.Write(val, dest);
@@ -426,25 +426,25 @@ using ProtoDefine.GameProtocol;
       {
         // Only fields 2 and 6 are always written here. Fields 3, 4 and 5 never appear in this
         // message.
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).playResult;
+        int val = instance.playResult;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       {
-        int val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).playTime;
+        int val = instance.playTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).playStats != null)
+      if(instance.playStats != null)
       {
-        ProtoDefine.GameProtocol.DefPVPStats val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).playStats;
+        ProtoDefine.GameProtocol.DefPVPStats val = instance.playStats;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         global::GameProtocolModel.Write(val, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).battleStatActor != null)            {
-        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> lst =  ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWFinish)instance).battleStatActor;
+      if(instance.battleStatActor != null)            {
+        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> lst =  instance.battleStatActor;
         {
           foreach(ProtoDefine.GameProtocol.DefBattleStatActor val in lst)
           {
@@ -506,13 +506,13 @@ using ProtoDefine.GameProtocol;
       {
         // isGem is always written, so the smallest encoding of this message is the two bytes 0x10
         // 0x00 (or 0x10 0x01).
-        bool val = ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStart)instance).isGem;
+        bool val = instance.isGem;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
       }
       // With a null or empty list only field 2 and any stored unknown fields are written.
-      if(((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStart)instance).LeaderSkill != null)            {
-        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroLeaderSkill> lst =  ((global::ProtoDefine.GameProtocol.DRATADEX_PlayPVWStart)instance).LeaderSkill;
+      if(instance.LeaderSkill != null)            {
+        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroLeaderSkill> lst =  instance.LeaderSkill;
         {
           foreach(ProtoDefine.GameProtocol.DefHeroLeaderSkill val in lst)
           {

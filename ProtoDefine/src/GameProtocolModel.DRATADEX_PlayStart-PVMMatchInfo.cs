@@ -102,7 +102,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.mapType = (int)source.ReadInt32();
+						obj.mapType = source.ReadInt32();
 					}
 					break;
 				}
@@ -113,7 +113,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.mapGroupId = (int)source.ReadInt32();
+						obj.mapGroupId = source.ReadInt32();
 					}
 					break;
 				}
@@ -124,7 +124,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.mapIdx = (int)source.ReadInt32();
+						obj.mapIdx = source.ReadInt32();
 					}
 					break;
 				}
@@ -135,7 +135,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.heroTeamSlot = (int)source.ReadInt32();
+						obj.heroTeamSlot = source.ReadInt32();
 					}
 					break;
 				}
@@ -146,7 +146,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.isGem = (int)source.ReadInt32();
+						obj.isGem = source.ReadInt32();
 					}
 					break;
 				}
@@ -157,7 +157,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.heroDungeonFriendUid = (ulong)source.ReadUInt64();
+						obj.heroDungeonFriendUid = source.ReadUInt64();
 					}
 					break;
 				}
@@ -168,7 +168,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.friendType = (int)source.ReadInt32();
+						obj.friendType = source.ReadInt32();
 					}
 					break;
 				}
@@ -179,7 +179,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.friendUid = (ulong)source.ReadUInt64();
+						obj.friendUid = source.ReadUInt64();
 					}
 					break;
 				}
@@ -276,7 +276,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayTeamPVPFinish();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.playResult = (int)source.ReadInt32();
+						obj.playResult = source.ReadInt32();
 					}
 					break;
 				}
@@ -287,7 +287,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayTeamPVPFinish();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.playTime = (int)source.ReadInt32();
+						obj.playTime = source.ReadInt32();
 					}
 					break;
 				}
@@ -394,7 +394,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PlayTeamPVPStart();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.isGem = (bool)source.ReadBoolean();
+						obj.isGem = source.ReadBoolean();
 					}
 					break;
 				}
@@ -537,7 +537,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.pushEnable = (bool)source.ReadBoolean();
+						obj.pushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -548,7 +548,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.preventPushEnable = (bool)source.ReadBoolean();
+						obj.preventPushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -559,7 +559,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.preventStartTime = (int)source.ReadInt32();
+						obj.preventStartTime = source.ReadInt32();
 					}
 					break;
 				}
@@ -570,7 +570,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.preventEndTime = (int)source.ReadInt32();
+						obj.preventEndTime = source.ReadInt32();
 					}
 					break;
 				}
@@ -581,7 +581,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.heroDungeonPushEnable = (bool)source.ReadBoolean();
+						obj.heroDungeonPushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -592,7 +592,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.pvpDefencePushEnable = (bool)source.ReadBoolean();
+						obj.pvpDefencePushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -603,7 +603,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.clientTimezone = (int)source.ReadInt32();
+						obj.clientTimezone = source.ReadInt32();
 					}
 					break;
 				}
@@ -614,7 +614,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.explorePushEnable = (bool)source.ReadBoolean();
+						obj.explorePushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -625,7 +625,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.freeHeroPushEnable = (bool)source.ReadBoolean();
+						obj.freeHeroPushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -636,7 +636,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PushOption();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.noticePushEnable = (bool)source.ReadBoolean();
+						obj.noticePushEnable = source.ReadBoolean();
 					}
 					break;
 				}
@@ -717,7 +717,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PVMMatchInfo();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.matchType = (int)source.ReadInt32();
+						obj.matchType = source.ReadInt32();
 					}
 					break;
 				}
@@ -728,7 +728,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PVMMatchInfo();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.matchEnemyUid = (ulong)source.ReadUInt64();
+						obj.matchEnemyUid = source.ReadUInt64();
 					}
 					break;
 				}
@@ -739,7 +739,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 							obj = new ProtoDefine.GameProtocol.DRATADEX_PVMMatchInfo();
 							ProtoReader.NoteObject(obj, source);
 						}
-						obj.matchListUid = (ulong)source.ReadUInt64();
+						obj.matchListUid = source.ReadUInt64();
 					}
 					break;
 				}

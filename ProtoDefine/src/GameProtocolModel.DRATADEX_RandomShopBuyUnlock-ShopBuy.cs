@@ -9,7 +9,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		// Unknown fields captured by Read are written back after the known ones, so a message that
 		// was read and then written again keeps fields this model does not know. This request has
 		// no fields of its own, so a fresh instance with no extension data writes an empty body.
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RandomShopBuyUnlock)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	/// <summary>
@@ -45,7 +45,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		if ((object)(((object)message).GetType()) != (object)(typeof (ProtoDefine.GameProtocol.DRATADEX_RandomShopRefresh))) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoDefine.GameProtocol.DRATADEX_RandomShopRefresh), ((object)message).GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RandomShopRefresh)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RandomShopRefresh Read(ProtoDefine.GameProtocol.DRATADEX_RandomShopRefresh message, ProtoBuf.ProtoReader reader) {
@@ -77,7 +77,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		// Varint example: dungeonId 300 is written as the header byte 0x08 followed by 0xAC 0x02,
 		// three bytes in all.
 		ProtoBuf.ProtoWriter.WriteInt32(dungeonId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RewardToken)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RewardToken Read(ProtoDefine.GameProtocol.DRATADEX_RewardToken message, ProtoBuf.ProtoReader reader) {
@@ -121,7 +121,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		bool isFree = message.isFree;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(isFree, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_Roulette)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_Roulette Read(ProtoDefine.GameProtocol.DRATADEX_Roulette message, ProtoBuf.ProtoReader reader) {
@@ -159,7 +159,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		int runeCraftId = message.runeCraftId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(runeCraftId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneCraft)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneCraft Read(ProtoDefine.GameProtocol.DRATADEX_RuneCraft message, ProtoBuf.ProtoReader reader) {
@@ -201,7 +201,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		ulong equipHeroUid = message.equipHeroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneDisenchant)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneDisenchant Read(ProtoDefine.GameProtocol.DRATADEX_RuneDisenchant message, ProtoBuf.ProtoReader reader) {
@@ -261,7 +261,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneDisenchants)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneDisenchants Read(ProtoDefine.GameProtocol.DRATADEX_RuneDisenchants message, ProtoBuf.ProtoReader reader) {
@@ -331,7 +331,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		ulong equipHeroUid = message.equipHeroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneEnchant)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneEnchant Read(ProtoDefine.GameProtocol.DRATADEX_RuneEnchant message, ProtoBuf.ProtoReader reader) {
@@ -393,7 +393,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneOptionChange)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneOptionChange Read(ProtoDefine.GameProtocol.DRATADEX_RuneOptionChange message, ProtoBuf.ProtoReader reader) {
@@ -470,7 +470,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		ulong equipHeroUid = message.equipHeroUid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneSell)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneSell Read(ProtoDefine.GameProtocol.DRATADEX_RuneSell message, ProtoBuf.ProtoReader reader) {
@@ -524,7 +524,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneSells)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneSells Read(ProtoDefine.GameProtocol.DRATADEX_RuneSells message, ProtoBuf.ProtoReader reader) {
@@ -582,7 +582,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		// A negative count written as Int32 is sign-extended to a ten-byte varint. For example, −1
 		// takes ten value bytes plus one header byte.
 		ProtoBuf.ProtoWriter.WriteInt32(count, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_RuneSlotExpand)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 
 	private static ProtoDefine.GameProtocol.DRATADEX_RuneSlotExpand Read(ProtoDefine.GameProtocol.DRATADEX_RuneSlotExpand message, ProtoBuf.ProtoReader reader) {
@@ -644,6 +644,6 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		int eventTId = message.eventTId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(eventTId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ProtoDefine.GameProtocol.DRATADEX_ShopBuy)message), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)message), writer);
 	}
 }

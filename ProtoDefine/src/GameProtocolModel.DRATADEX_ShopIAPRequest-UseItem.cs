@@ -252,7 +252,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         {
 
-            string val = (string)obj.str1;
+            string val = obj.str1;
             // A null string writes no field. An empty string writes a header and a zero length (0A
             // 00). On read, an absent field leaves str1 as it was, so null and empty do not
             // round-trip the same way.
@@ -265,7 +265,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         {
 
-            string val = (string)obj.str2;
+            string val = obj.str2;
             if (val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -275,7 +275,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         {
 
-            string val = (string)obj.str3;
+            string val = obj.str3;
             if (val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -285,7 +285,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         {
 
-            string val = (string)obj.str4;
+            string val = obj.str4;
             if (val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
@@ -313,7 +313,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         }
         {
 
-            string val = (string)obj.str5;
+            string val = obj.str5;
             if (val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
@@ -669,7 +669,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     while (en.MoveNext())
                     {
 
-                        long val = (long)en.Current;
+                        long val = en.Current;
                         // One header per element, so the list is written unpacked. A null or empty
                         // list writes nothing and reads back as an absent field.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -691,7 +691,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     while (strEn.MoveNext())
                     {
 
-                        string val = (string)strEn.Current;
+                        string val = strEn.Current;
                         // Each string element gets its own field 3 header and length prefix.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                         ProtoBuf.ProtoWriter.WriteString(val, writer);
@@ -929,7 +929,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     while (en.MoveNext())
                     {
 
-                        int val = (int)en.Current;
+                        int val = en.Current;
                         // One field 1 header per id (unpacked). Three ids cost at least six bytes,
                         // against at least five when packed.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -173,7 +173,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // Zero values are left off the wire. On reading, the member keeps its existing value,
         // which is 0 for a new instance, so an explicit 0 and an absent field read back the same.
         int clientTimezone = instance.clientTimezone;
-        if (clientTimezone != (int)0)
+        if (clientTimezone != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Int32 is written as a plain varint, not zigzag. Values 0 to 127 take one byte, but a
@@ -181,7 +181,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(clientTimezone, dest);
         }
         int clientLang = instance.clientLang;
-        if (clientLang != (int)0)
+        if (clientLang != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(clientLang, dest);
@@ -272,7 +272,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // With ticketType and ticketId both at zero, the message carries only field 1 plus any
         // extension data.
         int ticketType = instance.ticketType;
-        if (ticketType != (int)0)
+        if (ticketType != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(ticketType, dest);

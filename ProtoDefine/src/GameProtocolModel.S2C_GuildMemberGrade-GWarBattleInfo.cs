@@ -15,14 +15,14 @@ using ProtoBuf.Meta;
             }
             // accountUid is a plain varint carrying 7 bits per byte. For example, 300 takes two
             // bytes, and values at or above 2^63 take ten.
-            ulong _accountUid = ((ulong)(obj.accountUid));
+            ulong _accountUid = obj.accountUid;
             // The header packs field number and wire type into one varint: (1 << 3) | 0 = 8. Field
             // numbers 1 to 15 fit in a single header byte.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(_accountUid, dest);
             // guildGrade is an int32 varint. A value of 3 takes one byte, but a negative grade
             // such as -1 is sign-extended to 64 bits and takes ten.
-            int _guildGrade = ((int)(obj.guildGrade));
+            int _guildGrade = obj.guildGrade;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_guildGrade, dest);
             // This replays unknown fields captured by an earlier Read. A message decoded from a
@@ -37,7 +37,7 @@ using ProtoBuf.Meta;
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
             // and that ends the loop.
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 switch(fieldNumber) {
                     case 1: {
                         // The target is created lazily on the first field. NoteObject registers it
@@ -97,7 +97,7 @@ using ProtoBuf.Meta;
         private static ProtoDefine.GameProtocol.S2C_GuildMemberLeave Read(ProtoDefine.GameProtocol.S2C_GuildMemberLeave obj, ProtoReader source) {
             int fieldNumber;
             // With no known fields, every incoming field number is stored as extension data.
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 {
                     if((((object)(obj)) == null)) {
                         ProtoDefine.GameProtocol.S2C_GuildMemberLeave newObj = new ProtoDefine.GameProtocol.S2C_GuildMemberLeave();
@@ -123,20 +123,20 @@ using ProtoBuf.Meta;
             if(((object)(obj.GetType())) != ((object)(typeof(ProtoDefine.GameProtocol.S2C_GuildMemberMaster)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GuildMemberMaster)), (obj.GetType()));
             }
-            ulong _accountUid = ((ulong)(obj.accountUid));
+            ulong _accountUid = obj.accountUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(_accountUid, dest);
-            int _guildGrade = ((int)(obj.guildGrade));
+            int _guildGrade = obj.guildGrade;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_guildGrade, dest);
-            int _changedMasterGrade = ((int)(obj.changedMasterGrade));
+            int _changedMasterGrade = obj.changedMasterGrade;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_changedMasterGrade, dest);
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), dest);
         }
         private static ProtoDefine.GameProtocol.S2C_GuildMemberMaster Read(ProtoDefine.GameProtocol.S2C_GuildMemberMaster obj, ProtoReader source) {
             int fieldNumber;
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
@@ -195,7 +195,7 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GuildNameChange)), (obj.GetType()));
             }
             {
-                string _guildName = ((string)(obj.guildName));
+                string _guildName = obj.guildName;
                 // An empty string is not null and is still written, as a header followed by a zero
                 // length byte.
                 if((_guildName != null)) {
@@ -204,7 +204,7 @@ using ProtoBuf.Meta;
                 }
             }
             {
-                int _ticketType = ((int)(obj.ticketType));
+                int _ticketType = obj.ticketType;
                 // A zero is not sent, so on read the property keeps whatever value the receiving
                 // object already holds. On the wire, an explicit zero cannot be told apart from an
                 // absent field.
@@ -214,28 +214,28 @@ using ProtoBuf.Meta;
                 }
             }
             {
-                ulong _ticketId = ((ulong)(obj.ticketId));
+                ulong _ticketId = obj.ticketId;
                 if((_ticketId != 0)) {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(_ticketId, dest);
                 }
             }
             {
-                int _priceType = ((int)(obj.priceType));
+                int _priceType = obj.priceType;
                 if((_priceType != 0)) {
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_priceType, dest);
                 }
             }
             {
-                int _usePrice = ((int)(obj.usePrice));
+                int _usePrice = obj.usePrice;
                 if((_usePrice != 0)) {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_usePrice, dest);
                 }
             }
             {
-                int _totalPrice = ((int)(obj.totalPrice));
+                int _totalPrice = obj.totalPrice;
                 if((_totalPrice != 0)) {
                     ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_totalPrice, dest);
@@ -245,7 +245,7 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_GuildNameChange Read(ProtoDefine.GameProtocol.S2C_GuildNameChange obj, ProtoReader source) {
             int fieldNumber;
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
@@ -338,7 +338,7 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GuildNameCheck)), (obj.GetType()));
             }
             {
-                string _guildName = ((string)(obj.guildName));
+                string _guildName = obj.guildName;
                 if((_guildName != null)) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     ProtoWriter.WriteString(_guildName, dest);
@@ -348,7 +348,7 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_GuildNameCheck Read(ProtoDefine.GameProtocol.S2C_GuildNameCheck obj, ProtoReader source) {
             int fieldNumber;
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
@@ -385,7 +385,7 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GuildRecommandInfo)), (obj.GetType()));
             }
             {
-                ProtoDefine.GameProtocol.DefGuildRecommand _info = ((ProtoDefine.GameProtocol.DefGuildRecommand)(obj.info));
+                ProtoDefine.GameProtocol.DefGuildRecommand _info = obj.info;
                 if((_info != null)) {
                     // WireType.String marks a length-delimited field. StartSubItem and EndSubItem
                     // frame the nested message with its byte length, so the token pair must stay
@@ -400,7 +400,7 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_GuildRecommandInfo Read(ProtoDefine.GameProtocol.S2C_GuildRecommandInfo obj, ProtoReader source) {
             int fieldNumber;
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
@@ -411,7 +411,7 @@ using ProtoBuf.Meta;
                         // The current info is passed to the nested Read. A second field 2 in the
                         // stream therefore merges into the same DefGuildUpdateInfo instead of
                         // replacing it.
-                        ProtoDefine.GameProtocol.DefGuildRecommand _token_info = ((ProtoDefine.GameProtocol.DefGuildRecommand)(obj.info));
+                        ProtoDefine.GameProtocol.DefGuildRecommand _token_info = obj.info;
                         SubItemToken info__token = ProtoReader.StartSubItem(source);
                         ProtoDefine.GameProtocol.DefGuildRecommand info_ = Read(_token_info, source);
                         ProtoReader.EndSubItem(info__token, source);
@@ -450,7 +450,7 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GuildRecommandList)), (obj.GetType()));
             }
             {
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand> _recommands = ((System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand>)(obj.recommands));
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand> _recommands = obj.recommands;
                 if((_recommands != null)) {
                     System.Collections.Generic.IEnumerator<ProtoDefine.GameProtocol.DefGuildRecommand> recommands_ = _recommands.GetEnumerator();
                     try {
@@ -477,7 +477,7 @@ using ProtoBuf.Meta;
         }
         private static ProtoDefine.GameProtocol.S2C_GuildRecommandList Read(ProtoDefine.GameProtocol.S2C_GuildRecommandList obj, ProtoReader source) {
             int num;
-            while((((int)(num = source.ReadFieldHeader()))) > 0) {
+            while((((num = source.ReadFieldHeader()))) > 0) {
                 switch(num) {
                     case 1: {
                         if((((object)(obj)) == null)) {
@@ -487,7 +487,7 @@ using ProtoBuf.Meta;
                         }
                         // A list already on the target is appended to, not replaced. Reading into
                         // a populated object therefore accumulates entries.
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand> _recommands = ((System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand>)(obj.recommands));
+                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand> _recommands = obj.recommands;
                         if((_recommands == null)) {
                             _recommands = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildRecommand>();
                         }
@@ -532,11 +532,11 @@ using ProtoBuf.Meta;
             }
             // type is written even when zero, so field 1 is always present; info follows only when
             // non-null.
-            int _type = ((int)(obj.type));
+            int _type = obj.type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_type, dest);
             {
-                ProtoDefine.GameProtocol.DefGuildUpdateInfo _info = ((ProtoDefine.GameProtocol.DefGuildUpdateInfo)(obj.info));
+                ProtoDefine.GameProtocol.DefGuildUpdateInfo _info = obj.info;
                 if((_info != null)) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     SubItemToken _token_info = ProtoWriter.StartSubItem(_info, dest);
@@ -552,7 +552,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static ProtoDefine.GameProtocol.S2C_GuildUpdateInfo Read(ProtoDefine.GameProtocol.S2C_GuildUpdateInfo obj, ProtoReader source) {
             int fieldNumber;
-            while((((int)(fieldNumber = source.ReadFieldHeader()))) > 0) {
+            while((((fieldNumber = source.ReadFieldHeader()))) > 0) {
                 switch(fieldNumber) {
                     case 1: {
                         if((((object)(obj)) == null)) {
@@ -570,7 +570,7 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
-                        ProtoDefine.GameProtocol.DefGuildUpdateInfo _token_info = ((ProtoDefine.GameProtocol.DefGuildUpdateInfo)(obj.info));
+                        ProtoDefine.GameProtocol.DefGuildUpdateInfo _token_info = obj.info;
                         SubItemToken info__token = ProtoReader.StartSubItem(source);
                         // Same merge rule as above: a repeated field 2 updates the existing info
                         // rather than replacing it.
@@ -609,11 +609,11 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(ProtoDefine.GameProtocol.S2C_GWarBattleInfo)), (obj.GetType()));
             }
             // matchUid is always written, so a zero id still appears as field 1.
-            ulong _matchUid = ((ulong)(obj.matchUid));
+            ulong _matchUid = obj.matchUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(_matchUid, dest);
             {
-                ProtoDefine.GameProtocol.DefGWarMatch _info = ((ProtoDefine.GameProtocol.DefGWarMatch)(obj.info));
+                ProtoDefine.GameProtocol.DefGWarMatch _info = obj.info;
                 if((_info != null)) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     SubItemToken _token_info = ProtoWriter.StartSubItem(_info, dest);
@@ -624,7 +624,7 @@ using ProtoBuf.Meta;
             {
                 // A null list is skipped entirely. An empty list likewise emits no bytes, so the
                 // two look the same once read back.
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarPlayer> _defensePlayers = ((System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarPlayer>)(obj.defensePlayers));
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarPlayer> _defensePlayers = obj.defensePlayers;
                 if((_defensePlayers != null)) {
                     System.Collections.Generic.IEnumerator<ProtoDefine.GameProtocol.DefGWarPlayer> defensePlayers_ = _defensePlayers.GetEnumerator();
                     try {
@@ -649,7 +649,7 @@ using ProtoBuf.Meta;
             {
                 // defenses uses field 11, between the two player lists. The numbers, not this
                 // write order, define the layout.
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarDefense> _defenses = ((System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarDefense>)(obj.defenses));
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarDefense> _defenses = obj.defenses;
                 if((_defenses != null)) {
                     System.Collections.Generic.IEnumerator<ProtoDefine.GameProtocol.DefGWarDefense> defenses_ = _defenses.GetEnumerator();
                     try {
@@ -672,7 +672,7 @@ using ProtoBuf.Meta;
                 // attackPlayers has the same DefGWarPlayer element type as defensePlayers. Only
                 // field 12 versus field 10 tells the two lists apart on the wire, so those numbers
                 // must never be swapped or reused.
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarPlayer> _attackPlayers = ((System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarPlayer>)(obj.attackPlayers));
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarPlayer> _attackPlayers = obj.attackPlayers;
                 if((_attackPlayers != null)) {
                     System.Collections.Generic.IEnumerator<ProtoDefine.GameProtocol.DefGWarPlayer> attackPlayers_ = _attackPlayers.GetEnumerator();
                     try {
@@ -693,7 +693,7 @@ using ProtoBuf.Meta;
             }
             {
                 // Each attack is framed as its own length-delimited field 13 entry.
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarAttack> _attacks = ((System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarAttack>)(obj.attacks));
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGWarAttack> _attacks = obj.attacks;
                 if((_attacks != null)) {
                     System.Collections.Generic.IEnumerator<ProtoDefine.GameProtocol.DefGWarAttack> attacks_ = _attacks.GetEnumerator();
                     try {

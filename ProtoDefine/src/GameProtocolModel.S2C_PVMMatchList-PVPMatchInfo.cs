@@ -45,7 +45,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
 		// Each element gets its own field-10 header (0x52, from 10 << 3 | 2), so the repeated
 		// field is not packed.
-		if(obj.matches!=null) { foreach(var item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefPVPMatchInfo>)obj.matches) {
+		if(obj.matches!=null) { foreach(var item in obj.matches) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
 			// StartSubItem reserves a length prefix and EndSubItem fills it in after the nested
 			// record is written. The two calls must stay paired around Write.
@@ -266,7 +266,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
-		if(obj.players!=null) { foreach(var item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefPVPRank>)obj.players) {
+		if(obj.players!=null) { foreach(var item in obj.players) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 			Write(item,writer);
@@ -335,7 +335,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
-		if(obj.rewards!=null) { foreach(var item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>)obj.rewards) {
+		if(obj.rewards!=null) { foreach(var item in obj.rewards) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 			Write(item,writer);
@@ -392,7 +392,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::ProtoDefine.GameProtocol.S2C_PVPHistoryList obj, global::ProtoBuf.ProtoWriter writer) {
 		if((object)obj.GetType()!=(object)typeof(global::ProtoDefine.GameProtocol.S2C_PVPHistoryList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PVPHistoryList), obj.GetType());
 		
-		if(obj.historys!=null) { foreach(var item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefPVPHistoryInfo>)obj.historys) {
+		if(obj.historys!=null) { foreach(var item in obj.historys) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 			Write(item,writer);
