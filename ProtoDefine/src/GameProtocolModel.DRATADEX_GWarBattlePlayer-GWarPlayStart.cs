@@ -57,9 +57,9 @@ using ProtoDefine.GameProtocol;
                         }
                         else
                         {
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) accountUids.Add(source.ReadUInt64());
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                     default:
@@ -101,9 +101,9 @@ using ProtoDefine.GameProtocol;
                         }
                         else
                         {
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) accountUids.Add(source.ReadUInt64());
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                     default:
@@ -279,9 +279,9 @@ using ProtoDefine.GameProtocol;
                         }
                         else
                         {
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) accountUids.Add(source.ReadUInt64());
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                     default:
@@ -342,18 +342,18 @@ using ProtoDefine.GameProtocol;
             if (__val5 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-                var tok = global::ProtoBuf.ProtoWriter.StartSubItem(__val5, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(__val5, dest);
                 Write(__val5, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             var __seq6 = __typed.battleStatActor;
             if (__seq6 != null)
                 foreach (var item in __seq6)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-                    var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

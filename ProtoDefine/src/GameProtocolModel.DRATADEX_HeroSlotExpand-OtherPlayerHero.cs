@@ -132,9 +132,9 @@ public sealed partial class GameProtocolModel : TypeModel
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove), ((object)obj).GetType());
             // The value is written even when it is 0. A zero heroUid costs two bytes: header 0x08,
             // which is field 1 shifted left three plus wire type 0, followed by 0x00.
-            ulong __val = obj.heroUid;
+            ulong heroUid = obj.heroUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(__val, dest);
+            ProtoWriter.WriteUInt64(heroUid, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove Read(ProtoDefine.GameProtocol.DRATADEX_HeroTeamRemove instance, ProtoReader source)
@@ -163,12 +163,12 @@ public sealed partial class GameProtocolModel : TypeModel
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_HeroTrans)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_HeroTrans), ((object)obj).GetType());
             // Both uids are always written, field 1 then field 2, including zeros. On reading,
             // field order does not matter, and a repeated field number keeps the last value.
-            ulong __val = obj.heroUid;
+            ulong heroUid = obj.heroUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(__val, dest);
-        ulong __val2 = obj.useHeroUid;
+            ProtoWriter.WriteUInt64(heroUid, dest);
+        ulong useHeroUid = obj.useHeroUid;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(__val2, dest);
+            ProtoWriter.WriteUInt64(useHeroUid, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_HeroTrans Read(ProtoDefine.GameProtocol.DRATADEX_HeroTrans instance, ProtoReader source)
@@ -200,9 +200,9 @@ public sealed partial class GameProtocolModel : TypeModel
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_ItemTransmute)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_ItemTransmute), ((object)obj).GetType());
             // WriteInt32 writes a negative id as a sign-extended varint, so -1 takes ten bytes
             // after the header. Values 0 to 127 take one.
-            int __val = obj.transmuteId;
+            int transmuteId = obj.transmuteId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(transmuteId, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_ItemTransmute Read(ProtoDefine.GameProtocol.DRATADEX_ItemTransmute instance, ProtoReader source)
@@ -227,9 +227,9 @@ public sealed partial class GameProtocolModel : TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward obj, ProtoWriter dest)
     {
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward), ((object)obj).GetType());
-            int __val = obj.rewardId;
+            int rewardId = obj.rewardId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(rewardId, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward Read(ProtoDefine.GameProtocol.DRATADEX_LevelUpPackageReward instance, ProtoReader source)
@@ -256,9 +256,9 @@ public sealed partial class GameProtocolModel : TypeModel
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_MailList)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_MailList), ((object)obj).GetType());
             // lastMailUid is always written. A zero value still goes out as field 1 with value 0,
             // and the reader cannot tell it apart from a sender that set it to 0.
-            ulong __val = obj.lastMailUid;
+            ulong lastMailUid = obj.lastMailUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(__val, dest);
+            ProtoWriter.WriteUInt64(lastMailUid, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_MailList Read(ProtoDefine.GameProtocol.DRATADEX_MailList instance, ProtoReader source)
@@ -283,14 +283,14 @@ public sealed partial class GameProtocolModel : TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_MailRecv obj, ProtoWriter dest)
     {
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_MailRecv)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_MailRecv), ((object)obj).GetType());
-            ulong __val = obj.mailUid;
+            ulong mailUid = obj.mailUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(__val, dest);
+            ProtoWriter.WriteUInt64(mailUid, dest);
         // selectIdx is written even when it is 0 or negative. A negative index costs eleven bytes,
         // one header plus ten value bytes.
-        int __val2 = obj.selectIdx;
+        int selectIdx = obj.selectIdx;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val2, dest);
+            ProtoWriter.WriteInt32(selectIdx, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_MailRecv Read(ProtoDefine.GameProtocol.DRATADEX_MailRecv instance, ProtoReader source)
@@ -371,12 +371,12 @@ public sealed partial class GameProtocolModel : TypeModel
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward), ((object)obj).GetType());
             // type and selectIdx are always written, even at their defaults. A message with both
             // set to 0 is four bytes: 0x08 0x00 0x10 0x00.
-            int __val = obj.type;
+            int type = obj.type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
-        int __val2 = obj.selectIdx;
+            ProtoWriter.WriteInt32(type, dest);
+        int selectIdx = obj.selectIdx;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val2, dest);
+            ProtoWriter.WriteInt32(selectIdx, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward Read(ProtoDefine.GameProtocol.DRATADEX_MissionDailyReward instance, ProtoReader source)
@@ -429,12 +429,12 @@ public sealed partial class GameProtocolModel : TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward obj, ProtoWriter dest)
     {
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward), ((object)obj).GetType());
-            int __val = obj.type;
+            int type = obj.type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
-        int __val2 = obj.selectIdx;
+            ProtoWriter.WriteInt32(type, dest);
+        int selectIdx = obj.selectIdx;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val2, dest);
+            ProtoWriter.WriteInt32(selectIdx, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward Read(ProtoDefine.GameProtocol.DRATADEX_MissionWeeklyReward instance, ProtoReader source)
@@ -464,15 +464,15 @@ public sealed partial class GameProtocolModel : TypeModel
     private static void Write(ProtoDefine.GameProtocol.DRATADEX_OtherPlayerHero obj, ProtoWriter dest)
     {
         if((object)((object)obj).GetType() != (object)typeof(ProtoDefine.GameProtocol.DRATADEX_OtherPlayerHero)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DRATADEX_OtherPlayerHero), ((object)obj).GetType());
-            ulong __val = obj.accountUid;
+            ulong accountUid = obj.accountUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(__val, dest);
+            ProtoWriter.WriteUInt64(accountUid, dest);
         // serverIdx uses field number 11, not 2, and numbers 2 to 10 are left unused. Its header
         // byte is 11 × 8 + 0 = 88, or 0x58, which still fits in one byte because numbers up to 15
         // do.
-        int __val2 = obj.serverIdx;
+        int serverIdx = obj.serverIdx;
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val2, dest);
+            ProtoWriter.WriteInt32(serverIdx, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

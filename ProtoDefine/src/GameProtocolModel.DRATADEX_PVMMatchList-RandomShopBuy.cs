@@ -37,10 +37,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 // caller-supplied obj is filled in place. Fields absent from the input keep
                 // whatever values that obj already had.
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMMatchList(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
+                int refreshType = reader.ReadInt32();
                 // A repeated field 1 overwrites the earlier value, so the last one on the wire
                 // wins.
-                obj.refreshType = val0;
+                obj.refreshType = refreshType;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMMatchList(); ProtoReader.NoteObject(obj, reader); }
@@ -106,14 +106,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             {
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMRankingList(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
-                obj.season = val0;
+                int season = reader.ReadInt32();
+                obj.season = season;
                 continue;
             // page is read by number, so it is accepted even if it arrives before season.
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMRankingList(); ProtoReader.NoteObject(obj, reader); }
-                int val1 = reader.ReadInt32();
-                obj.page = val1;
+                int page = reader.ReadInt32();
+                obj.page = page;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVMRankingList(); ProtoReader.NoteObject(obj, reader); }
@@ -198,20 +198,20 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             {
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
-                obj.matchType = val0;
+                int matchType = reader.ReadInt32();
+                obj.matchType = matchType;
                 continue;
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
                 // ReadUInt64 must stay paired with WriteUInt64 for field 2. Reading it as Int64
                 // would turn large UIDs negative.
-                ulong val1 = reader.ReadUInt64();
-                obj.matchEnemyUid = val1;
+                ulong matchEnemyUid = reader.ReadUInt64();
+                obj.matchEnemyUid = matchEnemyUid;
                 continue;
             case 3:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
-                ulong val2 = reader.ReadUInt64();
-                obj.matchListUid = val2;
+                ulong matchListUid = reader.ReadUInt64();
+                obj.matchListUid = matchListUid;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchInfo(); ProtoReader.NoteObject(obj, reader); }
@@ -242,8 +242,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             {
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchList(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
-                obj.refreshType = val0;
+                int refreshType = reader.ReadInt32();
+                obj.refreshType = refreshType;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPMatchList(); ProtoReader.NoteObject(obj, reader); }
@@ -299,13 +299,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             {
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPRankingList(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
-                obj.season = val0;
+                int season = reader.ReadInt32();
+                obj.season = season;
                 continue;
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPRankingList(); ProtoReader.NoteObject(obj, reader); }
-                int val1 = reader.ReadInt32();
-                obj.page = val1;
+                int page = reader.ReadInt32();
+                obj.page = page;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVPRankingList(); ProtoReader.NoteObject(obj, reader); }
@@ -428,13 +428,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             {
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVWRankingList(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
-                obj.season = val0;
+                int season = reader.ReadInt32();
+                obj.season = season;
                 continue;
             case 2:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVWRankingList(); ProtoReader.NoteObject(obj, reader); }
-                int val1 = reader.ReadInt32();
-                obj.page = val1;
+                int page = reader.ReadInt32();
+                obj.page = page;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_PVWRankingList(); ProtoReader.NoteObject(obj, reader); }
@@ -509,9 +509,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             {
             case 1:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy(); ProtoReader.NoteObject(obj, reader); }
-                int val0 = reader.ReadInt32();
+                int seq = reader.ReadInt32();
                 // A repeated field 1 leaves the last seq seen.
-                obj.seq = val0;
+                obj.seq = seq;
                 continue;
             default:
                 if(obj == null) { obj = new ProtoDefine.GameProtocol.DRATADEX_RandomShopBuy(); ProtoReader.NoteObject(obj, reader); }

@@ -179,16 +179,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must pair around the nested Write, so the length prefix
             // covers exactly that message's bytes.
-            global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(obj.skillMacro, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.skillMacro, dest);
             Write(obj.skillMacro, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(st, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.leaderSkill != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(obj.leaderSkill, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.leaderSkill, dest);
             Write(obj.leaderSkill, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(st, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

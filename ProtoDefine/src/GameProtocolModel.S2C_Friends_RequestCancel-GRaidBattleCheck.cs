@@ -78,9 +78,9 @@ using ProtoBuf.Meta;
                         // The current requestInfo is passed to the nested Read, so a repeated
                         // field 1 merges into the existing object instead of starting a new one.
                         var requestInfo = instance.requestInfo;
-                        var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         var val = Read(requestInfo, source);
-                        ProtoBuf.ProtoReader.EndSubItem(seitok, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The property is replaced only when the nested read yields an object.
                         if ((val is object)) instance.requestInfo = val;
                         break;
@@ -95,9 +95,9 @@ using ProtoBuf.Meta;
             if (runtimeType != typeof(ProtoDefine.GameProtocol.S2C_Friends_RequestRecvList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_Friends_RequestRecvList), runtimeType);
             // isFullData is written even when false, so field 5 is always present: header byte 40,
             // then 0 or 1.
-            var nocopy = instance.isFullData;
+            var isFullData = instance.isFullData;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(nocopy, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isFullData, dest);
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
             if (instance.updateRequests is object)
@@ -147,8 +147,8 @@ using ProtoBuf.Meta;
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestRecvList(), source);
                         // Field 5 here is a varint bool, unlike field 5 of S2C_GachaMileage, which
                         // holds length-delimited rewards.
-                        bool nocopyval = source.ReadBoolean();
-                        instance.isFullData = nocopyval;
+                        bool isFullData = source.ReadBoolean();
+                        instance.isFullData = isFullData;
                         break;
                     case 10:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestRecvList(), source);
@@ -162,11 +162,11 @@ using ProtoBuf.Meta;
                         // other fields come through this case again.
                         do
                         {
-                            var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read from null, so every entry is a new object and
                             // none merges into an earlier one.
                             var listItem = Read((ProtoDefine.GameProtocol.DefFriendRequestInfo)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(seitok, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmpval.Add(listItem);
                         }while (source.TryReadFieldHeader(f));
                         break;
@@ -234,9 +234,9 @@ using ProtoBuf.Meta;
         {
             var runtimeType = instance.GetType();
             if (runtimeType != typeof(ProtoDefine.GameProtocol.S2C_Friends_RequestSendList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_Friends_RequestSendList), runtimeType);
-            var nocopy = instance.isFullData;
+            var isFullData = instance.isFullData;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(nocopy, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isFullData, dest);
             if (instance.updateRequests is object)
             {
                 var list = instance.updateRequests;
@@ -273,8 +273,8 @@ using ProtoBuf.Meta;
                         break;
                     case 5:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestSendList(), source);
-                        bool nocopyval = source.ReadBoolean();
-                        instance.isFullData = nocopyval;
+                        bool isFullData = source.ReadBoolean();
+                        instance.isFullData = isFullData;
                         break;
                     case 10:
                         if(instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.S2C_Friends_RequestSendList(), source);
@@ -284,9 +284,9 @@ using ProtoBuf.Meta;
                         var f = source.FieldNumber;
                         do
                         {
-                            var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             var listItem = Read((ProtoDefine.GameProtocol.DefFriendRequestInfo)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(seitok, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmpval.Add(listItem);
                         }while (source.TryReadFieldHeader(f));
                         break;
@@ -459,9 +459,9 @@ using ProtoBuf.Meta;
                         var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var seitok = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             var listItem = Read((ProtoDefine.GameProtocol.DefReward)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(seitok, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmpval.Add(listItem);
                         }while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -514,9 +514,9 @@ using ProtoBuf.Meta;
                         }
                         else
                         {
-                            var seitokX = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) tmpval.Add(source.ReadUInt64());
-                            ProtoBuf.ProtoReader.EndSubItem(seitokX, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                 }

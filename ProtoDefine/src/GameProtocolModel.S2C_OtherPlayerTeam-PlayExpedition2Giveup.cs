@@ -30,8 +30,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.isPVP = iSrc;
+                        int isPVP = source.ReadInt32();
+                        instance.isPVP = isPVP;
                     }
                     break;
                 case 3:
@@ -54,8 +54,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.profileHeroId = iSrc;
+                        int profileHeroId = source.ReadInt32();
+                        instance.profileHeroId = profileHeroId;
                     }
                     break;
                 case 5:
@@ -64,8 +64,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.level = iSrc;
+                        int level = source.ReadInt32();
+                        instance.level = level;
                     }
                     break;
                 case 6:
@@ -122,11 +122,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                             // StartSubItem limits the reader to this element's length, so the
                             // nested Read loop stops at its end. EndSubItem then restores the
                             // outer limit and must not be skipped.
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing default gives the nested Read a null instance. Each element
                             // is a new DefHeroDetail and is never merged into an earlier one.
                             var _item = Read(default(global::ProtoDefine.GameProtocol.DefHeroDetail), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(_item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -139,8 +139,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.serverIdx = iSrc;
+                        int serverIdx = source.ReadInt32();
+                        instance.serverIdx = serverIdx;
                     }
                     break;
                 default:
@@ -195,9 +195,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                 // StartSubItem opens a length-delimited block for field 3, whose header byte is
                 // 0x1A. EndSubItem closes it after the nested Write, so each enemy is a separate
                 // block.
-                global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Unknown fields kept during Read are written after all known fields.
@@ -259,11 +259,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         int fieldNumber = source.FieldNumber;
                         do {
                             var tmp = list;
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each enemy is read into a new DefPVPPlayer, never merged into an
                             // existing list entry.
                             var _item = Read(default(global::ProtoDefine.GameProtocol.DefPVPPlayer), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(_item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -313,8 +313,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.useGem = iSrc;
+                        int useGem = source.ReadInt32();
+                        instance.useGem = useGem;
                     }
                     break;
                 default:
@@ -383,16 +383,16 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // playStateData is written only when set. A null value writes no field 8 at all.
         if (instance.playStateData != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(instance.playStateData, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.playStateData, dest);
             Write(instance.playStateData, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.enemys != null) {
             foreach (global::ProtoDefine.GameProtocol.DefPVPPlayer item in instance.enemys) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
@@ -419,8 +419,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.supplyId = iSrc;
+                        int supplyId = source.ReadInt32();
+                        instance.supplyId = supplyId;
                     }
                     break;
                 case 2:
@@ -429,8 +429,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.weatherId = iSrc;
+                        int weatherId = source.ReadInt32();
+                        instance.weatherId = weatherId;
                     }
                     break;
                 case 3:
@@ -439,8 +439,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.mapId = iSrc;
+                        int mapId = source.ReadInt32();
+                        instance.mapId = mapId;
                     }
                     break;
                 case 4:
@@ -449,8 +449,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.stageId = iSrc;
+                        int stageId = source.ReadInt32();
+                        instance.stageId = stageId;
                     }
                     break;
                 case 5:
@@ -459,8 +459,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.continueCount = iSrc;
+                        int continueCount = source.ReadInt32();
+                        instance.continueCount = continueCount;
                     }
                     break;
                 case 6:
@@ -469,8 +469,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.playState = iSrc;
+                        int playState = source.ReadInt32();
+                        instance.playState = playState;
                     }
                     break;
                 case 7:
@@ -507,9 +507,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         // filled into that object when it exists, and a second field 8 continues
                         // the same object instead of starting a new one.
                         global::ProtoDefine.GameProtocol.DefExpeditionState oldVal = instance.playStateData;
-                        var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var newVal = Read(oldVal, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         global::ProtoDefine.GameProtocol.DefExpeditionState finalVal = newVal;
                         // A null result from the nested Read leaves the earlier playStateData in
                         // place.
@@ -531,9 +531,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         int fieldNumber = source.FieldNumber;
                         do {
                             var tmp = list;
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var _item = Read(default(global::ProtoDefine.GameProtocol.DefPVPPlayer), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(_item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -545,8 +545,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.mapLevel = iSrc;
+                        int mapLevel = source.ReadInt32();
+                        instance.mapLevel = mapLevel;
                     }
                     break;
                 default:
@@ -593,9 +593,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                 // Each enemy is its own length-delimited block under field 4. A null enemys list
                 // writes no field 4.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
@@ -627,8 +627,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.supplyId = iSrc;
+                        int supplyId = source.ReadInt32();
+                        instance.supplyId = supplyId;
                     }
                     break;
                 case 2:
@@ -637,8 +637,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.weatherId = iSrc;
+                        int weatherId = source.ReadInt32();
+                        instance.weatherId = weatherId;
                     }
                     break;
                 case 3:
@@ -647,8 +647,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.mapId = iSrc;
+                        int mapId = source.ReadInt32();
+                        instance.mapId = mapId;
                     }
                     break;
                 case 4:
@@ -664,9 +664,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         int fieldNumber = source.FieldNumber;
                         do {
                             var tmp = list;
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var _item = Read(default(global::ProtoDefine.GameProtocol.DefPVPPlayer), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp.Add(_item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -677,8 +677,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.mapLevel = iSrc;
+                        int mapLevel = source.ReadInt32();
+                        instance.mapLevel = mapLevel;
                     }
                     break;
                 case 21:
@@ -687,8 +687,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        int iSrc = source.ReadInt32();
-                        instance.playState = iSrc;
+                        int playState = source.ReadInt32();
+                        instance.playState = playState;
                     }
                     break;
                 default:

@@ -89,9 +89,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
               // StartSubItem reserves the length prefix, and EndSubItem fills in the length once
               // the nested Write has finished.
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -143,41 +143,41 @@ public sealed partial class GameProtocolModel : TypeModel {
       case 1:
         {
           //field.OriginalName = "refreshType", obj.refreshType
-          int __x = source.ReadInt32()
+          int refreshType = source.ReadInt32()
           ;
-          obj.refreshType = __x;
+          obj.refreshType = refreshType;
         }
         break;
       case 2:
         {
           //field.OriginalName = "useGem", obj.useGem
-          int __x = source.ReadInt32()
+          int useGem = source.ReadInt32()
           ;
-          obj.useGem = __x;
+          obj.useGem = useGem;
         }
         break;
       case 3:
         {
           //field.OriginalName = "matchSeason", obj.matchSeason
-          int __x = source.ReadInt32()
+          int matchSeason = source.ReadInt32()
           ;
-          obj.matchSeason = __x;
+          obj.matchSeason = matchSeason;
         }
         break;
       case 4:
         {
           //field.OriginalName = "matchRefreshTime", obj.matchRefreshTime
-          long __x = source.ReadInt64()
+          long matchRefreshTime = source.ReadInt64()
           ;
-          obj.matchRefreshTime = __x;
+          obj.matchRefreshTime = matchRefreshTime;
         }
         break;
       case 5:
         {
           //field.OriginalName = "isRecordReset", obj.isRecordReset
-          bool __x = source.ReadBoolean()
+          bool isRecordReset = source.ReadBoolean()
           ;
-          obj.isRecordReset = __x;
+          obj.isRecordReset = isRecordReset;
         }
         break;
       case 10:
@@ -189,20 +189,20 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefPVPMatchInfo>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           // Consecutive entries with the same field number are read in one go.
-          // TryReadFieldHeader(__count) only consumes the next header if it carries field 10
+          // TryReadFieldHeader(fieldNumber) only consumes the next header if it carries field 10
           // again. Entries interleaved with other fields come back through the outer loop.
           do {
             // Each entry is length-delimited. StartSubItem bounds the nested Read to that length,
             // and EndSubItem returns to the enclosing message.
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             // default(...) passes null, so no existing element is reused for an entry.
             var __y = Read(default(ProtoDefine.GameProtocol.DefPVPMatchInfo), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
@@ -366,73 +366,73 @@ public sealed partial class GameProtocolModel : TypeModel {
       case 1:
         {
           //field.OriginalName = "season", obj.season
-          int __x = source.ReadInt32()
+          int season = source.ReadInt32()
           ;
-          obj.season = __x;
+          obj.season = season;
         }
         break;
       case 2:
         {
           //field.OriginalName = "score", obj.score
-          int __x = source.ReadInt32()
+          int score = source.ReadInt32()
           ;
-          obj.score = __x;
+          obj.score = score;
         }
         break;
       case 3:
         {
           //field.OriginalName = "grade", obj.grade
-          int __x = source.ReadInt32()
+          int grade = source.ReadInt32()
           ;
-          obj.grade = __x;
+          obj.grade = grade;
         }
         break;
       case 4:
         {
           //field.OriginalName = "rank", obj.rank
-          int __x = source.ReadInt32()
+          int rank = source.ReadInt32()
           ;
-          obj.rank = __x;
+          obj.rank = rank;
         }
         break;
       case 5:
         {
           //field.OriginalName = "rankRate", obj.rankRate
-          int __x = source.ReadInt32()
+          int rankRate = source.ReadInt32()
           ;
-          obj.rankRate = __x;
+          obj.rankRate = rankRate;
         }
         break;
       case 10:
         {
           //field.OriginalName = "seasonLast", obj.seasonLast
-          int __x = source.ReadInt32()
+          int seasonLast = source.ReadInt32()
           ;
-          obj.seasonLast = __x;
+          obj.seasonLast = seasonLast;
         }
         break;
       case 11:
         {
           //field.OriginalName = "gradeLast", obj.gradeLast
-          int __x = source.ReadInt32()
+          int gradeLast = source.ReadInt32()
           ;
-          obj.gradeLast = __x;
+          obj.gradeLast = gradeLast;
         }
         break;
       case 12:
         {
           //field.OriginalName = "rankLast", obj.rankLast
-          int __x = source.ReadInt32()
+          int rankLast = source.ReadInt32()
           ;
-          obj.rankLast = __x;
+          obj.rankLast = rankLast;
         }
         break;
       case 13:
         {
           //field.OriginalName = "isSeasonScoreReset", obj.isSeasonScoreReset
-          bool __x = source.ReadBoolean()
+          bool isSeasonScoreReset = source.ReadBoolean()
           ;
-          obj.isSeasonScoreReset = __x;
+          obj.isSeasonScoreReset = isSeasonScoreReset;
         }
         break;
     }
@@ -484,9 +484,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               en.MoveNext();
               var val = en.Current;
               ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -524,17 +524,17 @@ public sealed partial class GameProtocolModel : TypeModel {
       case 1:
         {
           //field.OriginalName = "season", obj.season
-          int __x = source.ReadInt32()
+          int season = source.ReadInt32()
           ;
-          obj.season = __x;
+          obj.season = season;
         }
         break;
       case 2:
         {
           //field.OriginalName = "page", obj.page
-          int __x = source.ReadInt32()
+          int page = source.ReadInt32()
           ;
-          obj.page = __x;
+          obj.page = page;
         }
         break;
       case 3:
@@ -546,14 +546,14 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefPVPRank>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             var __y = Read(default(ProtoDefine.GameProtocol.DefPVPRank), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
@@ -598,9 +598,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               // pvps, pvts, pvms and pvws share one element type, so only the field number, 2 to
               // 5, tells the lists apart on the wire.
               ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -618,9 +618,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               en.MoveNext();
               var val = en.Current;
               ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -638,9 +638,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               en.MoveNext();
               var val = en.Current;
               ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -658,9 +658,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               en.MoveNext();
               var val = en.Current;
               ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -700,9 +700,9 @@ public sealed partial class GameProtocolModel : TypeModel {
       case 1:
         {
           //field.OriginalName = "refreshNext", obj.refreshNext
-          long __x = source.ReadInt64()
+          long refreshNext = source.ReadInt64()
           ;
-          obj.refreshNext = __x;
+          obj.refreshNext = refreshNext;
         }
         break;
       case 2:
@@ -714,14 +714,14 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefPVPRank>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             var __y = Read(default(ProtoDefine.GameProtocol.DefPVPRank), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
@@ -734,14 +734,14 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefPVPRank>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             var __y = Read(default(ProtoDefine.GameProtocol.DefPVPRank), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
@@ -754,14 +754,14 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefPVPRank>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             var __y = Read(default(ProtoDefine.GameProtocol.DefPVPRank), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
@@ -774,14 +774,14 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefPVPRank>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             var __y = Read(default(ProtoDefine.GameProtocol.DefPVPRank), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
@@ -844,9 +844,9 @@ public sealed partial class GameProtocolModel : TypeModel {
               en.MoveNext();
               var val = en.Current;
               ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-              SubItemToken st = ProtoWriter.StartSubItem(val, dest);
+              SubItemToken token = ProtoWriter.StartSubItem(val, dest);
               Write(val, dest);
-              ProtoWriter.EndSubItem(st, dest);
+              ProtoWriter.EndSubItem(token, dest);
            }
         }
       }
@@ -884,25 +884,25 @@ public sealed partial class GameProtocolModel : TypeModel {
       case 1:
         {
           //field.OriginalName = "season", obj.season
-          int __x = source.ReadInt32()
+          int season = source.ReadInt32()
           ;
-          obj.season = __x;
+          obj.season = season;
         }
         break;
       case 2:
         {
           //field.OriginalName = "rank", obj.rank
-          int __x = source.ReadInt32()
+          int rank = source.ReadInt32()
           ;
-          obj.rank = __x;
+          obj.rank = rank;
         }
         break;
       case 3:
         {
           //field.OriginalName = "grade", obj.grade
-          int __x = source.ReadInt32()
+          int grade = source.ReadInt32()
           ;
-          obj.grade = __x;
+          obj.grade = grade;
         }
         break;
       case 10:
@@ -914,14 +914,14 @@ public sealed partial class GameProtocolModel : TypeModel {
           {
             list = new List<ProtoDefine.GameProtocol.DefReward>();
           }
-          int __count = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            SubItemToken st = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             var __y = Read(default(ProtoDefine.GameProtocol.DefReward), source);
-            ProtoReader.EndSubItem(st, source);
+            ProtoReader.EndSubItem(token, source);
             list.Add(__y);
           }
-          while (source.TryReadFieldHeader(__count));
+          while (source.TryReadFieldHeader(fieldNumber));
         }
       }
       break;
